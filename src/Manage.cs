@@ -1,0 +1,613 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.Grid;
+
+using PluginInterface;
+using DevExpress.XtraTab;
+
+namespace TelvaTo
+{
+    public partial class Manage : FormPlugin
+    {
+        public DataRow main_row = null;
+        public bool is_have_manual_zasaherh = false; //ny zasaherh gargah eseh
+        private bool ro = false;
+        public bool is_supplier_baraa_tatna;
+        public bool is_supplier_has_Odoo;
+        private int TimerCounter;
+
+        private System.ComponentModel.IContainer components;
+        private PanelControl panelControl1;
+        private SimpleButton spxBtnReturn;
+        private SimpleButton spxBtnUpdateStatus;
+        private LabelControl lblStatus;
+        private SimpleButton spxBtnPrint;
+        private SimpleButton spxBtnSaveGaalgah;
+        private Panel panel1;
+        private MemoEdit memoDescription;
+        private TextEdit txtOrderNumber;
+        private LabelControl labelControl1;
+        private XtraTabControl tcPage;
+        private XtraTabPage xtraTabPage1;
+        private XtraTabPage xtraTabPage2;
+        public GridControl gcMovings;
+        private BandedGridView vGcMovings;
+        private BandedGridColumn bandedGridColumn1;
+        private BandedGridColumn bandedGridColumn2;
+        private BandedGridColumn bandedGridColumn3;
+        private BandedGridColumn bandedGridColumn4;
+        private Panel panel2;
+        private SimpleButton btnChoose;
+        private GridControl gcMovingItems;
+        private BandedGridView vGcMovingItems;
+        private BandedGridColumn bandedGridColumn5;
+        private BandedGridColumn bandedGridColumn6;
+        private BandedGridColumn bandedGridColumn7;
+        private BandedGridColumn bandedGridColumn8;
+        private BandedGridColumn bandedGridColumn9;
+        private BandedGridColumn bandedGridColumn10;
+        private BandedGridColumn bandedGridColumn11;
+        private BandedGridColumn bandedGridColumn12;
+        private BandedGridColumn bandedGridColumn13;
+        private BandedGridColumn bandedGridColumn14;
+        private BandedGridColumn bandedGridColumn15;
+        private BandedGridColumn bandedGridColumn16;
+        private BandedGridColumn bandedGridColumn17;
+        private SimpleButton spxBtnObjectSearch;
+        private GridBand gridBand1;
+        private BandedGridColumn bandedGridColumn18;
+        private GridBand gridBand2;
+        private LabelControl labelControl2;
+        private LabelControl labelControl3;
+        private LabelControl labelControl4;
+        private MemoEdit memoReceiverAddress;
+        private TextEdit txtReceiverEmail;
+        private LabelControl labelControl5;
+        private LabelControl labelControl6;
+        private LabelControl labelControl7;
+        private TextEdit txtReceiverRd;
+        private TextEdit txtCustomerCode;
+        private TextEdit txtReceiverName;
+        private LabelControl labelControl8;
+        private GroupBox groupBox1;
+        private LabelControl labelControl9;
+        private DateEdit dtOrderDate;
+        private TextEdit txtCarNumber;
+        private TextEdit txtReceiverPhone;
+        private CalcEdit NumberToTextSum;
+        private LabelControl labelControl10;
+        private CalcEdit zasahDunSum;
+        private LabelControl labelControl11;
+        private CalcEdit unitsPriceSum;
+        private SimpleButton spxBtnAddItem;
+        private XtraTabPage xtraTabPage3;
+        private Panel panel3;
+        private SimpleButton spxBtnViewSupplies;
+        private SimpleButton spxBtnDeleteItem;
+        public GridControl gcSupplies;
+        private ContextMenuStrip cmsSupplies;
+        private ToolStripMenuItem miDelItem;
+        private ToolStripMenuItem miViewItem;
+        private ToolStripMenuItem miAction;
+        private GridView vGcSupplies;
+        private GridColumn gridColumn1;
+        private GridColumn gridColumn2;
+        private GridColumn gridColumn3;
+        private GridColumn gridColumn4;
+        private GridColumn gridColumn5;
+        private GridColumn gridColumn6;
+        private SimpleButton spxBtnCreate;
+        private _btnEdit ExtendedBtnEdit;
+        private LabelControl labelControl12;
+        private LabelControl labelControl13;
+        private BandedGridColumn bandedGridColumn19;
+        private GridBand gridBand3;
+        private GridBand gridBand4;
+        private GridBand gridBand5;
+        private GridBand gridBand6;
+        private GridBand gridBand7;
+        private SimpleButton spxBtnViewPayment;
+        private ToolStripMenuItem miActionHistory;
+        private SimpleButton spxBtnActionHistory;
+        private GridColumn gridColumn7;
+        private SimpleButton simpleButton1;
+        private DropDownButton spxBtnAction;
+        private PopupMenu popupMenuAction;
+        private ToolStripMenuItem miAddAction;
+        private XtraTabPage xtraTabPage4;
+        public GridControl gcPayment;
+        private GridView vGcPayment;
+        private GridColumn gridColumn8;
+        private GridColumn gridColumn9;
+        private GridColumn gridColumn10;
+        private GridColumn gridColumn11;
+        private Panel panel4;
+        private SimpleButton simpleButton2;
+        private SimpleButton spxBtnAddPayment;
+        private ContextMenuStrip cmsPayment;
+        private ToolStripMenuItem miViewPayment;
+        private ToolStripMenuItem miDelPayment;
+        private SimpleButton spxBtnDeletePayment;
+        private BarButtonItem barButtonItem1;
+        private BarButtonItem barButtonItem2;
+        private BarManager barManager1;
+        private BarDockControl barDockControlTop;
+        private BarDockControl barDockControlBottom;
+        private BarDockControl barDockControlLeft;
+        private BarDockControl barDockControlRight;
+        private GridColumn gridColumn12;
+        private SimpleButton spxBtnCreateEachMoving;
+        private SimpleButton spxBtnSendOdoo;
+        private SimpleButton spxBtnOdooInfo;
+        private ToolStripMenuItem miSendOdoo;
+        private ToolStripSeparator toolStripSeparator1;
+        private XtraTabPage xtraTabPage5;
+        private LabelControl labelControl14;
+        private MemoEdit memoNote;
+        private SimpleButton simpleButton3;
+        private LabelControl labelControl15;
+        private CalcEdit calcEdit1;
+        private SimpleButton spxBtnSearchItem;
+        private SimpleButton spxBtnDeleteMoving;
+        private Timer timer;
+        private LabelControl labelControl16;
+        private LabelControl labelControl17;
+        private LabelControl labelControl18;
+        private XtraTabPage xtraTabPage6;
+        private CalcEdit calcEdit2;
+        private LabelControl labelControl19;
+        private LabelControl labelControl20;
+        private LabelControl labelControl21;
+        private LabelControl labelControl22;
+        private LabelControl labelControl23;
+        private SimpleButton simpleButton4;
+        private XtraTabControl xtraTabControl2;
+        private XtraTabPage xtraTabPage7;
+        public GridControl gcLendMovings;
+        private BandedGridView vGcLendMovings;
+        private GridBand gridBand8;
+        private BandedGridColumn bandedGridColumn20;
+        private BandedGridColumn bandedGridColumn21;
+        private BandedGridColumn bandedGridColumn22;
+        private GridBand gridBand9;
+        private BandedGridColumn bandedGridColumn23;
+        private XtraTabPage xtraTabPage8;
+
+        public DataSet ds = new DataSet();
+
+        public int order_id = -1;
+        private int Status = -1;
+        string movingsTableName = "dtMovings";
+        string suppliesTableName = "dtSupplies";
+        string paymentTableName = "dtPayment";
+        string lendMovingsTableName = "dtLendMovings";
+        string orderInfoForOdooTableName = "dtInfoForOdoo";
+        string selected_status = string.Empty;
+
+        bool movingSelectChanged = true;
+
+        private string ButechelhuunStatus = "";
+        private string orderKind = "sell";
+
+        public Manage()
+        {
+            InitializeComponent();
+            spxBtnSaveGaalgah.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnSaveGaalgah.Image");
+            spxBtnPrint.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnPrint.Image");
+            btnChoose.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnMovingView.Image");
+            spxBtnViewPayment.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnViewPayment.Image");
+
+            spxBtnAddItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAddItem.Image");
+            spxBtnCreate.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAddItem.Image");
+            spxBtnDeleteItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteItem.Image");
+            spxBtnViewSupplies.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnViewPayment.Image");
+            
+            ((SimpleButton)spxBtnAction).Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
+            spxBtnActionHistory.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnActionHistory.Image");
+
+            miDelItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteItem.Image");
+            miViewItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnViewPayment.Image");
+            miAction.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
+            miAddAction.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
+            miActionHistory.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnActionHistory.Image");
+
+            spxBtnObjectSearch.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnObjectSearch.Image");
+            spxBtnCreateEachMoving.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnCreateEachMoving.Image");
+            spxBtnOdooInfo.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnOdooInfo.Image");
+            spxBtnSearchItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnObjectSearch.Image");
+            spxBtnDeleteMoving.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteMoving.Image");
+
+            ((GridView)vGcMovingItems).RowCellStyle += this.GridView_RowCellStyle;
+            ((BaseView)vGcMovingItems).KeyDown += new KeyEventHandler(GridView_KeyDown);
+            vGcSupplies.RowCellStyle += this.GridView_RowCellStyle;
+            ((BaseView)vGcSupplies).KeyDown += new KeyEventHandler(GridView_KeyDown);
+            ((GridView)vGcMovings).RowCellStyle += this.GridView_RowCellStyle;
+            ((BaseView)vGcMovings).KeyDown += new KeyEventHandler(GridView_KeyDown);
+            vGcPayment.RowCellStyle += this.GridView_RowCellStyle;
+            ((BaseView)vGcPayment).KeyDown += new KeyEventHandler(GridView_KeyDown);
+        }
+
+        private static System.Net.Http.HttpClient client = null;
+        private static Kanb_Token tokenClass = null;
+        private static string workplace = "DemoWorkplace";
+
+        private bool MovingSelectChanged()
+        {
+            return movingSelectChanged;
+        }
+
+        /// <summary>
+        /// This is the setter overload; the parameterless one is the getter. A manual zasaherh flag
+        /// keeps save, create and add enabled even when the period check sets the flag false,
+        /// provided the form is editable.
+        /// </summary>
+        private void MovingSelectChanged(bool value)
+        {
+            movingSelectChanged = value;
+            if (movingSelectChanged || is_have_manual_zasaherh)
+            {
+                // These use the non-short-circuit & and |, so every operand is evaluated. Save is
+                // also allowed for "butsaah", while create and add require "hadgalah".
+                spxBtnSaveGaalgah.Enabled = base.isEditable & (selected_status == "butsaah" | selected_status == "hadgalah" | is_have_manual_zasaherh);
+                spxBtnCreate.Enabled = base.isEditable & (selected_status == "hadgalah" | is_have_manual_zasaherh);
+                spxBtnAddItem.Enabled = base.isEditable & (selected_status == "hadgalah" | is_have_manual_zasaherh);
+            }
+            else
+            {
+                spxBtnSaveGaalgah.Enabled = false;
+                spxBtnCreate.Enabled = false;
+                spxBtnAddItem.Enabled = false;
+            }
+        }
+
+        private void aih() { TopMost = false; }
+
+        private void GridView_RowCellStyle(object sender, RowCellStyleEventArgs e)
+        {
+            GridView view = sender as GridView;
+            // A selected cell's highlight takes priority and returns before the row handle check,
+            // so it also applies to non-data rows.
+            if (view.IsCellSelected(e.RowHandle, e.Column))
+            {
+                e.Appearance.BackColor = System.Drawing.Color.Blue;
+                e.Appearance.ForeColor = System.Drawing.Color.White;
+                return;
+            }
+
+            // Negative row handles, such as group or new-item rows, get no value-based colouring.
+            if (e.RowHandle < 0) return;
+            
+            if (ro && e.Column.FieldName == "unitsPrice")
+            {
+                // This only runs in ro mode. A negative moving_remain_count turns the price red,
+                // and anything else, including NULL, turns it green.
+                if (!PluginInterface.FormPlugin.NULL.Contains(view.GetRowCellValue(e.RowHandle, "moving_remain_count")) && Convert.ToDecimal(view.GetRowCellValue(e.RowHandle, "moving_remain_count")) < 0)
+                {
+                    e.Appearance.BackColor = System.Drawing.Color.Red;
+                    e.Appearance.ForeColor = System.Drawing.Color.White;
+                }
+                else
+                    e.Appearance.BackColor = System.Drawing.Color.LightGreen;
+            }
+            
+            // STATUS_ID 0 shows red, 1 light yellow and 2 light green. Other values keep the
+            // default look.
+            if (e.Column.FieldName == "STATUS" && !PluginInterface.FormPlugin.NULL.Contains(view.GetRowCellValue(e.RowHandle, "STATUS_ID")))
+            {
+                if (view.GetRowCellValue(e.RowHandle, "STATUS_ID").ToString() == "0")
+                {
+                    e.Appearance.BackColor = System.Drawing.Color.Red;
+                    e.Appearance.ForeColor = System.Drawing.Color.White;
+                }
+                if (view.GetRowCellValue(e.RowHandle, "STATUS_ID").ToString() == "1")
+                {
+                    e.Appearance.BackColor = System.Drawing.Color.LightYellow;
+                }
+                if (view.GetRowCellValue(e.RowHandle, "STATUS_ID").ToString() == "2")
+                {
+                    e.Appearance.BackColor = System.Drawing.Color.LightGreen;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This builds text from the selected cells' display text, not their raw values. Columns
+        /// and rows are joined with the custom separator strings below rather than tabs, so
+        /// whatever reads the clipboard must split on them. For example, two rows of two cells give
+        /// "a^&amp;#z&amp;^b^&amp;$v%*~@*^c^&amp;#z&amp;^d".
+        /// </summary>
+        string CopyToClipboard(GridView view)
+        {
+            int rowHandle; string cc_copy; int rn;
+            string columnSeparator = "^&#z&^";
+            string rowSeparator = "^&$v%*~@*^";
+            cc_copy = string.Empty;
+            for (rowHandle = 0; rowHandle < view.SelectedRowsCount; rowHandle++)
+            {
+                // Each index is mapped to its actual row handle. Only cells selected in that row
+                // are included, in the order the view returns them.
+                rn = view.GetSelectedRows()[rowHandle];
+                var IsRowCopied = string.Empty;
+                foreach (GridColumn column in view.GetSelectedCells(rn))
+                {
+                    IsRowCopied += (IsRowCopied != string.Empty ? columnSeparator : string.Empty) + view.GetRowCellDisplayText(rn, column);
+                }
+                cc_copy += (cc_copy != string.Empty ? rowSeparator : string.Empty) + IsRowCopied;
+            }
+            return cc_copy;
+        }
+
+        private void GridView_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Escape in any attached grid closes the form as cancelled.
+            if (e.KeyCode == Keys.Escape)
+            {
+                DialogResult = DialogResult.Cancel;
+                return;
+            }
+            GridView view = sender as GridView;
+            if (e.Control)
+            {
+                if (e.KeyCode == Keys.C || e.KeyCode == Keys.Insert)
+                {
+                    // The copy only happens outside in-place editing, so Ctrl+C inside an editor
+                    // still copies the editor's text.
+                    if (!view.IsEditing)
+                    {
+                        System.Windows.Forms.Clipboard.SetDataObject(CopyToClipboard(view));
+                        e.Handled = true;
+                    }
+                }
+            }
+        }
+
+        private void Manage_Load(object sender, EventArgs e)
+        {
+            // paramList[0] is the order id. resultList starts with a single false entry.
+            if (paramList != null && paramList.Length > 0)
+            {
+                order_id = Convert.ToInt32(paramList[0]);
+                resultList = new object[] { false };
+
+                SetPermissionVars(GetType().Namespace);
+                // The connection is checked and reloaded through GetMainInfo before the stored
+                // procedure runs, if it is null or not open.
+                if (PluginInterface.FormPlugin.conn_Orion == null || PluginInterface.FormPlugin.conn_Orion.State != System.Data.ConnectionState.Open)
+                    PluginInterface.FormPlugin.ShowLoading(GetMainInfo, "Холболтыг шалгаже байна.");
+                PluginInterface.FormPlugin.DBRes.AddParam(new SqlParameter("@order_id", SqlDbType.Int)).Value = order_id;
+                DBRes.Fill(ds, "cms_Sell_order_Select", "main", CommandType.StoredProcedure, false, conn_Orion, null);
+
+                // An unknown order id cancels the form before any controls are filled.
+                if (ds.Tables["main"].Rows.Count > 0)
+                {
+                    main_row = ds.Tables["main"].Rows[0];
+                }
+                else
+                {
+                    this.DialogResult = DialogResult.Cancel;
+                    MessageBox.Show(order_id.ToString() + "дугаартай гүйлгээ олдсонгүй.");
+                    return;
+                }
+            }
+
+            ExtendedBtnEdit._moduleName = @"CustomerMultipleChooser";
+            // The list holds customers with status 0, plus the customer already on this order, so
+            // an existing choice still resolves even if that customer no longer has status 0.
+            ExtendedBtnEdit._sSQL = @"Select customer_id, customer_code, customer_name from customer where status_id=0 or customer_id in (select customer_id from sell_order where order_id = " + order_id.ToString() + @") order by customer_name ASC";
+            ExtendedBtnEdit._sViewValue = "customer_name";
+            ExtendedBtnEdit._topmost += new _btnEdit.topmost(aih);
+
+            if (main_row != null)
+            {
+                dtOrderDate.EditValue = main_row["order_date"];
+                txtOrderNumber.EditValue = main_row["order_number"];
+                // The customer is chosen by order customer first, then receiver customer, then a
+                // customer_code lookup in the chooser's loaded table. If none match, nothing is
+                // chosen.
+                if (!PluginInterface.FormPlugin.NULL.Contains(main_row["order_customer_id"]))
+                    ExtendedBtnEdit._choosed_id = Convert.ToInt32(main_row["order_customer_id"]);
+                else if (!PluginInterface.FormPlugin.NULL.Contains(main_row["receiver_customer_id"]))
+                    ExtendedBtnEdit._choosed_id = Convert.ToInt32(main_row["receiver_customer_id"]);
+                else
+                {
+                    DataRow[] found = ExtendedBtnEdit.ds.Tables[0].Select("customer_code = '" + main_row["customer_code"].ToString() + "'");
+                    if (found.Length > 0)
+                        ExtendedBtnEdit._choosed_id = Convert.ToInt32(found[0]["customer_id"]);
+                }
+                Status = Convert.ToInt16(main_row["status_id"]);
+                memoDescription.EditValue = main_row["description"];
+                unitsPriceSum.EditValue = main_row["total_amount"];
+                zasahDunSum.EditValue = main_row["paid_amount"];
+                // Outstanding debt is total minus paid. For example, total 150000 and paid 40000
+                // shows 110000. A negative result means overpayment.
+                NumberToTextSum.Value = unitsPriceSum.Value - zasahDunSum.Value;
+                txtReceiverName.EditValue = main_row["receiver_name"];
+                txtReceiverRd.EditValue = main_row["receiver_rd"];
+                txtCustomerCode.EditValue = main_row["customer_code"];
+                txtReceiverPhone.EditValue = main_row["receiver_phone"];
+                txtCarNumber.EditValue = main_row["car_number"];
+                txtReceiverEmail.EditValue = main_row["receiver_email"];
+                memoReceiverAddress.EditValue = main_row["receiver_address"];
+                if (!PluginInterface.FormPlugin.NULL.Contains(main_row["is_have_manual_zasaherh"]))
+                    is_have_manual_zasaherh = Convert.ToBoolean(main_row["is_have_manual_zasaherh"]);
+                // A NULL or false flag hides the supplies STATUS column.
+                if (PluginInterface.FormPlugin.NULL.Contains(main_row["is_show_supply_status"]) || !Convert.ToBoolean(main_row["is_show_supply_status"]))
+                    vGcSupplies.Columns["STATUS"].Visible = false;
+                memoNote.EditValue = main_row["note"];
+            }
+            else
+            {
+                this.DialogResult = DialogResult.Cancel;
+                MessageBox.Show(order_id.ToString() + "дугаартай захиалгын мэдээлэл олдсонгүй.");
+                return;
+            }
+            
+            // Without edit rights, every modifying button is disabled here. The period-based
+            // enabling in permFilter also ANDs with isEditable.
+            if (!base.isEditable)
+            {
+                spxBtnSaveGaalgah.Enabled = false;
+                spxBtnUpdateStatus.Enabled = false;
+                spxBtnReturn.Enabled = false;
+                spxBtnObjectSearch.Enabled = false;
+                spxBtnCreate.Enabled = false;
+                spxBtnAddItem.Enabled = false;
+                spxBtnAddPayment.Enabled = false;
+                spxBtnDeletePayment.Enabled = false;
+                miDelPayment.Enabled = false;
+            }
+
+            // Odoo actions are only exposed when the supplier uses Odoo and the user can edit.
+            if (is_supplier_has_Odoo && base.isEditable)
+            {
+                spxBtnSendOdoo.Enabled = true;
+                spxBtnOdooInfo.Visible = true;
+                miSendOdoo.Visible = true;
+            }
+        }
+
+        private void Manage_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            // The change flag is written back only when the caller supplied at least two result
+            // slots.
+            if (resultList != null && resultList.Length > 1)
+            {
+                resultList[1] = IsDBChanged;
+            }
+        }
+
+        private void spxBtnObjectSearch_Click(object sender, EventArgs e)
+        {
+            // The old grid data is cleared first so stale movings are not shown while
+            // GetEachMovingInfo loads.
+            gcMovings.DataSource = null;
+            PluginInterface.FormPlugin.ShowLoading(GetEachMovingInfo, GetEachMovingInfoSucceeded, GetEachMovingInfoErrorOccured);
+        }
+
+        /// <summary>
+        /// The real work runs only on the third tick. The counter is then reset and the timer
+        /// stopped, so this body runs once per Start.
+        /// </summary>
+        private void Timer_Tick(object sender, EventArgs e)
+        {
+            TimerCounter++;
+            if (TimerCounter < 3) return;
+            TimerCounter = 0;
+            timer.Stop();
+            // permFilter must run before the band visibility check, because it sets ro.
+            permFilter();
+            if (!ro)
+                gridBand4.Visible = false;
+
+            PluginInterface.FormPlugin.ShowLoading(SetGridViewColumns, "Мэдээлэл ачаалж байна.");
+            gcMovingItems.DataSource = ds.Tables[movingsTableName];
+
+            // The total is taken from the grid's amount_sell summary after binding, not from the
+            // stored header value. The debt is recomputed from it, e.g. 150000 - 40000 = 110000.
+            unitsPriceSum.Value = Convert.ToDecimal(vGcMovingItems.Columns["amount_sell"].SummaryItem.SummaryValue);
+            NumberToTextSum.Value = unitsPriceSum.Value - zasahDunSum.Value;
+
+            gcPayment.DataSource = ds.Tables[paymentTableName];
+
+            SetPaymentSummary();
+            GetStatusBoolean();
+        }
+
+        private void permFilter()
+        {
+            // This assumes the lend movings table already holds at least one row. Rows[0] throws
+            // if the load returned none.
+            DataRow row = ds.Tables[lendMovingsTableName].Rows[0];
+            lblStatus.Text = row["status_name"].ToString();
+            selected_status = row["status_code"].ToString().Trim();
+            // "butsaah" and "hadgalah" turn on ro, which enables the unitsPrice colouring and
+            // keeps gridBand4 visible in Timer_Tick.
+            if (selected_status == "butsaah" || selected_status == "hadgalah")
+                ro = true;
+            else
+                ro = false;
+
+            string orderState = row["order_state"].ToString().Trim();
+            // These fallbacks stand in for NULL columns. A current period of 1000 against -1
+            // bounds makes the range checks below fail closed.
+            decimal currentPeriod = 1000;
+            decimal returnPeriod = -1;
+            decimal maxPeriod = -1;
+            decimal periodFrom = -1;
+            decimal periodTo = -1;
+            decimal actionId = -1;
+            bool isActive = true;
+            bool isLocked = false;
+            bool isReturned = false;
+
+            if (!PluginInterface.FormPlugin.NULL.Contains(row["current_period"]))
+                currentPeriod = Convert.ToDecimal(row["current_period"]);
+            if (!PluginInterface.FormPlugin.NULL.Contains(row["is_active"]))
+                isActive = Convert.ToBoolean(row["is_active"]);
+            if (!PluginInterface.FormPlugin.NULL.Contains(row["is_locked"]))
+                isLocked = Convert.ToBoolean(row["is_locked"]);
+            if (!PluginInterface.FormPlugin.NULL.Contains(row["return_period"]))
+                returnPeriod = Convert.ToDecimal(row["return_period"]);
+            if (!PluginInterface.FormPlugin.NULL.Contains(row["is_returned"]))
+                isReturned = Convert.ToBoolean(row["is_returned"]);
+            if (!PluginInterface.FormPlugin.NULL.Contains(row["max_period"]))
+                maxPeriod = Convert.ToDecimal(row["max_period"]);
+            if (!PluginInterface.FormPlugin.NULL.Contains(row["period_from"]))
+                periodFrom = Convert.ToDecimal(row["period_from"]);
+            if (!PluginInterface.FormPlugin.NULL.Contains(row["period_to"]))
+                periodTo = Convert.ToDecimal(row["period_to"]);
+            if (!PluginInterface.FormPlugin.NULL.Contains(row["action_id"]))
+                actionId = Convert.ToInt32(row["action_id"]);
+
+            // Editing is blocked when the current period falls outside period_from..period_to, the
+            // record is inactive, or it is locked. With the fallback values (current 1000, from
+            // and to -1), 1000 > -1 holds, so missing period data always blocks editing.
+            if ((currentPeriod > periodTo || currentPeriod < periodFrom || !isActive) | isLocked)
+                MovingSelectChanged(false);
+            else
+                MovingSelectChanged(true);
+
+            if (!MovingSelectChanged())
+                spxBtnUpdateStatus.Enabled = false;
+            else
+                spxBtnUpdateStatus.Enabled = base.isEditable;
+
+            // For an active record, the period check applies to currentPeriod; for an inactive one
+            // it applies to returnPeriod, and an already returned record always counts as out of
+            // period. When periodTo equals maxPeriod, only the lower bound is checked, so the last
+            // open range has no upper limit. For example, from=3, to=5, max=8, current=6 gives out
+            // of period; with to=8, current=6 counts as in range.
+            bool outOfPeriod = isActive
+                ? (periodTo < maxPeriod && (currentPeriod > periodTo || currentPeriod < periodFrom)) || (periodTo == maxPeriod && currentPeriod < periodFrom)
+                : isReturned || (periodTo < maxPeriod && (returnPeriod > periodTo || returnPeriod < periodFrom)) || (periodTo == maxPeriod && returnPeriod < periodFrom);
+
+            if (orderState == "closed" || outOfPeriod)
+            {
+                spxBtnReturn.Enabled = false;
+            }
+            else
+            {
+                spxBtnReturn.Enabled = base.isEditable;
+                spxBtnReturn.ToolTip = "Буцаах хугацаа: " + row["return_date"].ToString() + " хүртэл";
+            }
+
+            // With no action or an inactive record, object search stays disabled whatever the
+            // user's rights. The early return skips the editable check.
+            if (actionId == -1 || !isActive)
+            {
+                spxBtnObjectSearch.Enabled = false;
+                return;
+            }
+            spxBtnObjectSearch.Enabled = base.isEditable;
+        }
+    }
+}
