@@ -79,23 +79,6 @@ namespace TelvaTo
         public Cubic_Create_Bor_Output_Result result { get { return result_; } set { result_ = value; } }
     }
 
-    public class Cubic_Create_Bor_Output_Result
-    {
-        /// <summary>
-        /// success defaults to false when the key is missing, so an incomplete reply reads as a
-        /// failure.
-        /// </summary>
-        private bool success_;
-        private Cubic_Create_Bor_Output_Result_Data data_;
-
-        public Cubic_Create_Bor_Output_Result()
-        {
-        }
-
-        public bool success { get { return success_; } set { success_ = value; } }
-        public Cubic_Create_Bor_Output_Result_Data data { get { return data_; } set { data_ = value; } }
-    }
-
     /// <summary>
     /// The create reply carries a message and a price list, the same shape as the check reply's
     /// data, rather than the order details of Cubic16.

@@ -1,0 +1,245 @@
+// Stand-in for the host program's plug-in API (the ERP host that loads TelvaTo cannot be had here):
+// the base form of every plug-in screen with the host's statics and instance members, doing the
+// real work where the plug-in relies on it (data access through System.Data.SqlClient, loading,
+// opening modules by name).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace PluginInterface
+{
+    public class FormPlugin : XtraForm
+    {
+        public static SqlConnection conn_Orion;
+        public static readonly DBResource DBRes = new DBResource();
+        /// <summary>The values the host treats as empty.</summary>
+        public static readonly List<object> NULL = new List<object> { null, DBNull.Value };
+        public static int UserID;
+        public static string UserLoginName = "";
+        public static string com_regno = "";
+        public static FLoadingForm fLoadingForm;
+
+        public SqlConnection Conn;
+        public object[] paramList;
+        public object[] resultList;
+        public bool isEditable = true;
+        public bool IsDBChanged;
+        public bool isLoading = true;
+
+        public class Common_Output
+        {
+            public bool is_succeeded;
+            public string msg = "";
+        }
+
+        public class WebParam
+        {
+            public string name, type;
+            public int size;
+            public object value;
+        }
+
+        static readonly List<WebParam> webParams = new List<WebParam>();
+        static string loadingError;
+
+        /// <summary>Inside a loading process the message waits for its end; elsewhere it is shown.</summary>
+        public static void SetOrShowErrMsg(string msg)
+        {
+            if (fLoadingForm != null) loadingError = (loadingError == null ? "" : loadingError + "\r\n") + msg;
+            else MessageBox.Show(msg);
+        }
+
+        public static void SetProcessMsg(string msg)
+        {
+            if (fLoadingForm != null) fLoadingForm.Text = msg;
+        }
+
+        public static void ShowLoading(FLoadingForm.TheProcess process) { ShowLoading(process, null, null, ""); }
+        public static void ShowLoading(FLoadingForm.TheProcess process, string msg) { ShowLoading(process, null, null, msg); }
+        public static void ShowLoading(FLoadingForm.TheProcess process, FLoadingForm.TheActionIfSucceed succeed) { ShowLoading(process, succeed, null, ""); }
+        public static void ShowLoading(FLoadingForm.TheProcess process, FLoadingForm.TheActionIfSucceed succeed, string msg) { ShowLoading(process, succeed, null, msg); }
+        public static void ShowLoading(FLoadingForm.TheProcess process, FLoadingForm.TheActionIfSucceed succeed, FLoadingForm.TheActionIfErrorOccured error) { ShowLoading(process, succeed, error, ""); }
+
+        /// <summary>Runs the process under the loading form, then the success action, or the error
+        /// action when the process threw or reported an error.</summary>
+        static void ShowLoading(FLoadingForm.TheProcess process, FLoadingForm.TheActionIfSucceed succeed, FLoadingForm.TheActionIfErrorOccured error, string msg)
+        {
+            var outer = fLoadingForm;
+            var form = fLoadingForm = new FLoadingForm { Text = msg };
+            loadingError = null;
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                process();
+            }
+            catch (Exception ex)
+            {
+                SetOrShowErrMsg(ex.Message);
+            }
+            finally
+            {
+                form.Close();
+                fLoadingForm = outer;
+            }
+            string err = loadingError;
+            loadingError = null;
+            if (err == null)
+            {
+                succeed?.Invoke();
+                return;
+            }
+            SetOrShowErrMsg(err);
+            error?.Invoke();
+        }
+
+        /// <summary>Opens the module of that class name with its parameters and hands it back with
+        /// its resultList; a module that does not exist gives a null resultList.</summary>
+        public static FormPlugin ShowModule(string name, object[] paramList)
+        {
+            Type type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
+                .FirstOrDefault(t => typeof(FormPlugin).IsAssignableFrom(t) && (t.Name == name || t.FullName == name));
+            if (type == null)
+            {
+                SetOrShowErrMsg("Module not found: " + name);
+                return new FormPlugin();
+            }
+            var form = (FormPlugin)Activator.CreateInstance(type);
+            form.paramList = paramList;
+            form.ShowDialog();
+            return form;
+        }
+
+        public string ConvertAsciiToUnicode(string text)
+        {
+            return text;
+        }
+
+        public static WebParam webapi_add_sql_param(string name, string type, int size)
+        {
+            var p = new WebParam { name = name, type = type, size = size };
+            webParams.Add(p);
+            return p;
+        }
+
+        public static WebParam webapi_add_sql_param(string name, string type, int size, object value)
+        {
+            var p = webapi_add_sql_param(name, type, size);
+            p.value = value;
+            return p;
+        }
+
+        /// <summary>Runs the named procedure with the queued web parameters on conn_Orion (the host
+        /// does it through its web service) and fills the table; a result column named
+        /// successField says whether the procedure succeeded, and one named like the table carries its message.</summary>
+        public static Common_Output webapi_dbres_fill(DataSet ds, string procedure, string successField, string table, string title)
+        {
+            var output = new Common_Output();
+            List<WebParam> queued = webParams.ToList();
+            webParams.Clear();
+            try
+            {
+                foreach (WebParam p in queued)
+                {
+                    SqlDbType type;
+                    if (!Enum.TryParse(p.type, true, out type)) throw new ArgumentException("Unknown SQL type '" + p.type + "' of parameter " + p.name);
+                    DBRes.AddParam(new SqlParameter("@" + p.name.TrimStart('@'), type, p.size)).Value = p.value ?? DBNull.Value;
+                }
+                DBRes.Run(ds, procedure.Replace('/', '.'), table, CommandType.StoredProcedure, conn_Orion);
+                DataTable t = ds.Tables[table];
+                output.is_succeeded = !(t.Rows.Count > 0 && t.Columns.Contains(successField)) || Convert.ToBoolean(t.Rows[0][successField]);
+                if (t.Rows.Count > 0 && t.Columns.Contains(table)) output.msg = t.Rows[0][table].ToString();
+            }
+            catch (Exception ex)
+            {
+                output.msg = ex.Message;
+            }
+            return output;
+        }
+    }
+
+    /// <summary>The host's data access: parameters queued by AddParam go to the next Fill.</summary>
+    public class DBResource
+    {
+        readonly List<SqlParameter> queued = new List<SqlParameter>();
+
+        public SqlConnection conn { get { return FormPlugin.conn_Orion; } }
+
+        public SqlParameter AddParam(SqlParameter p)
+        {
+            queued.Add(p);
+            return p;
+        }
+
+        /// <summary>A bare name is a stored procedure, anything else SQL text, on conn_Orion.</summary>
+        public bool Fill(DataSet ds, string sql, string table)
+        {
+            return Fill(ds, sql, table, sql.Trim().Contains(" ") ? CommandType.Text : CommandType.StoredProcedure, false, FormPlugin.conn_Orion);
+        }
+
+        public bool Fill(DataSet ds, string sql, string table, CommandType type, bool b, SqlConnection connection, SqlTransaction tr = null)
+        {
+            try
+            {
+                Run(ds, sql, table, type, connection, tr);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FormPlugin.SetOrShowErrMsg(ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>Fills the table anew from the command, with the queued parameters.</summary>
+        internal void Run(DataSet ds, string sql, string table, CommandType type, SqlConnection connection, SqlTransaction tr = null)
+        {
+            var cmd = new SqlCommand(sql, connection, tr) { CommandType = type };
+            cmd.Parameters.AddRange(queued.ToArray());
+            queued.Clear();
+            try
+            {
+                if (ds.Tables.Contains(table)) ds.Tables.Remove(table);
+                new SqlDataAdapter(cmd).Fill(ds, table);
+            }
+            finally
+            {
+                cmd.Parameters.Clear();
+            }
+        }
+    }
+
+    public class FLoadingForm : Form
+    {
+        public delegate void TheProcess();
+        public delegate void TheActionIfSucceed();
+        public delegate void TheActionIfErrorOccured();
+
+        public FLoadingForm()
+        {
+            FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            StartPosition = FormStartPosition.CenterScreen;
+            ShowInTaskbar = false;
+            Width = 320;
+            Height = 60;
+        }
+    }
+
+    /// <summary>Images of the host's resources: blank placeholders.</summary>
+    public static class _static
+    {
+        public static readonly BlankResources rm = new BlankResources();
+    }
+
+    public class BlankResources : System.Resources.ResourceManager
+    {
+        public override object GetObject(string name)
+        {
+            return new System.Drawing.Bitmap(16, 16);
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TelvaTo.Tests
+{
+    /// <summary>Drives a modal dialog as a user would: runs the steps once it is shown, and answers
+    /// the message boxes that come up on the way, keeping their texts.</summary>
+    static class Ui
+    {
+        public static readonly List<string> Messages = new List<string>();
+
+        public static DialogResult ShowDialog(Form form, Action steps)
+        {
+            Messages.Clear();
+            Exception failure = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    box.Close();
+                }
+            };
+            timer.Start();
+            form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
+            {
+                try { steps(); }
+                catch (Exception ex) { failure = ex; }
+                if (form.Visible && failure != null) form.Close();
+            }));
+            DialogResult result = form.ShowDialog();
+            timer.Dispose();
+            if (failure != null) throw new Exception("Step failed", failure);
+            return result;
+        }
+
+        public static void Click(Form form, string button)
+        {
+            ((Button)form.GetType().GetField(button, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form)).PerformClick();
+        }
+    }
+}
