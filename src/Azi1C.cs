@@ -43,6 +43,8 @@ namespace TelvaTo
                 // 600 seconds, ten minutes per request. It is set only once, together with the
                 // client.
                 cl.Timeout = TimeSpan.FromSeconds(600);
+                // The order post below names its path relative to the input's api_url.
+                cl.BaseAddress = new Uri(_input.api_url);
 
                 // These headers advertise compression. The handler's AutomaticDecompression
                 // unpacks gzip or deflate replies before the body is read.

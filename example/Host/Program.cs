@@ -1,11 +1,9 @@
 // The host's part, no more: reads its settings, sets them on the plug-in API the way the host
-// does, loads the plug-in and shows the module named on the command line.
+// does, and shows the module named on the command line.
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using PluginInterface;
 
@@ -28,7 +26,7 @@ static class Program
         {
             MessageBox.Show(ex.Message);
         }
-        Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TelvaTo.dll"));
+        TelvaTo.Briririx_OdooERP.base_url = settings["ErpBaseUrl"];
         FormPlugin.ShowModule(args.Length > 0 ? args[0] : "PMain", args.Skip(1).ToArray<object>());
     }
 }
