@@ -72,8 +72,7 @@ namespace TelvaTo
                 // This assumes the row exists. If nothing matches iID, Rows[0] throws.
                 DataRow dr = ds.Tables["result"].Rows[0];
                 dateUgsunOgnoo.EditValue = dr["dUgsunOgnoo"];                
-                // The column read here is dUldegdel, but the save writes fUldegdel.
-                senkhiilsenDun.EditValue = dr["dUldegdel"];
+                senkhiilsenDun.EditValue = dr["fUldegdel"];
                 memoEdit.EditValue = dr["sTailbar"];
             }
             senkhiilsenDun.Select();
@@ -82,6 +81,25 @@ namespace TelvaTo
             if (!isEditable)
             {
                 OkButton.Enabled = false;                
+            }
+        }
+
+        /// <summary>
+        /// Opens the host's connection (made from the caller's Conn when the host has none) and
+        /// says whether that worked.
+        /// </summary>
+        private bool loadSettings()
+        {
+            try
+            {
+                if (conn_Orion == null) conn_Orion = new SqlConnection(Conn.ConnectionString);
+                if (conn_Orion.State != ConnectionState.Open) conn_Orion.Open();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                SetOrShowErrMsg(ex.Message);
+                return false;
             }
         }
 

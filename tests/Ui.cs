@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,7 +20,7 @@ namespace TelvaTo.Tests
         {
             Messages.Clear();
             Exception failure = null;
-            var timer = new Timer { Interval = 50 };
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
@@ -29,6 +30,8 @@ namespace TelvaTo.Tests
                 }
             };
             timer.Start();
+            ThreadExceptionEventHandler crashed = (s, e) => { failure = e.Exception; form.Close(); };
+            Application.ThreadException += crashed;
             form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
             {
                 try { steps(); }
@@ -37,13 +40,19 @@ namespace TelvaTo.Tests
             }));
             DialogResult result = form.ShowDialog();
             timer.Dispose();
+            Application.ThreadException -= crashed;
             if (failure != null) throw new Exception("Step failed", failure);
             return result;
         }
 
+        public static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
+        }
+
         public static void Click(Form form, string button)
         {
-            ((Button)form.GetType().GetField(button, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form)).PerformClick();
+            Field<Button>(form, button).PerformClick();
         }
     }
 }
