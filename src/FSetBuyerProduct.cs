@@ -182,14 +182,14 @@ namespace TelvaTo
             if (ds.Tables.IndexOf(tMainTable) < 0)
             {
                 SetProcessMsg("正在加載採購物料備註...");
-                webapi_add_sql_param(Sto_OrderBLL.Main.order_id_str, "@order_id", 0, order_id);
+                webapi_add_sql_param(Sto_OrderBLL.Main.order_id_str, "int", 0, order_id);
                 if (this.full_id != String.Empty)
                 {
-                    webapi_add_sql_param(Sto_OrderBLL.Main.full_id_str, "@full_id", 50, full_id);
+                    webapi_add_sql_param(Sto_OrderBLL.Main.full_id_str, "nvarchar", 50, full_id);
                 }
                 else
                 {
-                    webapi_add_sql_param(Sto_OrderBLL.Main.full_id_str, "@full_id", 50, DBNull.Value);
+                    webapi_add_sql_param(Sto_OrderBLL.Main.full_id_str, "nvarchar", 50, DBNull.Value);
                 }
                 Common_Output output = webapi_dbres_fill(ds, "Res/get_Partner_Product", "PartnerProductSummySave", tMainTable, "FillByRequest");
                 if (!output.is_succeeded)
@@ -211,9 +211,9 @@ namespace TelvaTo
 
             //刪掉料號為空或者價格不大于0的行
             int toDeleteIndex = 0;
-            // The number of passes equals the number of rows whose price is exactly 0. Each pass
-            // removes at most one row that has a null code, a null price or a price of 0 or less.
-            int toDeleteCount = ds.Tables[this.tMainTable].Select(Sto_OrderBLL.PartnerProduct.PartnerProduct_Price_str + " = 0").Length;
+            // Each pass removes at most one row that has a null code, a null price or a price of 0 or
+            // less, so one pass per row is enough to remove them all.
+            int toDeleteCount = ds.Tables[this.tMainTable].Rows.Count;
             for (toDeleteIndex = 0; toDeleteIndex < toDeleteCount; toDeleteIndex++)
             {
                 foreach (DataRow toDeleteRow in ds.Tables[this.tMainTable].Rows)
@@ -360,9 +360,10 @@ namespace TelvaTo
             this.is_calc = false;
             currentRow["BuyerCode"] = DBNull.Value;
             currentRow["ProductCode"] = DBNull.Value;
-            // The handler is switched back on before the quantity is reset to 0.
+            // The handler is switched back on before the quantity is reset to 0 through the view, so
+            // that the reset recalculates the totals.
             this.is_calc = true;
-            currentRow["Product_PriceEx"] = 0;
+            this.bgvMain.SetRowCellValue(this.bgvMain.FocusedRowHandle, "Product_PriceEx", 0);
             currentRow["Product_Price"] = DBNull.Value;
             this.bgvMain.RefreshEditor(true);
         }
@@ -392,8 +393,9 @@ namespace TelvaTo
                     // stop that ping-pong.
                     is_calc = false;
                     View.SetRowCellValue(e.RowHandle, "ProductCode", rows[0][Sto_OrderBLL.Product.ProductCode_str]);
-                    View.SetRowCellValue(e.RowHandle, "Product_Price", rows[0]["Product_StockInPrice"]);
+                    // The new unit price is written with the handler on, so its branch recalculates the totals.
                     is_calc = true;
+                    View.SetRowCellValue(e.RowHandle, "Product_Price", rows[0]["Product_StockInPrice"]);
                 }
                 else
                 {
@@ -413,8 +415,8 @@ namespace TelvaTo
                 {
                     is_calc = false;
                     View.SetRowCellValue(e.RowHandle, "BuyerCode", rows[0][Sto_OrderBLL.Buyer.BuyerCode_str]);
-                    View.SetRowCellValue(e.RowHandle, "Product_Price", rows[0]["Product_StockInPrice"]);
                     is_calc = true;
+                    View.SetRowCellValue(e.RowHandle, "Product_Price", rows[0]["Product_StockInPrice"]);
                 }
                 else
                 {
@@ -502,6 +504,7 @@ namespace TelvaTo
             // parameters are rebuilt for each row. If a row fails, the method returns early, and
             // the rows saved before it stay saved.
             SqlCommand cmd = new SqlCommand("PartnerProduct_Save_sp",this.Conn);
+            cmd.CommandType = CommandType.StoredProcedure;
             foreach (DataRow dr in ds.Tables[this.tMainTable].Rows)
             {
                 cmd.Parameters.Clear();

@@ -83,6 +83,34 @@ namespace DevExpress.XtraEditors.Controls
     }
 
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
+
+    /// <summary>A column of a lookup's drop-down list.</summary>
+    public class LookUpColumnInfo
+    {
+        public LookUpColumnInfo(string fieldName, int width, string caption) { FieldName = fieldName; Width = width; Caption = caption; }
+
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
+            : this(fieldName, width, caption)
+        {
+            FormatType = formatType;
+            FormatString = formatString;
+            Visible = visible;
+            Alignment = alignment;
+        }
+
+        public string FieldName { get; set; }
+        public string Caption { get; set; }
+        public int Width { get; set; }
+        public FormatType FormatType { get; set; }
+        public string FormatString { get; set; }
+        public bool Visible { get; set; } = true;
+        public HorzAlignment Alignment { get; set; }
+    }
+
+    public class LookUpColumnInfoCollection : System.Collections.ObjectModel.Collection<LookUpColumnInfo>
+    {
+        public void AddRange(LookUpColumnInfo[] columns) { foreach (var c in columns) Add(c); }
+    }
 }
 
 namespace DevExpress.XtraEditors.Mask
@@ -106,6 +134,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get; set; }
         public bool AutoHeight { get; set; } = true;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public Mask.MaskProperties Mask { get; } = new Mask.MaskProperties();
@@ -125,6 +155,56 @@ namespace DevExpress.XtraEditors.Repository
         public ShowDropDown ShowDropDown { get; set; }
     }
 
+    /// <summary>An editor with buttons; a grid raises ButtonClick when the user presses one (the Delete
+    /// key stands for a Delete button).</summary>
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        public event ButtonPressedEventHandler ButtonClick;
+
+        internal void RaiseButtonClick(EditorButton button)
+        {
+            ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
+        }
+    }
+
+    /// <summary>A lookup: the cell holds the ValueMember of a DataSource row and shows its DisplayMember.</summary>
+    public class RepositoryItemLookUpEditBase : RepositoryItemButtonEdit
+    {
+        public object DataSource { get; set; }
+        public string DisplayMember { get; set; } = "";
+        public string ValueMember { get; set; } = "";
+        public ShowDropDown ShowDropDown { get; set; }
+        public int PopupWidth { get; set; }
+
+        internal System.Data.DataView Items =>
+            DataSource is System.Data.DataTable t ? t.DefaultView : DataSource as System.Data.DataView;
+
+        internal string Member => DisplayMember.Length > 0 ? DisplayMember : ValueMember;
+
+        /// <summary>The text shown for a value, or null when no item holds it.</summary>
+        internal object GetDisplayText(object value)
+        {
+            if (Items == null || ValueMember.Length == 0) return null;
+            foreach (System.Data.DataRowView item in Items)
+                if (Equals(item[ValueMember], value)) return item[Member] == DBNull.Value ? null : item[Member];
+            return null;
+        }
+
+        /// <summary>The value of the item showing that text, or null when none does.</summary>
+        internal object GetValue(object text)
+        {
+            if (Items == null || ValueMember.Length == 0) return null;
+            foreach (System.Data.DataRowView item in Items)
+                if (Equals(Convert.ToString(item[Member]), Convert.ToString(text))) return item[ValueMember];
+            return null;
+        }
+    }
+
+    public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
+    {
+        public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
+    }
+
     public class RepositoryItemDateEdit : RepositoryItemTextEdit
     {
         public RepositoryItem CalendarTimeProperties { get; } = new RepositoryItem();
@@ -134,6 +214,7 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors
 {
+    public enum PopupFilterMode { Default, StartsWith, Contains }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
     public class XtraForm : Form
@@ -143,6 +224,7 @@ namespace DevExpress.XtraEditors
 
     public class LabelControl : Label
     {
+        public LabelControl() { AutoSize = true; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get; set; }
     }
