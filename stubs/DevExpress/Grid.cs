@@ -108,9 +108,7 @@ namespace DevExpress.XtraGrid
                 combo.SelectionChangeCommitted -= PostChoice;
                 combo.SelectionChangeCommitted += PostChoice;
             };
-            Grid.CurrentCellChanged += (s, e) => View?.OnFocusMoved();
             Grid.KeyDown += (s, e) => View?.OnKeyDown(e);
-            Grid.DoubleClick += (s, e) => View?.OnDoubleClick(e);
         }
 
         ColumnView View => mainView as ColumnView;
@@ -157,7 +155,6 @@ namespace DevExpress.XtraGrid
                 Grid.DataSource = bound;
                 bound.ListChanged += DataChanged;
             }
-            View.OnBound();
             DataChanged(null, null);
         }
 
@@ -265,46 +262,23 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 
-    public class FocusedRowChangedEventArgs : EventArgs
-    {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
-            FocusedRowHandle = focusedRowHandle;
-        }
-
-        public int PrevFocusedRowHandle { get; }
-        public int FocusedRowHandle { get; }
-    }
-
-    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
-
     public class BaseView : Component, ISupportInitialize
     {
         public string Name { get; set; }
         public GridControl GridControl { get; set; }
 
-        public event KeyEventHandler KeyDown;
-        public event EventHandler DoubleClick;
-
         public void BeginInit() { }
         public void EndInit() { }
-
-        internal virtual void OnKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
-        internal void OnDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
     }
 
     /// <summary>A view over the rows of its grid control's data: row handle N is row N of the DataView.</summary>
     public class ColumnView : BaseView
     {
-        int lastFocused = GridControl.InvalidRowHandle;
-
         public ColumnView() { Columns = new GridColumnCollection(this); }
 
         public GridColumnCollection Columns { get; }
 
         public event CellValueChangedEventHandler CellValueChanged;
-        public event FocusedRowChangedEventHandler FocusedRowChanged;
 
         /// <summary>The shown grid, when this is the main view of a grid control.</summary>
         DataGridView Grid => GridControl != null && GridControl.MainView == this ? GridControl.Grid : null;
@@ -383,21 +357,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return result;
         }
 
-        internal void OnBound()
-        {
-            lastFocused = GridControl.InvalidRowHandle;
-            OnFocusMoved();
-        }
-
-        internal void OnFocusMoved()
-        {
-            int focused = FocusedRowHandle;
-            if (focused == lastFocused) return;
-            int previous = lastFocused;
-            lastFocused = focused;
-            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, focused));
-        }
-
         /// <summary>The user changed a cell in the grid.</summary>
         internal void OnCellEdited(int rowIndex, int columnIndex)
         {
@@ -406,9 +365,8 @@ namespace DevExpress.XtraGrid.Views.Base
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowIndex, column, GetRowCellValue(rowIndex, column.FieldName)));
         }
 
-        internal override void OnKeyDown(KeyEventArgs e)
+        internal void OnKeyDown(KeyEventArgs e)
         {
-            base.OnKeyDown(e);
             // The Delete key stands for the Delete button of the current cell's editor.
             var editor = Grid?.CurrentCell?.OwningColumn?.Tag is GridColumn c ? c.ColumnEdit as RepositoryItemButtonEdit : null;
             EditorButton delete = editor?.Buttons.FirstOrDefault(b => b.Kind == ButtonPredefines.Delete);
