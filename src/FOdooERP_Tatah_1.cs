@@ -130,12 +130,12 @@ namespace TelvaTo
             SqlCommand command;
 
             // Зорилтот байгууллагын Odoo системд явуулсан харилцагчийн хүсэлтээ устгана.
-            command = new SqlCommand("DELETE FROM odoo_erp_getpartners_request_logs WHERE regno = ?1 AND (db_name = ?2)",
+            command = new SqlCommand("DELETE FROM odoo_erp_getpartners_request_logs WHERE regno = @regno AND (db_name = @db_name)",
                                 PluginInterface.FormPlugin.conn_Orion);
-            command.Parameters.Add("?1", System.Data.SqlDbType.NVarChar, 50).Value = the_regno;
+            command.Parameters.Add("@regno", System.Data.SqlDbType.NVarChar, 50).Value = the_regno;
             // The rows are scoped to the current database name, so several databases can share the
             // conn_Orion tables.
-            command.Parameters.Add("?2", System.Data.SqlDbType.NVarChar, 50).Value = this.Conn.Database;
+            command.Parameters.Add("@db_name", System.Data.SqlDbType.NVarChar, 50).Value = this.Conn.Database;
             try
             {
                 command.ExecuteNonQuery();
@@ -160,10 +160,10 @@ namespace TelvaTo
         {
             SqlCommand command;
 
-            command = new SqlCommand("DELETE FROM odoo_erp_getpartners_1 WHERE regno = ?1 AND (db_name = ?2)",
+            command = new SqlCommand("DELETE FROM odoo_erp_getpartners_1 WHERE regno = @regno AND (db_name = @db_name)",
                                 PluginInterface.FormPlugin.conn_Orion);
-            command.Parameters.Add("?1", System.Data.SqlDbType.NVarChar, 50).Value = the_regno;
-            command.Parameters.Add("?2", System.Data.SqlDbType.NVarChar, 50).Value = this.Conn.Database;
+            command.Parameters.Add("@regno", System.Data.SqlDbType.NVarChar, 50).Value = the_regno;
+            command.Parameters.Add("@db_name", System.Data.SqlDbType.NVarChar, 50).Value = this.Conn.Database;
             try
             {
                 command.ExecuteNonQuery();
@@ -189,9 +189,9 @@ namespace TelvaTo
             SqlCommand command;
 
             // Шилжилт хөдөлгөөний явуулсан мэдээг устгана.
-            command = new SqlCommand("DELETE FROM odoo_erp_logs_1 WHERE object_id = ?1 AND action_type = 'do_transfer'",
+            command = new SqlCommand("DELETE FROM odoo_erp_logs_1 WHERE object_id = @posmove_full_id AND action_type = 'do_transfer'",
                                 this.Conn);
-            command.Parameters.Add("?1", System.Data.SqlDbType.NVarChar, 50).Value = posmove_full_id;
+            command.Parameters.Add("@posmove_full_id", System.Data.SqlDbType.NVarChar, 50).Value = posmove_full_id;
             try
             {
                 command.ExecuteNonQuery();
@@ -217,9 +217,9 @@ namespace TelvaTo
             SqlCommand command;
 
             // Борлуулалт татаж авсан файлын мэдээг устгана.
-            command = new SqlCommand("DELETE FROM odoo_erp_logs_1 WHERE object_id = ?1 AND action_type = 'call_pos_order_odoo'",
+            command = new SqlCommand("DELETE FROM odoo_erp_logs_1 WHERE object_id = @posmove_full_id AND action_type = 'call_pos_order_odoo'",
                                 this.Conn);
-            command.Parameters.Add("?1", System.Data.SqlDbType.NVarChar, 50).Value = posmove_full_id;
+            command.Parameters.Add("@posmove_full_id", System.Data.SqlDbType.NVarChar, 50).Value = posmove_full_id;
             try
             {
                 command.ExecuteNonQuery();
@@ -254,8 +254,8 @@ namespace TelvaTo
                 // Илгээсэн регистрээр харилцагчийн id - г олно.
                 if (action_type == OdooERP_action_type.Partner_tatah)
                 {
-                    FormPlugin.DBRes.AddParam(new SqlParameter("?1", SqlDbType.NVarChar, 50)).Value = the_regno;
-                    // The ?1 parameter is added just before the fill, which consumes it.
+                    FormPlugin.DBRes.AddParam(new SqlParameter("@regno", SqlDbType.NVarChar, 50)).Value = the_regno;
+                    // The @regno parameter is added just before the fill, which consumes it.
                     FormPlugin.DBRes.Fill(ds, "Check_count_regno_enough", "ds_asdfasdf");
 
                     if (ds.Tables["ds_asdfasdf"].Rows.Count > 0)
@@ -273,7 +273,7 @@ namespace TelvaTo
 
                 if (action_type == OdooERP_action_type.Borluulalt_ilgeeh)
                 {
-                    FormPlugin.DBRes.AddParam(new SqlParameter("?1", SqlDbType.NVarChar, 50)).Value = posmove_full_id;
+                    FormPlugin.DBRes.AddParam(new SqlParameter("@posmove_full_id", SqlDbType.NVarChar, 50)).Value = posmove_full_id;
                     FormPlugin.DBRes.Fill(ds, "Check_posmove_send", "ds_asdfasdf");
 
                     // Илгээсэн файл Odoo системд бүрэн орсон бол.

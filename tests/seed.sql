@@ -13,3 +13,9 @@ INSERT INTO PartnerProduct (full_id, order_id, SeqNum, PartnerProductCode, Partn
     ('S-100', 7, 3, 'M-03', 'PP-03', 0, 5, 0, 'USD', NULL, NULL, NULL),
     ('S-100', 7, 4, NULL, 'PP-04', 3, 1, 3, 'USD', NULL, NULL, NULL),
     ('S-300', 9, 1, 'M-31', 'PP-31', 4, 5, 20, 'USD', NULL, NULL, NULL);
+
+-- FOdooERP_Tatah_1: a partner id pulled for 5000001 (with its request), a request for 5000002 that got none,
+-- and the sale S-500 that Odoo has taken in.
+INSERT INTO odoo_erp_getpartners_request_logs (regno, db_name) VALUES ('5000001', 'TelvaTo'), ('5000002', 'TelvaTo');
+INSERT INTO odoo_erp_getpartners_1 (regno, db_name, partner_id) VALUES ('5000001', 'TelvaTo', 42);
+INSERT INTO odoo_erp_logs_1 (object_id, action_type) VALUES ('S-500', 'do_transfer'), ('S-500', 'call_pos_order_odoo');

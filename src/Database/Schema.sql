@@ -49,3 +49,27 @@ CREATE TABLE PartnerProduct (
     Product_PriceEx DECIMAL(18,4),
     BuyerChoose BIT NOT NULL DEFAULT 0
 );
+
+-- Odoo partner pulls (FOdooERP_Tatah_1): the requests sent for a company register number, and the partner ids
+-- Odoo gave back for it, each scoped to the database that asked.
+CREATE TABLE odoo_erp_getpartners_request_logs (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    regno NVARCHAR(50) NOT NULL,
+    db_name NVARCHAR(50),
+    request_date DATETIME
+);
+CREATE TABLE odoo_erp_getpartners_1 (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    regno NVARCHAR(50) NOT NULL,
+    db_name NVARCHAR(50),
+    partner_id INT NOT NULL
+);
+
+-- Odoo calls logged per object (a sale's full_id): 'do_transfer' when it is sent, 'call_pos_order_odoo' when
+-- Odoo has taken it in.
+CREATE TABLE odoo_erp_logs_1 (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    object_id NVARCHAR(50) NOT NULL,
+    action_type NVARCHAR(50) NOT NULL,
+    log_date DATETIME
+);
