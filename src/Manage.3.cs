@@ -29,10 +29,10 @@ namespace TelvaTo
             }
 
             object[] args = new object[4];
-            args[0] = ts.Text.Trim();
-            args[1] = tt.Text.Trim();
-            args[2] = tr.Text.Trim();
-            args[3] = tz.Text + Cr.crlf + ty.Text + Cr.crlf + tm.Text;
+            args[0] = txtCustomerCode.Text.Trim();
+            args[1] = txtReceiverName.Text.Trim();
+            args[2] = txtReceiverRd.Text.Trim();
+            args[3] = txtReceiverPhone.Text + Cr.crlf + txtCarNumber.Text + Cr.crlf + memoReceiverAddress.Text;
             // The module reads the arguments by position: three trimmed fields, then three texts
             // joined by line breaks.
             object[] msg_res = FormPlugin.ShowModule("TelvaTo._btn_change_status_Click", args).resultList;
@@ -49,8 +49,8 @@ namespace TelvaTo
             if (msg_res.Length > 0 && !FormPlugin.NULL.Contains(msg_res[0]) && Convert.ToBoolean(msg_res[0]) && Convert.ToInt32(msg_res[1]) > -1)
             {
                 // 重新整理
-                uw.LoadData();
-                uw._choosed_id = Convert.ToInt32(msg_res[1]);
+                ExtendedBtnEdit.LoadData();
+                ExtendedBtnEdit._choosed_id = Convert.ToInt32(msg_res[1]);
             }
         }
         /// <summary>
@@ -61,7 +61,7 @@ namespace TelvaTo
         {
             if (!is_real)
             {
-                FormPlugin.ShowLoading(new FLoadingForm.TheProcess(yf));
+                FormPlugin.ShowLoading(new FLoadingForm.TheProcess(RebindHeader));
                 return;
             }
             Load_lend_moves();
@@ -83,7 +83,7 @@ namespace TelvaTo
         {
             if (!is_real)
             {
-                FormPlugin.ShowLoading(new FLoadingForm.TheProcess(yg));
+                FormPlugin.ShowLoading(new FLoadingForm.TheProcess(RebindDetails));
                 return;
             }
             Load_lend_bill();
@@ -109,39 +109,39 @@ namespace TelvaTo
                 return;
             }
 
-            if (wz.PageVisible == false)
+            if (xtraTabPage6.PageVisible == false)
             {
-                wz.PageVisible = true;
+                xtraTabPage6.PageVisible = true;
             }
             DataRow dr = ds.Tables[rq].Rows[0];
-            ww.Text = sc_Hand_Msg.ask_order_status_title + dr[sc_Hand_Msg.field_status].ToString().Trim();
-            ws.EditValue = dr[sc_Hand_Msg.field_amount];
-            xa.EditValue = dr[sc_Hand_Msg.field_remain_amount];
-            xe.Text = dr[sc_Hand_Msg.field_from_account].ToString() + Cr.crlf + dr[sc_Hand_Msg.field_customer_name].ToString();
-            xc.Text = dr[sc_Hand_Msg.field_to_account].ToString() + Cr.crlf + dr["to_account_name"].ToString();
-            wy.Visible = true;
-            wy.Text = dr[sc_Hand_Msg.field_status_reason].ToString();
+            labelControl16.Text = sc_Hand_Msg.ask_order_status_title + dr[sc_Hand_Msg.field_status].ToString().Trim();
+            calcEdit1.EditValue = dr[sc_Hand_Msg.field_amount];
+            calcEdit2.EditValue = dr[sc_Hand_Msg.field_remain_amount];
+            labelControl22.Text = dr[sc_Hand_Msg.field_from_account].ToString() + Cr.crlf + dr[sc_Hand_Msg.field_customer_name].ToString();
+            labelControl20.Text = dr[sc_Hand_Msg.field_to_account].ToString() + Cr.crlf + dr["to_account_name"].ToString();
+            labelControl18.Visible = true;
+            labelControl18.Text = dr[sc_Hand_Msg.field_status_reason].ToString();
             // The status is compared in lower case. Only the exact cancel code enables this
             // button, and then the reason label is hidden.
             if (dr[sc_Hand_Msg.field_status].ToString().ToLower() == sc_Hand_Msg.status_cancel_code)
             {
-                wu.Enabled = isEditable;
-                wy.Visible = false;
+                spxBtnDeleteMoving.Enabled = isEditable;
+                labelControl18.Visible = false;
             }
             else
             {
-                wu.Enabled = false;
+                spxBtnDeleteMoving.Enabled = false;
             }
 
             // An exact match on this status disables the button; every other status leaves it
             // following isEditable.
             if (dr[sc_Hand_Msg.field_status].ToString().ToLower() == sc_Hand_Msg.field_feedback)
             {
-                xg.Enabled = false;
+                simpleButton4.Enabled = false;
             }
             else
             {
-                xg.Enabled = isEditable;
+                simpleButton4.Enabled = isEditable;
             }
 
 
@@ -149,11 +149,11 @@ namespace TelvaTo
             // button.
             if (dr[sc_Hand_Msg.field_status].ToString().ToLower().Contains(sc_Hand_Msg.field_cancel))
             {
-                wt.Enabled = false;
+                spxBtnSearchItem.Enabled = false;
             }
             else
             {
-                wt.Enabled = isEditable;
+                spxBtnSearchItem.Enabled = isEditable;
             }
 
             // The movements grid is bound only when its table was loaded, so a failed load leaves
@@ -227,7 +227,7 @@ namespace TelvaTo
                 return;
             }
 
-            FormPlugin.ShowLoading(new FLoadingForm.TheProcess(yh), new FLoadingForm.TheActionIfSucceed(yi));
+            FormPlugin.ShowLoading(new FLoadingForm.TheProcess(RunFirstWebApiAction), new FLoadingForm.TheActionIfSucceed(RebindAfterFirstAction));
 
         }
         private void Download_feedback_doc(object sender, EventArgs e)
@@ -237,7 +237,7 @@ namespace TelvaTo
                 return;
             }
 
-            FormPlugin.ShowLoading(new FLoadingForm.TheProcess(yj), new FLoadingForm.TheActionIfSucceed(yk));
+            FormPlugin.ShowLoading(new FLoadingForm.TheProcess(RunSecondWebApiAction), new FLoadingForm.TheActionIfSucceed(RebindAfterSecondAction));
 
         }
 
@@ -249,13 +249,13 @@ namespace TelvaTo
             Lend_Common_Output output = new Lend_Common_Output();
             output.is_succeeded = false;
 
-            if(rs == null)
+            if(client == null)
             {
                 // The shared static client is created here when the token is the first request. It
                 // then has redirects and cookies off, and any later code that finds it non-null
                 // reuses it as it is.
-                rs = new HttpClient(new HttpClientHandler() { AllowAutoRedirect = false, UseCookies = false });
-                rs.Timeout = TimeSpan.FromSeconds(60);
+                client = new HttpClient(new HttpClientHandler() { AllowAutoRedirect = false, UseCookies = false });
+                client.Timeout = TimeSpan.FromSeconds(60);
             }
 
             string tk_url, retVal;
@@ -269,14 +269,14 @@ namespace TelvaTo
                 // TLS 1.2 is set process-wide on every call, before the post, because
                 // ServicePointManager applies to all later connections.
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                HttpResponseMessage response = rs.PostAsync(ru + class_global_constants.TOKEN_URL_PATH, content).Result;
+                HttpResponseMessage response = client.PostAsync(workplace + class_global_constants.TOKEN_URL_PATH, content).Result;
                 if (response.IsSuccessStatusCode == true)
                 {
-                    rt = Newtonsoft.Json.JsonConvert.DeserializeObject<Kanb_Token>(response.Content.ReadAsStringAsync().Result);
-                    rt.loaded_date = DateTime.Now;
+                    tokenClass = Newtonsoft.Json.JsonConvert.DeserializeObject<Kanb_Token>(response.Content.ReadAsStringAsync().Result);
+                    tokenClass.loaded_date = DateTime.Now;
                     // The bearer header is set on the shared client, so every later request from
                     // any instance sends this token.
-                    rs.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, rt.access_token);
+                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, tokenClass.access_token);
                     output.is_succeeded = true;
                 }
                 else
@@ -358,11 +358,11 @@ namespace TelvaTo
 
             // The cached token is put back on the client before its validity check. If the token
             // is no longer valid, GetToken below overwrites the header.
-            if (rs != null && rt != null)
+            if (client != null && tokenClass != null)
             {
-                rs.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, rt.access_token);
+                client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, tokenClass.access_token);
             }
-            if (rt == null || rt.IsValid() == false)
+            if (tokenClass == null || tokenClass.IsValid() == false)
             {
                 Lend_Common_Output ret = GetToken();
                 if (ret.is_succeeded == false)
@@ -375,19 +375,19 @@ namespace TelvaTo
 
             // This branch runs only when no token fetch created the client, so the client gets
             // decompression and accept-encoding settings here instead.
-            if (rs == null)
+            if (client == null)
             {
-                rs = new HttpClient(new HttpClientHandler() { AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate });
-                rs.Timeout = TimeSpan.FromSeconds(60);
-                rs.DefaultRequestHeaders.AcceptEncoding.Add(new StringWithQualityHeaderValue(sc_Hand_Msg.coding));
-                rs.DefaultRequestHeaders.AcceptEncoding.Add(new StringWithQualityHeaderValue(sc_Hand_Msg.coding_type));
+                client = new HttpClient(new HttpClientHandler() { AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate });
+                client.Timeout = TimeSpan.FromSeconds(60);
+                client.DefaultRequestHeaders.AcceptEncoding.Add(new StringWithQualityHeaderValue(sc_Hand_Msg.coding));
+                client.DefaultRequestHeaders.AcceptEncoding.Add(new StringWithQualityHeaderValue(sc_Hand_Msg.coding_type));
             }
 
             // A freshly built client has no Authorization header, so the cached token is applied
             // to it.
-            if (rs.DefaultRequestHeaders.Authorization == null && rt != null)
+            if (client.DefaultRequestHeaders.Authorization == null && tokenClass != null)
             {
-                rs.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, rt.access_token);
+                client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, tokenClass.access_token);
             }
 
             string jsonBody = JsonConvert.SerializeObject(input);
@@ -408,7 +408,7 @@ namespace TelvaTo
                 {
                     StringContent content = new StringContent(jsonBody, System.Text.Encoding.UTF8, class_global_constants.HEADER_TYPE_JSON);
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                    HttpResponseMessage response = rs.PostAsync(ru + class_global_constants.REPAYMENT_URL_PATH, content).Result;
+                    HttpResponseMessage response = client.PostAsync(workplace + class_global_constants.REPAYMENT_URL_PATH, content).Result;
                     retVal = response.Content.ReadAsStringAsync().Result;
                     if (response.IsSuccessStatusCode == false)
                     {
@@ -425,7 +425,7 @@ namespace TelvaTo
                                 Lend_Common_Output retx = GetToken();
                                 if (retx.is_succeeded == true)
                                 {
-                                    rs.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, rt.access_token);
+                                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, tokenClass.access_token);
                                     // The third attempt (nRetry == 2) does not retry even with a
                                     // new token. It reports the expired-token reason instead, so a
                                     // token that keeps expiring cannot loop.
@@ -542,9 +542,9 @@ namespace TelvaTo
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && rv != null)
+            if (disposing && components != null)
             {
-                rv.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -12,7 +12,7 @@ namespace TelvaTo
         /// Any close error is ignored so that a fresh connection is always attempted; if opening
         /// fails the dialog is cancelled.
         /// </summary>
-        private void ReconnectOrion()
+        private void GetMainInfo()
         {
             if (conn_Orion != null)
             {
@@ -32,10 +32,10 @@ namespace TelvaTo
         }
 
         /// <summary>
-        /// Reopens the connection if it is missing or not open, then fills the rh and rj tables;
+        /// Reopens the connection if it is missing or not open, then fills the rh and lendMovingsTableName tables;
         /// each failed step returns before the header and details are rebound.
         /// </summary>
-        private void LoadOrderDetails()
+        private void GetEachMovingInfo()
         {
             // A connection in any state other than Open, including Broken or Connecting, is
             // disposed and replaced.
@@ -70,30 +70,30 @@ namespace TelvaTo
             DBRes.AddParam(new SqlParameter(q.cd(1123202601), SqlDbType.Int)).Value = order_id;
             DBRes.AddParam(new SqlParameter(q.cd(1123189978), SqlDbType.Int)).Value = UserID;
             DBRes.AddParam(new SqlParameter(q.cd(1123183202), SqlDbType.VarChar, 50)).Value = q.cd(1123183257);
-            if (!DBRes.Fill(ds, q.cd(1123183241), rj, CommandType.StoredProcedure, false, conn_Orion, null))
+            if (!DBRes.Fill(ds, q.cd(1123183241), lendMovingsTableName, CommandType.StoredProcedure, false, conn_Orion, null))
             {
                 return;
             }
             SetProcessMsg(q.cd(1123183275));
-            xu(true);
-            xv(true);
+            RetrieveMovingRecord(true);
+            RetrieveBillRecord(true);
         }
 
-        private void BindMovings()
+        private void GetEachMovingInfoSucceeded()
         {
             gcMovings.DataSource = ds.Tables[rh];
-            wv.Start();
+            timer.Start();
         }
 
-        private void CancelForm()
+        private void GetEachMovingInfoErrorOccured()
         {
             ((Form)this).DialogResult = DialogResult.Cancel;
         }
 
-        private void RefreshViews()
+        private void SetGridViewColumns()
         {
-            xs(true);
-            xt(true);
+            _RefreshData(true);
+            _PaymentDataRefresh(true);
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace TelvaTo
         /// dialog. When rl matches the second value, only aij runs and the stored procedure is
         /// skipped.
         /// </summary>
-        private void ExecuteOrderCommand()
+        private void HandlerChiefConfirmButton()
         {
             if (conn_Orion == null || conn_Orion.State != System.Data.ConnectionState.Open)
             {
@@ -168,7 +168,7 @@ namespace TelvaTo
         /// A full reload happens only for the second rl value; every other value closes the dialog
         /// with OK at once.
         /// </summary>
-        private void ReloadOrder()
+        private void ReLoad_Hurungu_TooDun()
         {
             if(rl!=q.cd(1123171916))
             {
@@ -185,24 +185,24 @@ namespace TelvaTo
             DBRes.AddParam(new SqlParameter(q.cd(1123202601), SqlDbType.Int)).Value = order_id;
             DBRes.AddParam(new SqlParameter(q.cd(1123189978), SqlDbType.Int)).Value = UserID;
             DBRes.AddParam(new SqlParameter(q.cd(1123183202), SqlDbType.VarChar, 50)).Value = q.cd(1123183257);
-            if (!DBRes.Fill(ds, q.cd(1123183241), rj, CommandType.StoredProcedure, false, conn_Orion, null))
+            if (!DBRes.Fill(ds, q.cd(1123183241), lendMovingsTableName, CommandType.StoredProcedure, false, conn_Orion, null))
             {
                 return;
             }
 
-            // ro is read before and after xs() so that a change in its value can be detected; if
-            // it turned false, vb is hidden before xs(false) runs.
+            // ro is read before and after permFilter() so that a change in its value can be detected; if
+            // it turned false, gridBand4 is hidden before _RefreshData(false) runs.
             bool a = ro;
 
-            xs();
+            permFilter();
 
             if(ro!=a)
             {
                 if(!ro)
                 {
-                    vb.Visible = false;
+                    gridBand4.Visible = false;
                 }
-                xs(false);
+                _RefreshData(false);
             }
 
             DBRes.AddParam(new SqlParameter(q.cd(1123202601), SqlDbType.Int)).Value = order_id;
@@ -211,7 +211,7 @@ namespace TelvaTo
             DBRes.Fill(ds, q.cd(1123169011), q.cd(1123192272), CommandType.StoredProcedure, false, conn_Orion, null);
 
             // With no row returned the dialog is cancelled and the order id is reported; otherwise
-            // main_row points to the first row and yb refreshes from it.
+            // main_row points to the first row and ON_Edit refreshes from it.
             if (ds.Tables[q.cd(1123192272)].Rows.Count > 0)
             {
                 main_row = null;
@@ -224,17 +224,17 @@ namespace TelvaTo
                 return;
             }
 
-            yb(null, null);
+            ON_Edit(null, null);
         }
 
         private void RebindHeader()
         {
-            xu();
+            Load_lend_moves();
         }
 
         private void RebindDetails()
         {
-            xv();
+            Load_lend_bill();
         }
         private void RunFirstWebApiAction()
         {
@@ -287,16 +287,16 @@ namespace TelvaTo
 
         private void RebindAfterFirstAction()
         {
-            xu(true);
-            xv(true);
-            xw();
+            RetrieveMovingRecord(true);
+            RetrieveBillRecord(true);
+            LoadObject();
         }
 
         private void RebindAfterSecondAction()
         {
-            xu(true);
-            xv(true);
-            xw();
+            RetrieveMovingRecord(true);
+            RetrieveBillRecord(true);
+            LoadObject();
         }
     }
 }
