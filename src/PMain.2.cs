@@ -22,7 +22,7 @@ namespace TelvaTo
         private void pmiDelete_Click(object sender, EventArgs e)
         {
             int id = -1;
-            DataRow xrow = grvDataOrder.GetFocusedDataRow();
+            DataRow xrow = bandedGridView1.GetFocusedDataRow();
             if (xrow == null) { return; }
             if (!NULL.Contains(xrow["id"])) { id = Convert.ToInt32(xrow["id"]); }
             else
@@ -56,7 +56,7 @@ namespace TelvaTo
 
             // A missing focused row or a non-numeric "orderID" throws, and the click is then
             // silently ignored.
-            try { id = Convert.ToInt32(grvDataOrder.GetFocusedDataRow()["orderID"]); }
+            try { id = Convert.ToInt32(bandedGridView1.GetFocusedDataRow()["orderID"]); }
             catch { return; }
 
             DialogResult dr = MessageBox.Show("Нууц кодыг баталгаажуулна уу!", "Баталгаажуулах", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -88,7 +88,7 @@ namespace TelvaTo
             webapi_add_sql_param("VC_AGENTCODE", "nvarchar", 50).value = UserLoginName;
             webapi_add_sql_param("VC_NOTE", "nvarchar", 300).value = cancel_note;
 
-            Common_Output comOutput = webapi_dbres_fill(dts, "payment_dsp", "order_cancel", "order-adjustment", "Тохиргоо");
+            Common_Output comOutput = webapi_dbres_fill(ds, "payment_dsp", "order_cancel", "order-adjustment", "Тохиргоо");
 
             // On failure the grids are not refreshed, and an empty message shows nothing.
             if (!comOutput.is_succeeded)
@@ -101,22 +101,22 @@ namespace TelvaTo
             // Flags the change, then reloads orders and the periodic data so the cancelled order
             // shows its new state.
             IsDBChanged = true;
-            pmiSearch_Click();
+            Fill_Main_Table();
             PeriodicGet();
         }
 
         private void pmiCrUpd_Click(object sender, EventArgs e)
         {
             int id = -1; 
-            try {  id = Convert.ToInt32(grvDataOrder.GetFocusedDataRow()["orderID"]); }
+            try {  id = Convert.ToInt32(bandedGridView1.GetFocusedDataRow()["orderID"]); }
             catch { return; }
 
             decimal uldegdel = 0;
             // Only a non-null bonus point value is read; a zero or negative balance leaves the
             // payment form's default.
-            if (!NULL.Contains(grvDataOrder.GetFocusedDataRow()["bonusPoint"]))
+            if (!NULL.Contains(bandedGridView1.GetFocusedDataRow()["bonusPoint"]))
             {
-                uldegdel = Convert.ToDecimal(grvDataOrder.GetFocusedDataRow()["bonusPoint"]);
+                uldegdel = Convert.ToDecimal(bandedGridView1.GetFocusedDataRow()["bonusPoint"]);
             }
 
             FPayment f = new FPayment();
@@ -130,7 +130,7 @@ namespace TelvaTo
             if (f.ShowDialog() == DialogResult.OK)
             {
                 IsDBChanged = true;
-                pmiSearch_Click();
+                Fill_Main_Table();
                 pmiPaymentHistory_Click();
                 PeriodicGet();
             }
@@ -140,7 +140,7 @@ namespace TelvaTo
 
         private void pmiSearch_Click(object sender, ItemClickEventArgs e)
         {
-            pmiSearch_Click();
+            Fill_Main_Table();
             pmiPaymentHistory_Click();
             PeriodicGet();
         }
@@ -148,17 +148,17 @@ namespace TelvaTo
         private void pmiPaymentHistory_Click(object sender, ItemClickEventArgs e)
         {
             ShowLoading(new FLoadingForm.TheProcess(pmiPaymentHistory_Click), "Loading");
-            // Binds the payment grid to the table that the loading process fills under wa_name.
-            grcPaymentHistory.DataSource = dts.Tables[wa_name];
+            // Binds the payment grid to the table that the loading process fills under TName3.
+            gridControl3.DataSource = ds.Tables[TName3];
         }
 
         private void pmiOutputOrders_Click(object sender, ItemClickEventArgs e)
         {
-            ToExcel(this.Name, grcDataOrder);
+            ToExcel(this.Name, dataGridView1);
         }
         private void pmiExcel_Click(object sender, ItemClickEventArgs e)
         {
-            ToExcel(this.Name, grcPaymentHistory);
+            ToExcel(this.Name, gridControl3);
         }
 
         private void pmiFillQty_Click(object sender, ItemClickEventArgs e)
@@ -188,21 +188,21 @@ namespace TelvaTo
         {
             // The state texts are compared including their leading space; any other value leaves
             // column visibility as it was.
-            if (beiOrderState.EditValue.ToString() == " Үүссэн")
+            if (InputParam5.EditValue.ToString() == " Үүссэн")
             {
-                grvDataOrder.Columns["cancelledDate"].Visible = false;
-                grvDataOrder.Columns["cancelledAmount"].Visible = false;
+                bandedGridView1.Columns["cancelledDate"].Visible = false;
+                bandedGridView1.Columns["cancelledAmount"].Visible = false;
             }
 
-            if (beiOrderState.EditValue.ToString() == " Төлөгдсөн")
+            if (InputParam5.EditValue.ToString() == " Төлөгдсөн")
             {
-                grvDataOrder.Columns["cancelledDate"].Visible = false;
-                grvDataOrder.Columns["cancelledAmount"].Visible = true;
+                bandedGridView1.Columns["cancelledDate"].Visible = false;
+                bandedGridView1.Columns["cancelledAmount"].Visible = true;
             }
-            if (beiOrderState.EditValue.ToString() == " Шилжилт хөдөлгөөн хийгдсэн")
+            if (InputParam5.EditValue.ToString() == " Шилжилт хөдөлгөөн хийгдсэн")
             {
-                grvDataOrder.Columns["cancelledDate"].Visible = true;
-                grvDataOrder.Columns["cancelledAmount"].Visible = false;
+                bandedGridView1.Columns["cancelledDate"].Visible = true;
+                bandedGridView1.Columns["cancelledAmount"].Visible = false;
             }
         }
 
@@ -210,10 +210,10 @@ namespace TelvaTo
         {
             // Runs the order search under the loading form and calls pmiSearch_Back when it
             // succeeds.
-            ShowLoading(new FLoadingForm.TheProcess(pmiSearch_Click), new FLoadingForm.TheActionIfSucceed(pmiSearch_Back));
+            ShowLoading(new FLoadingForm.TheProcess(Fill_Main_Table), new FLoadingForm.TheActionIfSucceed(pmiSearch_Back));
         }
 
-        private void pmiSearch_Back(object sender, EventArgs e)
+        private void pmiSearch_Back()
         {
             // pmiSearch_Back calls ReloadOrders again, so each successful load starts another one.
             ReloadOrders();
@@ -221,12 +221,12 @@ namespace TelvaTo
 
         private void pmiDeletedGrid_Click(object sender, EventArgs e)
         {
-            ToExcel(this.Name + " Буцаалт", grcDeletedOrder);
+            ToExcel(this.Name + " Буцаалт", gridControl4);
         }
 
         private void pmiBlackList_Click(object sender, ItemClickEventArgs e)
         {
-            FBlackList f = new FBlackList();
+            FBlackList_Manage f = new FBlackList_Manage();
             f.Conn = Conn;
             f.isEditable = isEditable;
             f.ShowDialog();

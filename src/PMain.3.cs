@@ -21,50 +21,50 @@ namespace TelvaTo
         /// AddParam appears to stage parameters that the following Fill consumes, so the parameters
         /// must be added before Fill is called.
         /// </summary>
-        private void Get_ORDER_Data()
+        private void Fill_Main_Table()
         {
-            DBRes.AddParam(new SqlParameter(q.cd(1123259173), SqlDbType.DateTime)).Value = aal.EditValue;
-            DBRes.AddParam(new SqlParameter(q.cd(1123206821), SqlDbType.DateTime)).Value = aan.EditValue;
+            DBRes.AddParam(new SqlParameter(q.cd(1123259173), SqlDbType.DateTime)).Value = InputParam2.EditValue;
+            DBRes.AddParam(new SqlParameter(q.cd(1123206821), SqlDbType.DateTime)).Value = InputParam3.EditValue;
             DBRes.AddParam(new SqlParameter(q.cd(1123195355), SqlDbType.NVarChar, 50)).Value = com_regno;
-            // ToString() throws a NullReferenceException when aee holds no value, so aee must have
+            // ToString() throws a NullReferenceException when InputParam5 holds no value, so InputParam5 must have
             // a selection before this method runs.
-            DBRes.AddParam(new SqlParameter(q.cd(1123259223), SqlDbType.NVarChar, 50)).Value = aee.EditValue.ToString();
+            DBRes.AddParam(new SqlParameter(q.cd(1123259223), SqlDbType.NVarChar, 50)).Value = InputParam5.EditValue.ToString();
 
 
-            // Loads the result into the zr table named by zs through conn_Orion.
-            DBRes.Fill(zr, q.cd(1123169011), zs, CommandType.StoredProcedure, false, conn_Orion, null);
+            // Loads the result into the ds table named by MainTName through conn_Orion.
+            DBRes.Fill(ds, q.cd(1123169011), MainTName, CommandType.StoredProcedure, false, conn_Orion, null);
         }
         /// <summary>
-        /// Uses its own date editors, aav and aax, so this date range is independent of the order
+        /// Uses its own date editors, InputParam1 and InputParam4, so this date range is independent of the order
         /// range.
         /// </summary>
-        private void Get_CUSTOMER_Data()
+        private void pmiPaymentHistory_Click()
         {
-            DBRes.AddParam(new SqlParameter(q.cd(1123259173), SqlDbType.DateTime)).Value = aav.EditValue;
-            DBRes.AddParam(new SqlParameter(q.cd(1123206821), SqlDbType.DateTime)).Value = aax.EditValue;
+            DBRes.AddParam(new SqlParameter(q.cd(1123259173), SqlDbType.DateTime)).Value = InputParam1.EditValue;
+            DBRes.AddParam(new SqlParameter(q.cd(1123206821), SqlDbType.DateTime)).Value = InputParam4.EditValue;
             DBRes.AddParam(new SqlParameter(q.cd(1123195355), SqlDbType.NVarChar, 50)).Value = com_regno;
 
-            DBRes.Fill(zr, q.cd(1123259206), zu, CommandType.StoredProcedure, false, conn_Orion, null);
+            DBRes.Fill(ds, q.cd(1123259206), TName3, CommandType.StoredProcedure, false, conn_Orion, null);
         }
 
         /// <summary>
-        /// aen.EditValue is passed as it is, so a null value reaches the parameter unchanged.
+        /// Church.EditValue is passed as it is, so a null value reaches the parameter unchanged.
         /// </summary>
-        private void Get_MAT_Data()
+        private void PeriodicGet()
         {
-            DBRes.AddParam(new SqlParameter(q.cd(1123259173), SqlDbType.DateTime)).Value = aek.EditValue;
-            DBRes.AddParam(new SqlParameter(q.cd(1123206821), SqlDbType.DateTime)).Value = ael.EditValue;
+            DBRes.AddParam(new SqlParameter(q.cd(1123259173), SqlDbType.DateTime)).Value = FromDate.EditValue;
+            DBRes.AddParam(new SqlParameter(q.cd(1123206821), SqlDbType.DateTime)).Value = Todate.EditValue;
             DBRes.AddParam(new SqlParameter(q.cd(1123195355), SqlDbType.NVarChar, 50)).Value = com_regno;
-            DBRes.AddParam(new SqlParameter(q.cd(1123259243), SqlDbType.NVarChar, 50)).Value = aen.EditValue;
+            DBRes.AddParam(new SqlParameter(q.cd(1123259243), SqlDbType.NVarChar, 50)).Value = Church.EditValue;
 
-            DBRes.Fill(zr, q.cd(1123259290), zy, CommandType.StoredProcedure, false, conn_Orion, null);
+            DBRes.Fill(ds, q.cd(1123259290), TName4, CommandType.StoredProcedure, false, conn_Orion, null);
         }
         /// <summary>
-        /// Binds the grid to the table named zy, so Get_MAT_Data must have filled zr first.
+        /// Binds the grid to the table named TName4, so PeriodicGet must have filled ds first.
         /// </summary>
         private void Render_Mat_Data()
         {
-            aeo.DataSource = zr.Tables[zy];
+            gridControl4.DataSource = ds.Tables[TName4];
         }
         #endregion ****** MARK:1 Function ******
     }
