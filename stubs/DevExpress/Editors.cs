@@ -87,6 +87,7 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>A column of a lookup's drop-down list.</summary>
     public class LookUpColumnInfo
     {
+        public LookUpColumnInfo(string fieldName, string caption) : this(fieldName, 0, caption) { }
         public LookUpColumnInfo(string fieldName, int width, string caption) { FieldName = fieldName; Width = width; Caption = caption; }
 
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
@@ -111,6 +112,20 @@ namespace DevExpress.XtraEditors.Controls
     {
         public void AddRange(LookUpColumnInfo[] columns) { foreach (var c in columns) Add(c); }
     }
+
+    /// <summary>The items of a combo box's list.</summary>
+    public class ComboBoxItemCollection : System.Collections.ObjectModel.Collection<object>
+    {
+        readonly RepositoryItem owner;
+        internal ComboBoxItemCollection(RepositoryItem owner) { this.owner = owner; }
+
+        public void AddRange(object[] items) { foreach (var i in items) Add(i); }
+
+        protected override void InsertItem(int index, object item) { base.InsertItem(index, item); owner.OnChanged(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); owner.OnChanged(); }
+        protected override void SetItem(int index, object item) { base.SetItem(index, item); owner.OnChanged(); }
+        protected override void ClearItems() { base.ClearItems(); owner.OnChanged(); }
+    }
 }
 
 namespace DevExpress.XtraEditors.Mask
@@ -130,6 +145,8 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Settings of an editor; a grid column uses one as its in-place editor.</summary>
     public class RepositoryItem : Component, ISupportInitialize
     {
+        TextEditStyles textEditStyle;
+
         public string Name { get; set; }
         public bool ReadOnly { get; set; }
         public bool AutoHeight { get; set; } = true;
@@ -140,14 +157,33 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public Mask.MaskProperties Mask { get; } = new Mask.MaskProperties();
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
-        public TextEditStyles TextEditStyle { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public object NullText { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
+
+        public TextEditStyles TextEditStyle
+        {
+            get { return textEditStyle; }
+            set { textEditStyle = value; OnChanged(); }
+        }
+
+        /// <summary>Raised when a setting that the editors show changes.</summary>
+        internal event EventHandler Changed;
+
+        internal void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
+
+        /// <summary>A new editor with these settings (a bar's edit item shows one).</summary>
+        internal virtual Control CreateEditor()
+        {
+            throw new NotSupportedException(GetType().Name + " makes no editor in this stand-in.");
+        }
     }
 
-    public class RepositoryItemTextEdit : RepositoryItem { }
+    public class RepositoryItemTextEdit : RepositoryItem
+    {
+        public string NullValuePrompt { get; set; }
+    }
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit { }
 
     public class RepositoryItemCalcEdit : RepositoryItemTextEdit
@@ -170,11 +206,30 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>A lookup: the cell holds the ValueMember of a DataSource row and shows its DisplayMember.</summary>
     public class RepositoryItemLookUpEditBase : RepositoryItemButtonEdit
     {
-        public object DataSource { get; set; }
-        public string DisplayMember { get; set; } = "";
-        public string ValueMember { get; set; } = "";
+        object dataSource;
+        string displayMember = "";
+        string valueMember = "";
+
         public ShowDropDown ShowDropDown { get; set; }
         public int PopupWidth { get; set; }
+
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; OnChanged(); }
+        }
+
+        public string DisplayMember
+        {
+            get { return displayMember; }
+            set { displayMember = value; OnChanged(); }
+        }
+
+        public string ValueMember
+        {
+            get { return valueMember; }
+            set { valueMember = value; OnChanged(); }
+        }
 
         internal System.Data.DataView Items =>
             DataSource is System.Data.DataTable t ? t.DefaultView : DataSource as System.Data.DataView;
@@ -203,12 +258,24 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
+        public bool ShowHeader { get; set; } = true;
+
+        internal override Control CreateEditor() { return new LookUpEdit(this); }
     }
 
     public class RepositoryItemDateEdit : RepositoryItemTextEdit
     {
         public RepositoryItem CalendarTimeProperties { get; } = new RepositoryItem();
         public ShowDropDown ShowDropDown { get; set; }
+
+        internal override Control CreateEditor() { return new DateEdit(this); }
+    }
+
+    public class RepositoryItemComboBox : RepositoryItemButtonEdit
+    {
+        public RepositoryItemComboBox() { Items = new ComboBoxItemCollection(this); }
+
+        public ComboBoxItemCollection Items { get; }
     }
 }
 
@@ -216,27 +283,131 @@ namespace DevExpress.XtraEditors
 {
     public enum PopupFilterMode { Default, StartsWith, Contains }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum DropDownArrowStyle { Default, Hide, Show, SplitButton }
+
+    /// <summary>An editor with a value (a bar's edit item follows it).</summary>
+    internal interface IEditValue
+    {
+        object EditValue { get; set; }
+        event EventHandler EditValueChanged;
+    }
 
     public class XtraForm : Form
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
+    /// <summary>The hint a control shows while the mouse rests on it.</summary>
+    internal sealed class Hint
+    {
+        readonly Control control;
+        ToolTip toolTip;
+
+        public Hint(Control control) { this.control = control; }
+
+        public string Text
+        {
+            get { return toolTip?.GetToolTip(control) ?? ""; }
+            set { ToolTip.SetToolTip(control, value); }
+        }
+
+        public string Title
+        {
+            get { return toolTip?.ToolTipTitle ?? ""; }
+            set { ToolTip.ToolTipTitle = value; }
+        }
+
+        ToolTip ToolTip
+        {
+            get
+            {
+                if (toolTip == null)
+                {
+                    toolTip = new ToolTip();
+                    control.Disposed += (s, e) => toolTip.Dispose();
+                }
+                return toolTip;
+            }
+        }
+    }
+
     public class LabelControl : Label
     {
-        public LabelControl() { AutoSize = true; }
+        readonly Hint hint;
+
+        public LabelControl() { AutoSize = true; hint = new Hint(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get; set; }
+
+        /// <summary>The hint shown while the mouse rests on the label.</summary>
+        public string ToolTip
+        {
+            get { return hint.Text; }
+            set { hint.Text = value; }
+        }
     }
 
     public class SimpleButton : Button
     {
+        readonly Hint hint;
+
+        public SimpleButton() { hint = new Hint(this); }
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public BorderStyles ButtonStyle { get; set; }
+        public ImageLocation ImageLocation { get; set; }
+
+        /// <summary>The hint shown while the mouse rests on the button.</summary>
+        public string ToolTip
+        {
+            get { return hint.Text; }
+            set { hint.Text = value; }
+        }
+
+        public string ToolTipTitle
+        {
+            get { return hint.Title; }
+            set { hint.Title = value; }
+        }
     }
 
+    /// <summary>A button that opens its drop-down menu below itself when clicked.</summary>
+    public class DropDownButton : SimpleButton
+    {
+        public XtraBars.PopupMenu DropDownControl { get; set; }
+        public DropDownArrowStyle DropDownArrowStyle { get; set; }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            DropDownControl?.Show(this, new Point(0, Height));
+        }
+    }
+
+    public class PanelControl : Panel
+    {
+        BorderStyles borderStyle;
+
+        public PanelControl() { BorderStyle = BorderStyles.Default; }
+
+        /// <summary>NoBorder draws none, Style3D a sunken border, the others a line.</summary>
+        public new BorderStyles BorderStyle
+        {
+            get { return borderStyle; }
+            set
+            {
+                borderStyle = value;
+                base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None
+                    : value == BorderStyles.Style3D ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle;
+            }
+        }
+    }
+
+    public class SplitterControl : Splitter { }
+
     /// <summary>A text box whose EditValue keeps the object it was given until the user types.</summary>
-    public class TextEdit : TextBox
+    public class TextEdit : TextBox, IEditValue
     {
         object editValue;
         bool setting;
@@ -296,8 +467,100 @@ namespace DevExpress.XtraEditors
     public class DateEdit : TextEdit
     {
         public DateEdit() : base(new RepositoryItemDateEdit()) { }
+        internal DateEdit(RepositoryItemDateEdit properties) : base(properties) { }
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
 
         protected override object ParseText(string text) { DateTime d; return DateTime.TryParse(text, out d) ? (object)d : null; }
+    }
+
+    /// <summary>A drop-down list of the rows of Properties.DataSource showing their DisplayMember;
+    /// EditValue is the ValueMember of the row chosen (a value no row holds shows no row).</summary>
+    public class LookUpEdit : ComboBox, IEditValue
+    {
+        readonly System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object>();
+        System.Data.DataView rows;
+        object editValue;
+        bool showing;
+
+        public LookUpEdit() : this(new RepositoryItemLookUpEdit()) { }
+
+        internal LookUpEdit(RepositoryItemLookUpEdit properties)
+        {
+            Properties = properties;
+            DropDownStyle = ComboBoxStyle.DropDownList;
+            properties.Changed += (s, e) => Fill();
+            SelectedIndexChanged += (s, e) => { if (!showing) ChangeValue(SelectedIndex >= 0 ? values[SelectedIndex] : null); };
+            Fill();
+        }
+
+        public RepositoryItemLookUpEdit Properties { get; }
+        public event EventHandler EditValueChanged;
+
+        public object EditValue
+        {
+            get { return editValue; }
+            set { ChangeValue(value); ShowValue(); }
+        }
+
+        /// <summary>Lists the data source's rows anew (also when they change).</summary>
+        void Fill()
+        {
+            if (rows != null) rows.ListChanged -= RowsChanged;
+            rows = Properties.Items;
+            if (rows != null) rows.ListChanged += RowsChanged;
+            showing = true;
+            BeginUpdate();
+            Items.Clear();
+            values.Clear();
+            if (rows != null && Properties.ValueMember.Length > 0)
+                foreach (System.Data.DataRowView row in rows)
+                {
+                    values.Add(row[Properties.ValueMember]);
+                    Items.Add(Convert.ToString(row[Properties.Member]));
+                }
+            EndUpdate();
+            showing = false;
+            ShowValue();
+        }
+
+        void RowsChanged(object sender, System.ComponentModel.ListChangedEventArgs e) { Fill(); }
+
+        void ShowValue()
+        {
+            showing = true;
+            SelectedIndex = values.FindIndex(v => Equals(v, editValue));
+            showing = false;
+        }
+
+        void ChangeValue(object value)
+        {
+            if (Equals(editValue, value)) return;
+            editValue = value;
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>A combo box listing Properties.Items; HideTextEditor and DisableTextEditor allow
+    /// only picking from the list.</summary>
+    public class ComboBoxEdit : ComboBox
+    {
+        public ComboBoxEdit()
+        {
+            Properties = new RepositoryItemComboBox();
+            Properties.Changed += (s, e) => Fill();
+        }
+
+        public RepositoryItemComboBox Properties { get; }
+
+        void Fill()
+        {
+            DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            int selected = SelectedIndex;
+            BeginUpdate();
+            Items.Clear();
+            foreach (object item in Properties.Items) Items.Add(item);
+            EndUpdate();
+            if (selected < Items.Count) SelectedIndex = selected;
+        }
     }
 }
