@@ -109,7 +109,7 @@ namespace TelvaTo
             {
                 DBRes.AddParam(new SqlParameter("@CNo", SqlDbType.NVarChar, 50)).Value = DBNull.Value;
             }
-            DBRes.Fill(dsBase, "TABLE1", loSa2, System.Data.CommandType.Text, false, conn_Orion);
+            DBRes.Fill(dsBase, "TABLE1", loSa2, System.Data.CommandType.StoredProcedure, false, conn_Orion);
 
             txtAcademy.Properties.DataSource = dsBase.Tables[loSa2];
         }
@@ -242,14 +242,16 @@ namespace TelvaTo
         {
 
             SqlCommand cmd = new SqlCommand(string.Empty, conn_Orion);
+            cmd.CommandType = CommandType.StoredProcedure;
 
             if (iID == -1)
             {
-                cmd.CommandText = "exec ADD6414";
+                cmd.CommandText = "ADD6414";
             }
             else
             {
-                cmd.CommandText = "sp_S3638_Edit " + iID.ToString();
+                cmd.CommandText = "sp_S3638_Edit";
+                cmd.Parameters.Add("id", SqlDbType.Int).Value = iID;
             }
             // Each text value is trimmed and converted before it is bound. Status and category are
             // passed as their lookup values, or as DBNull when nothing is picked.

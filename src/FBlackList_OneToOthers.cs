@@ -310,12 +310,11 @@ namespace TelvaTo
 
         private void OpenProcess()
         {
-            // The parameter order must match the placeholders in the query text loaded from the
-            // store.
-            DBRes.AddParam(new System.Data.SqlClient.SqlParameter("?1", System.Data.SqlDbType.NVarChar, 50)).Value = this.choosed_regno;
-            DBRes.AddParam(new System.Data.SqlClient.SqlParameter("?2", System.Data.SqlDbType.NVarChar, 50)).Value = com_regno;
+            // The parameters reach the procedure by name.
+            DBRes.AddParam(new System.Data.SqlClient.SqlParameter("@regno", System.Data.SqlDbType.NVarChar, 50)).Value = this.choosed_regno;
+            DBRes.AddParam(new System.Data.SqlClient.SqlParameter("@com_regno", System.Data.SqlDbType.NVarChar, 50)).Value = com_regno;
             
-            DBRes.Fill(ds_data, "smallTableName", ds_data_BlackListOneToManyOthers, System.Data.CommandType.Text, false, 
+            DBRes.Fill(ds_data, "smallTableName", ds_data_BlackListOneToManyOthers, System.Data.CommandType.StoredProcedure, false, 
                         FormPlugin.conn_Orion, null);
         }
 

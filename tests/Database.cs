@@ -20,6 +20,7 @@ namespace TelvaTo.Tests
             FormPlugin.conn_Orion.Open();
             FormPlugin.UserID = 3;
             FormPlugin.UserLoginName = "tester";
+            FormPlugin.com_regno = "1234567";
         }
 
         public object Scalar(string sql)

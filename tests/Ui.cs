@@ -45,6 +45,22 @@ namespace TelvaTo.Tests
             return result;
         }
 
+        /// <summary>Runs the steps on the next dialog of that type once it has been shown (and its Shown
+        /// handlers have run) over the current one.</summary>
+        public static void WhenShown<T>(Action<T> steps) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            T seen = null;
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null || form != seen) { seen = form; return; }
+                timer.Dispose();
+                steps(form);
+            };
+            timer.Start();
+        }
+
         public static T Field<T>(Form form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);

@@ -19,3 +19,18 @@ INSERT INTO PartnerProduct (full_id, order_id, SeqNum, PartnerProductCode, Partn
 INSERT INTO odoo_erp_getpartners_request_logs (regno, db_name) VALUES ('5000001', 'TelvaTo'), ('5000002', 'TelvaTo');
 INSERT INTO odoo_erp_getpartners_1 (regno, db_name, partner_id) VALUES ('5000001', 'TelvaTo', 42);
 INSERT INTO odoo_erp_logs_1 (object_id, action_type) VALUES ('S-500', 'do_transfer'), ('S-500', 'call_pos_order_odoo');
+
+-- Grey/black list: statuses with their categories, a company of the partner picker, an entry (id 1) of the tests'
+-- company 1234567, and two plate-number rows of that company (and one of another).
+INSERT INTO S3638_Status (TABLE14, fdep_name) VALUES ('G', 'Grey'), ('B', 'Black');
+INSERT INTO S3638_Category (TABLE14, status, fdep_name) VALUES ('G1', 'G', 'Late payment'), ('B1', 'B', 'Fraud'), ('B2', 'B', 'Theft');
+INSERT INTO S3638_Partner (fcom_no, fdep_name, agent, r_memo) VALUES ('5011111', 'Nomin LLC', 'Bat', 'partner since 2020');
+INSERT INTO S3638 (icom_no, fcom_no, fdep_name, agent, remark, status, category, r_memo, flag, user_id, cre_date)
+VALUES ('1234567', '5022222', 'Gobi LLC', 'Dorj', 'paid late twice', 'G', 'G1', NULL, 0, 3, '2026-10-01 09:00:00');
+INSERT INTO BlackList_Regno (com_regno, regno, comment, startdate, enddate, short_cust_data, cust_data) VALUES
+    ('1234567', '1234УБА', 'unpaid rent', '2026-01-01 00:00:00', '2026-01-11 12:00:00', 'УЕ89', 'УЕ89010101'),
+    ('1234567', '1234УБА', 'damage', '2026-03-01 00:00:00', '2026-03-02 00:00:00', 'АА90', 'АА90020202'),
+    ('7654321', '1234УБА', 'other company', '2026-01-01 00:00:00', '2026-01-02 00:00:00', 'ББ91', 'ББ91030303');
+
+-- Warehouses of the Excel quantity import.
+INSERT INTO Warehouse (warehouse_id, text) VALUES (1, 'Main'), (2, 'Branch');

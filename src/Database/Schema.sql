@@ -73,3 +73,62 @@ CREATE TABLE odoo_erp_logs_1 (
     action_type NVARCHAR(50) NOT NULL,
     log_date DATETIME
 );
+
+-- Grey/black list (FBlackList_Manage): the list statuses, the categories of each status (status), the
+-- companies the partner picker offers, and the entries a company (icom_no) keeps on another one (fcom_no).
+CREATE TABLE S3638_Status (
+    TABLE14 NVARCHAR(50) PRIMARY KEY,
+    fdep_name NVARCHAR(200) NOT NULL
+);
+CREATE TABLE S3638_Category (
+    TABLE14 NVARCHAR(50) PRIMARY KEY,
+    status NVARCHAR(50) NOT NULL REFERENCES S3638_Status (TABLE14),
+    fdep_name NVARCHAR(200) NOT NULL
+);
+CREATE TABLE S3638_Partner (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    fcom_no NVARCHAR(50) NOT NULL,
+    fdep_name NVARCHAR(200) NOT NULL,
+    agent NVARCHAR(200),
+    r_memo NVARCHAR(300)
+);
+CREATE TABLE S3638 (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    icom_no NVARCHAR(50),
+    fcom_no NVARCHAR(50) NOT NULL,
+    fdep_name NVARCHAR(200) NOT NULL,
+    agent NVARCHAR(200),
+    remark NVARCHAR(500) NOT NULL,
+    status NVARCHAR(50),
+    category NVARCHAR(50),
+    r_memo NVARCHAR(300),
+    flag BIT,
+    user_id INT,
+    cre_date DATETIME,
+    edit_date DATETIME
+);
+
+-- Black-list rows by plate number (FBlackList_OneToOthers), each kept by a company (com_regno).
+CREATE TABLE BlackList_Regno (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    com_regno NVARCHAR(50) NOT NULL,
+    regno NVARCHAR(50) NOT NULL,
+    comment NVARCHAR(300),
+    startdate DATETIME,
+    enddate DATETIME,
+    short_cust_data NVARCHAR(50),
+    cust_data NVARCHAR(50)
+);
+
+-- Warehouses, and the quantities of each product on a date in a warehouse (the Excel import of PMain).
+CREATE TABLE Warehouse (
+    warehouse_id INTEGER PRIMARY KEY,
+    text NVARCHAR(100) NOT NULL
+);
+CREATE TABLE Warehouse_Qty (
+    warehouse_id INT NOT NULL REFERENCES Warehouse (warehouse_id),
+    qty_date DATETIME NOT NULL,
+    product_code NVARCHAR(50) NOT NULL,
+    qty DECIMAL(18,2) NOT NULL,
+    PRIMARY KEY (warehouse_id, qty_date, product_code)
+);

@@ -22,6 +22,10 @@ namespace PluginInterface
         public static string UserLoginName = "";
         public static string com_regno = "";
         public static FLoadingForm fLoadingForm;
+        /// <summary>This machine's network address, as the host logs it.</summary>
+        public static string local_macAddress = System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces()
+            .Where(n => n.NetworkInterfaceType != System.Net.NetworkInformation.NetworkInterfaceType.Loopback)
+            .Select(n => n.GetPhysicalAddress().ToString()).FirstOrDefault() ?? "";
 
         public SqlConnection Conn;
         public object[] paramList;
@@ -29,6 +33,13 @@ namespace PluginInterface
         public bool isEditable = true;
         public bool IsDBChanged;
         public bool isLoading = true;
+
+        /// <summary>The host's hidden strings of the plug-in's files: none is decoded here, so each
+        /// read stops the job that needs it with an exception naming the id.</summary>
+        public static class _t
+        {
+            public static string t(int id) { throw new HiddenStringException("_t.t", id); }
+        }
 
         public class Common_Output
         {
@@ -114,6 +125,14 @@ namespace PluginInterface
             return form;
         }
 
+        /// <summary>Opens the host's form of that name on the document full_id; true when it saved a change
+        /// (its resultList: [0] the document, [1] the saved flag).</summary>
+        public bool OpenExtForm(string full_id, string formName)
+        {
+            object[] result = ShowModule(formName, new object[] { full_id }).resultList;
+            return result != null && result.Length > 1 && true.Equals(result[1]);
+        }
+
         public string ConvertAsciiToUnicode(string text)
         {
             return text;
@@ -160,6 +179,11 @@ namespace PluginInterface
             }
             return output;
         }
+    }
+
+    public class HiddenStringException : NotSupportedException
+    {
+        public HiddenStringException(string reader, int id) : base("Hidden string " + reader + "(" + id + ") is not available here.") { }
     }
 
     /// <summary>The host's data access: parameters queued by AddParam go to the next Fill.</summary>
@@ -241,5 +265,14 @@ namespace PluginInterface
         {
             return new System.Drawing.Bitmap(16, 16);
         }
+    }
+}
+
+namespace PluginInterface.Q
+{
+    /// <summary>The host's hidden strings (see FormPlugin._t): each read throws, naming the id.</summary>
+    public static class q
+    {
+        public static string cd(int id) { throw new HiddenStringException("q.cd", id); }
     }
 }
