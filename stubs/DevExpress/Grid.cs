@@ -701,6 +701,16 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridView : ColumnView
     {
+        /// <summary>The row under a point of the grid control.</summary>
+        public ViewInfo.GridHitInfo CalcHitInfo(System.Drawing.Point point)
+        {
+            var info = new ViewInfo.GridHitInfo();
+            DataGridView grid = Grid;
+            int row = grid == null ? -1 : grid.HitTest(point.X, point.Y).RowIndex;
+            if (row >= 0 && row < RowCount) info.RowHandle = row;
+            return info;
+        }
+
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
@@ -870,5 +880,10 @@ namespace DevExpress.XtraGrid.Views.Card
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    internal static class NamespaceImportedByTheFiles { }
+    /// <summary>What lies under a point of a grid view.</summary>
+    public class GridHitInfo
+    {
+        public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
+        public bool InRow => RowHandle != GridControl.InvalidRowHandle;
+    }
 }

@@ -9,6 +9,9 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace PluginInterface
 {
@@ -26,6 +29,9 @@ namespace PluginInterface
         public static string local_macAddress = System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces()
             .Where(n => n.NetworkInterfaceType != System.Net.NetworkInformation.NetworkInterfaceType.Loopback)
             .Select(n => n.GetPhysicalAddress().ToString()).FirstOrDefault() ?? "";
+
+        /// <summary>The host's settings of this database.</summary>
+        public static readonly HostSettings DefaultSettings = new HostSettings();
 
         public SqlConnection Conn;
         public object[] paramList;
@@ -120,6 +126,7 @@ namespace PluginInterface
                 return new FormPlugin();
             }
             var form = (FormPlugin)Activator.CreateInstance(type);
+            form.Conn = conn_Orion;
             form.paramList = paramList;
             form.ShowDialog();
             return form;
@@ -131,6 +138,44 @@ namespace PluginInterface
         {
             object[] result = ShowModule(formName, new object[] { full_id }).resultList;
             return result != null && result.Length > 1 && true.Equals(result[1]);
+        }
+
+        /// <summary>The host's rights of the logged-in user on this module: the host logs in a user with
+        /// them all, so isEditable stays as the caller set it.</summary>
+        public void SetPermissionVars(string module = null)
+        {
+        }
+
+        /// <summary>Focuses the view's row whose column holds that value (compared as text).</summary>
+        public void SetFocusNewRow_OnGrid(ColumnView view, DataTable table, object value, string column, bool byText = false)
+        {
+            for (int i = 0; i < view.RowCount; i++)
+            {
+                if (Convert.ToString(view.GetDataRow(i)[column]) == Convert.ToString(value))
+                {
+                    view.FocusedRowHandle = i;
+                    return;
+                }
+            }
+        }
+
+        /// <summary>Writes the grid's shown columns and rows to a file the user picks (CSV, which Excel opens).</summary>
+        public void ToExcel(string title, GridControl grid)
+        {
+            var view = (ColumnView)grid.MainView;
+            var columns = view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex).ToList();
+            using (var dialog = new SaveFileDialog { FileName = title + ".csv", Filter = "CSV (*.csv)|*.csv" })
+            {
+                if (dialog.ShowDialog() != DialogResult.OK) return;
+                var lines = new List<string> { string.Join(",", columns.Select(c => Csv(c.Caption))) };
+                for (int i = 0; i < view.RowCount; i++) lines.Add(string.Join(",", columns.Select(c => Csv(view.GetRowCellDisplayText(i, c)))));
+                System.IO.File.WriteAllLines(dialog.FileName, lines, new System.Text.UTF8Encoding(true));
+            }
+        }
+
+        static string Csv(string text)
+        {
+            return "\"" + (text ?? "").Replace("\"", "\"\"") + "\"";
         }
 
         public string ConvertAsciiToUnicode(string text)
@@ -257,6 +302,29 @@ namespace PluginInterface
     public static class _static
     {
         public static readonly BlankResources rm = new BlankResources();
+
+        /// <summary>Whether a mouse event of the view's grid fell on a data row.</summary>
+        public static bool _MouseCheck(MouseEventArgs e, GridView view)
+        {
+            return view.CalcHitInfo(e.Location).InRow;
+        }
+    }
+
+    public class HostSettings
+    {
+        /// <summary>Whether this database keeps the offers converted to sales.</summary>
+        public bool is_OF_DB;
+    }
+
+    /// <summary>The host's check of the logged-in user's right to open the module.</summary>
+    public class PermissionCheck
+    {
+        public bool IsAllowed { get; set; }
+
+        public void Check()
+        {
+            IsAllowed = FormPlugin.UserID > 0;
+        }
     }
 
     public class BlankResources : System.Resources.ResourceManager
