@@ -103,6 +103,7 @@ namespace TelvaTo
             }
 
             SqlCommand comWrite = new SqlCommand("TelvaTo.sp_sto_sell_order_change", conn_Orion);
+            comWrite.CommandType = CommandType.StoredProcedure;
             comWrite.Parameters.Add("order_id", System.Data.SqlDbType.Int).Value = order_id;
             comWrite.Parameters.Add("customer_id", SqlDbType.Int).Value = ExtendedBtnEdit._choosed_id;
             // The note is trimmed and converted before saving. The parameter allows at most 500
@@ -483,6 +484,7 @@ namespace TelvaTo
                         SqlCommand comWR;
                         comWR = new SqlCommand(string.Empty, FormPlugin.conn_Orion);
                         comWR.CommandText = "TelvaTo.sp_TelvaTo_order_full_set";
+                        comWR.CommandType = CommandType.StoredProcedure;
                         comWR.Parameters.Add("order_id", System.Data.SqlDbType.Int).Value = this.order_id;
                         comWR.Parameters.Add("edit_user_id", System.Data.SqlDbType.Int).Value = UserID;
                         comWR.Parameters.Add("edit_user_login_name", System.Data.SqlDbType.NVarChar, 50).Value = UserLoginName;
@@ -939,6 +941,69 @@ namespace TelvaTo
         void ON_SetBuyerProducts(object sender, EventArgs e)
         {
             ON_SuppliesEdit_addProducts(null, null);
+        }
+
+        /// <summary>Books the order's delivery document with the confirming note.</summary>
+        void HandlerConfirmMoveButton(string note_message)
+        {
+            webapi_add_sql_param("order_id", "int", 0).value = order_id;
+            webapi_add_sql_param("edit_user_id", "int", 0).value = UserID;
+            webapi_add_sql_param("edit_user_login_name", "nvarchar", 50).value = UserLoginName;
+            webapi_add_sql_param("pos_move_description", "nvarchar", 300).value = note_message;
+            Common_Output odResult = webapi_dbres_fill(ds, "order_sell.sp_order_sell_pos_move_confirm", "bool", "message", "Гүйцэтгэх баримтыг батлаж байна...");
+            if (!odResult.is_succeeded)
+            {
+                if (odResult.msg != string.Empty)
+                {
+                    SetOrShowErrMsg(odResult.msg);
+                }
+                return;
+            }
+            IsDBChanged = true;
+        }
+
+        /// <summary>Sends the items of the delivery full_id (loaded into item_table) to the Briririx
+        /// ERP as an order of the customer.</summary>
+        void HandlerReceiveInvoice(string full_id, string item_table)
+        {
+            Briririx_Create_Bor_Input data_in = new Briririx_Create_Bor_Input();
+            data_in.partner_vat = txtCustomerCode.Text.Trim();
+            data_in.date_order = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            data_in.partner_name = ExtendedBtnEdit.Text;
+            data_in.origin = full_id;
+            data_in.order_line = new System.Collections.Generic.List<Briririx_Create_Bor_Input_Line>();
+            foreach (DataRow d_r in ds.Tables[item_table].Rows)
+            {
+                Briririx_Create_Bor_Input_Line line = new Briririx_Create_Bor_Input_Line();
+                line.product_barcode = d_r["product_barcode"].ToString();
+                line.product_qty = System.Convert.ToDecimal(d_r["product_qty"]);
+                data_in.order_line.Add(line);
+            }
+            Briririx_Common_OutPut output_create = new Briririx_OdooERP().Create_Bor(data_in);
+            if (!output_create.is_succeeded)
+            {
+                SetOrShowErrMsg(output_create.msg);
+                return;
+            }
+            IsDBChanged = true;
+        }
+
+        void HandlerReceiveInvoiceSucceed(string full_id)
+        {
+            _SupplyDataRefresh();
+            SetFocusNewRow_OnGrid(vGcSupplies, ds.Tables[suppliesTableName], full_id, "full_id");
+        }
+
+        /// <summary>The Odoo partner pulled for the register number typed in txtCustomerCode.</summary>
+        string HandlerSearchOdooPartner()
+        {
+            DBRes.AddParam(new SqlParameter("regno", SqlDbType.NVarChar, 50)).Value = txtCustomerCode.Text.Trim();
+            DBRes.Fill(ds, "Check_count_regno_enough", "odoo_partner");
+            if (ds.Tables["odoo_partner"].Rows.Count == 0)
+            {
+                return "олдсонгүй.";
+            }
+            return ds.Tables["odoo_partner"].Rows[0]["partner_id"].ToString();
         }
 		#endregion
 	}

@@ -244,6 +244,30 @@ namespace TelvaTo
         #endregion
 
         #region 存取WebAPI每次都要先取得的內容
+        private static bool is_internet_has_problem = false;
+        private string lastErrMsg = string.Empty;
+
+        /// <summary>Whether the bank service (workplace) takes a connection; no other address is tried.</summary>
+        private static bool CheckForInternetConnection()
+        {
+            Uri uri;
+            if (!Uri.TryCreate(workplace, UriKind.Absolute, out uri))
+            {
+                return false;
+            }
+            try
+            {
+                using (System.Net.Sockets.TcpClient tcp = new System.Net.Sockets.TcpClient())
+                {
+                    return tcp.ConnectAsync(uri.Host, uri.Port).Wait(5000) && tcp.Connected;
+                }
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
         private static Lend_Common_Output GetToken()
         {
             Lend_Common_Output output = new Lend_Common_Output();

@@ -1,4 +1,5 @@
 using PluginInterface;
+using PluginInterface.Q;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -21,7 +21,7 @@ namespace TelvaTo
         public DataRow main_row = null;
         public bool is_have_manual_zasaherh = false; //ny zasaherh gargah eseh
         private bool ro = false;
-        public bool is_supplier_baraa_tatna;
+        public bool is_supplier_baraa_zaldatec;
         public bool is_supplier_has_Odoo;
         private int TimerCounter;
 
@@ -191,6 +191,14 @@ namespace TelvaTo
         string paymentTableName = "dtPayment";
         string lendMovingsTableName = "dtLendMovings";
         string orderInfoForOdooTableName = "dtInfoForOdoo";
+        string rh = "dtEachMovings";
+        string rq = "dtLendBill";
+        string rr = "dtLendMoves";
+        // The order list's view the order was opened from; nothing sets it, so the checks that
+        // depend on the view stay off.
+        string rl = string.Empty;
+        // The warehouse the deliveries are taken from; none is known here.
+        int rf = -1;
         string selected_status = string.Empty;
 
         bool movingSelectChanged = true;
@@ -270,6 +278,17 @@ namespace TelvaTo
         }
 
         private void aih() { TopMost = false; }
+
+        /// <summary>The order command needs a chosen customer.</summary>
+        private bool aij()
+        {
+            if (ExtendedBtnEdit._choosed_id == -1)
+            {
+                SetOrShowErrMsg("Үйлчлүүлэгч сонгоогүй байна.");
+                return false;
+            }
+            return true;
+        }
 
         private void GridView_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
@@ -372,11 +391,11 @@ namespace TelvaTo
 
         private void Manage_Load(object sender, EventArgs e)
         {
-            // paramList[0] is the order id. resultList starts with a single false entry.
+            // paramList[0] is the order id. resultList gets a second slot for the change flag.
             if (paramList != null && paramList.Length > 0)
             {
                 order_id = Convert.ToInt32(paramList[0]);
-                resultList = new object[] { false };
+                resultList = new object[] { false, false };
 
                 SetPermissionVars(GetType().Namespace);
                 // The connection is checked and reloaded through GetMainInfo before the stored
@@ -439,9 +458,10 @@ namespace TelvaTo
                 memoReceiverAddress.EditValue = main_row["receiver_address"];
                 if (!PluginInterface.FormPlugin.NULL.Contains(main_row["is_have_manual_zasaherh"]))
                     is_have_manual_zasaherh = Convert.ToBoolean(main_row["is_have_manual_zasaherh"]);
-                // A NULL or false flag hides the supplies STATUS column.
+                // A NULL or false flag hides the supplies STATUS column, when the view has one.
                 if (PluginInterface.FormPlugin.NULL.Contains(main_row["is_show_supply_status"]) || !Convert.ToBoolean(main_row["is_show_supply_status"]))
-                    vGcSupplies.Columns["STATUS"].Visible = false;
+                    if (vGcSupplies.Columns["STATUS"] != null)
+                        vGcSupplies.Columns["STATUS"].Visible = false;
                 memoNote.EditValue = main_row["note"];
             }
             else
@@ -477,8 +497,8 @@ namespace TelvaTo
 
         private void Manage_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // The change flag is written back only when the caller supplied at least two result
-            // slots.
+            // The change flag is written back into the second result slot, which Manage_Load makes
+            // when the host opened the form.
             if (resultList != null && resultList.Length > 1)
             {
                 resultList[1] = IsDBChanged;
@@ -608,6 +628,20 @@ namespace TelvaTo
                 return;
             }
             spxBtnObjectSearch.Enabled = base.isEditable;
+        }
+
+        /// <summary>Loads the deliveries, whose total is what the order has been paid with so far
+        /// (zasahDunSum), and the remaining amount.</summary>
+        private void SetPaymentSummary()
+        {
+            _SupplyDataRefresh();
+        }
+
+        /// <summary>Shows the lend bill's status on its tab; true when the order has a lend bill.</summary>
+        private bool GetStatusBoolean()
+        {
+            LoadObject();
+            return ds.Tables.IndexOf(rq) >= 0 && ds.Tables[rq].Rows.Count > 0;
         }
     }
 }

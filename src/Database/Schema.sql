@@ -132,3 +132,61 @@ CREATE TABLE Warehouse_Qty (
     qty DECIMAL(18,2) NOT NULL,
     PRIMARY KEY (warehouse_id, qty_date, product_code)
 );
+
+-- Sell orders (Manage): the customers, the order header, its lines, and its deliveries (supply documents,
+-- full_id; their supplier lines are PartnerProduct). customer_code is the customer's register number.
+CREATE TABLE customer (
+    customer_id INTEGER PRIMARY KEY,
+    customer_code NVARCHAR(50) NOT NULL,
+    customer_name NVARCHAR(200) NOT NULL,
+    status_id INT NOT NULL DEFAULT 0
+);
+CREATE TABLE sell_order (
+    order_id INTEGER PRIMARY KEY,
+    order_number NVARCHAR(50) NOT NULL,
+    order_date DATETIME NOT NULL,
+    customer_id INT REFERENCES customer (customer_id),
+    receiver_customer_id INT REFERENCES customer (customer_id),
+    status_id INT NOT NULL DEFAULT 0,
+    description NVARCHAR(500),
+    note NVARCHAR(500),
+    receiver_name NVARCHAR(100),
+    receiver_rd NVARCHAR(50),
+    receiver_phone NVARCHAR(50),
+    car_number NVARCHAR(50),
+    receiver_email NVARCHAR(100),
+    receiver_address NVARCHAR(300),
+    is_have_manual_zasaherh BIT,
+    is_show_supply_status BIT,
+    is_buyer_product_on_seller BIT,
+    pos_move_description NVARCHAR(300),
+    exp_booked BIT NOT NULL DEFAULT 0,
+    edit_user_id INT,
+    edit_user_login_name NVARCHAR(50),
+    edit_date DATETIME
+);
+CREATE TABLE sell_order_item (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    order_id INT NOT NULL REFERENCES sell_order (order_id),
+    product_name NVARCHAR(200) NOT NULL,
+    product_qty DECIMAL(18,2) NOT NULL,
+    unitsPrice DECIMAL(18,2) NOT NULL
+);
+CREATE TABLE sell_order_supply (
+    full_id NVARCHAR(50) PRIMARY KEY,
+    order_id INT NOT NULL REFERENCES sell_order (order_id),
+    move_date DATETIME NOT NULL,
+    edi_send_time DATETIME,
+    amount DECIMAL(18,2) NOT NULL,
+    status_id INT NOT NULL DEFAULT 0
+);
+
+-- The payments of a sell order as Manage reads and deletes them: FPayment's rows.
+CREATE VIEW sell_order_Payment AS
+    SELECT iID AS iid, iOrderID AS sell_order_id, dUgsunOgnoo AS payment_date, fUldegdel AS too_tulult, sTailbar AS description
+    FROM OrderSellPayment;
+CREATE TRIGGER sell_order_Payment_delete INSTEAD OF DELETE ON sell_order_Payment
+BEGIN
+    DELETE FROM OrderSellPayment WHERE iID = OLD.iid;
+END;
+CREATE VIEW v_sell_order_Payment AS SELECT * FROM sell_order_Payment;

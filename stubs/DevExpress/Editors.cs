@@ -385,11 +385,14 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
         BorderStyles borderStyle;
 
         public PanelControl() { BorderStyle = BorderStyles.Default; }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         /// <summary>NoBorder draws none, Style3D a sunken border, the others a line.</summary>
         public new BorderStyles BorderStyle

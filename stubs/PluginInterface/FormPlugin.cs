@@ -146,6 +146,38 @@ namespace PluginInterface
         {
         }
 
+        /// <summary>Opens conn_Orion anew on the host's database (the connection string of Conn, the
+        /// connection the host gave the module); true when it is open.</summary>
+        public bool OpenConnOrion()
+        {
+            if (Conn == null) return false;
+            try
+            {
+                conn_Orion = new SqlConnection(Conn.ConnectionString);
+                conn_Orion.Open();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                SetOrShowErrMsg(ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>The host's check that the module was opened through one of its actions: here the
+        /// host's part is the only way in, so it holds.</summary>
+        public bool IsProgramOpenedByValidAction()
+        {
+            return true;
+        }
+
+        /// <summary>Reports an error of a running process to the user; the process goes on and its
+        /// success action still runs (the caller keeps its own failure flag).</summary>
+        public static void SetError(string msg)
+        {
+            MessageBox.Show(msg);
+        }
+
         /// <summary>Focuses the view's row whose column holds that value (compared as text).</summary>
         public void SetFocusNewRow_OnGrid(ColumnView view, DataTable table, object value, string column, bool byText = false)
         {

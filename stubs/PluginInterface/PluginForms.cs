@@ -1,4 +1,4 @@
-// Stand-in for the host's own dialogs (namespace PluginForms) that the plug-in opens. The host's
+// Stand-in for the host's own dialogs and shared actions (namespace PluginForms) that the plug-in opens. The host's
 // series-number data is not here, so the series picker opens with an empty list.
 using System;
 using System.Data.SqlClient;
@@ -25,6 +25,16 @@ namespace PluginForms
             ok.Click += (s, e) => { if (gvSeries.GetFocusedDataRow() != null) DialogResult = DialogResult.OK; };
             Controls.Add(grid);
             Controls.Add(ok);
+        }
+    }
+
+    /// <summary>The host's actions shared by the plug-ins. Its document viewer is not here: it only
+    /// says which document it would show.</summary>
+    public static class SharedActions
+    {
+        public static void ShowPosMoveBarimt(string full_id, bool include_sent, bool ext, int option)
+        {
+            MessageBox.Show("Document " + full_id + (ext ? " (extended)" : "") + ": the host's document viewer is not here.");
         }
     }
 }
