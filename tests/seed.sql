@@ -34,3 +34,11 @@ INSERT INTO BlackList_Regno (com_regno, regno, comment, startdate, enddate, shor
 
 -- Warehouses of the Excel quantity import.
 INSERT INTO Warehouse (warehouse_id, text) VALUES (1, 'Main'), (2, 'Branch');
+
+-- Manage: order 20 of a customer no longer active (the chooser lists it through the order), two lines (400) and a
+-- payment (150).
+INSERT INTO customer (customer_id, customer_code, customer_name, status_id) VALUES (20, '5044444', 'Tenger LLC', 1), (21, '5055555', 'Altai LLC', 0);
+INSERT INTO sell_order (order_id, order_number, order_date, customer_id, status_id, description, note, is_show_supply_status)
+VALUES (20, 'SO-20', '2026-11-20 00:00:00.000', 20, 0, 'monthly', 'morning delivery', NULL);
+INSERT INTO sell_order_item (order_id, product_name, product_qty, unitsPrice) VALUES (20, 'Flour 25kg', 3, 100), (20, 'Sugar 1kg', 2, 50);
+INSERT INTO OrderSellPayment (iOrderID, fUldegdel, dUgsunOgnoo, sTailbar) VALUES (20, 150, '2026-11-21 00:00:00.000', 'advance');
