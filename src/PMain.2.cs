@@ -219,6 +219,12 @@ namespace TelvaTo
             ReloadOrders();
         }
 
+        private void m_btnTabaleView_Click(object sender, EventArgs e)
+        {
+            ShowLoading(new FLoadingForm.TheProcess(PeriodicGet), "Loading");
+            Render_Mat_Data();
+        }
+
         private void pmiDeletedGrid_Click(object sender, EventArgs e)
         {
             ToExcel(this.Name + " Буцаалт", gridControl4);

@@ -1185,11 +1185,11 @@ namespace TelvaTo
             this.repositoryItemLookUpEdit4.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.repositoryItemLookUpEdit4.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("End_field", "분류")});
-            this.repositoryItemLookUpEdit4.DisplayMember = "End_field";
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Text", "분류")});
+            this.repositoryItemLookUpEdit4.DisplayMember = "Text";
             this.repositoryItemLookUpEdit4.Name = "repositoryItemLookUpEdit4";
             this.repositoryItemLookUpEdit4.NullText = "";
-            this.repositoryItemLookUpEdit4.ValueMember = "Start_field";
+            this.repositoryItemLookUpEdit4.ValueMember = "Text";
             // 
             // barDockControlTop
             // 
@@ -1754,11 +1754,11 @@ namespace TelvaTo
             this.Church.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.Church.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("End_field", 100, "분류")});
-            this.Church.Properties.DisplayMember = "End_field";
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Text", 100, "분류")});
+            this.Church.Properties.DisplayMember = "Text";
             this.Church.Properties.NullText = "";
             this.Church.Properties.PopupWidth = 350;
-            this.Church.Properties.ValueMember = "Start_field";
+            this.Church.Properties.ValueMember = "Text";
             this.Church.Size = new System.Drawing.Size(134, 20);
             this.Church.TabIndex = 35;
             // 

@@ -34,3 +34,10 @@ INSERT INTO BlackList_Regno (com_regno, regno, comment, startdate, enddate, shor
 
 -- Warehouses of the Excel quantity import.
 INSERT INTO Warehouse (warehouse_id, text) VALUES (1, 'Main'), (2, 'Branch');
+
+-- PMain: the settings of the tests' company (a supplier with the Excel import, without Odoo) and of 7654321 (Odoo,
+-- no Excel import; its row of another application, 13, says the opposite); orders 7 and 9, with lines of order 7.
+INSERT INTO Config_App_Staff (staff_no, App_Key_Repository_Id, Is_Supplier_Baraa_Zaldatec, Is_Supplier_Has_Odoo) VALUES
+    ('1234567', 12, 1, 0), ('7654321', 12, 0, 1), ('7654321', 13, 1, 0);
+INSERT INTO Sto_Order (order_id, order_number, order_date) VALUES (7, 'SO-7', '2026-11-02 00:00:00.000'), (9, 'SO-9', '2026-11-20 00:00:00.000');
+INSERT INTO Sto_Order_Line (order_id, line_no, product_code, qty, price) VALUES (7, 1, 'P1', 3, 10), (7, 2, 'P2', 2, 4.5);

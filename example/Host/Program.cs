@@ -17,6 +17,7 @@ static class Program
         FormPlugin.UserID = Convert.ToInt32(settings["UserID"]);
         FormPlugin.UserLoginName = settings["UserLoginName"];
         FormPlugin.com_regno = settings["com_regno"];
+        FormPlugin.DefaultSettings.is_OF_DB = Convert.ToBoolean(settings["is_OF_DB"]);
         FormPlugin.conn_Orion = new SqlConnection(settings["ConnectionString"]);
         try
         {

@@ -132,3 +132,34 @@ CREATE TABLE Warehouse_Qty (
     qty DECIMAL(18,2) NOT NULL,
     PRIMARY KEY (warehouse_id, qty_date, product_code)
 );
+
+-- The host's per-company settings of an application (PMain reads App_Key_Repository_Id 12, this plug-in): whether
+-- the company (staff_no, its register number) is a supplier that imports quantities from Excel, and whether it
+-- has Odoo.
+CREATE TABLE Config_App_Staff (
+    staff_no NVARCHAR(50) NOT NULL,
+    App_Key_Repository_Id INT NOT NULL,
+    Is_Supplier_Baraa_Zaldatec BIT,
+    Is_Supplier_Has_Odoo BIT,
+    PRIMARY KEY (staff_no, App_Key_Repository_Id)
+);
+
+-- Sell orders as PMain reads them by id (their date), with the cancel the order list's web procedure records,
+-- and the lines of each order (PMain's detail grid).
+CREATE TABLE Sto_Order (
+    order_id INTEGER PRIMARY KEY,
+    order_number NVARCHAR(50),
+    order_date DATETIME NOT NULL,
+    cancel_date DATETIME,
+    cancel_user_id INT,
+    cancel_agent NVARCHAR(50),
+    cancel_note NVARCHAR(300)
+);
+CREATE TABLE Sto_Order_Line (
+    order_id INT NOT NULL REFERENCES Sto_Order (order_id),
+    line_no INT NOT NULL,
+    product_code NVARCHAR(50),
+    qty DECIMAL(18,2),
+    price DECIMAL(18,4),
+    PRIMARY KEY (order_id, line_no)
+);

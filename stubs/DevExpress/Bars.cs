@@ -124,11 +124,17 @@ namespace DevExpress.XtraBars
 
     public class BarButtonItem : BarItem { }
 
+    /// <summary>The panel of a bar editor: the bar lays it out at its own size (EditWidth wide).</summary>
+    class EditorHost : Panel
+    {
+        public override Size GetPreferredSize(Size proposedSize) { return Size; }
+    }
+
     /// <summary>An editor in a bar: each link hosts an editor made from Edit, and the item's EditValue
     /// is the value of its editors.</summary>
     public class BarEditItem : BarItem
     {
-        readonly List<Panel> hosts = new List<Panel>();
+        readonly List<EditorHost> hosts = new List<EditorHost>();
         readonly List<IEditValue> editors = new List<IEditValue>();
         RepositoryItem edit;
         int editWidth;
@@ -144,7 +150,7 @@ namespace DevExpress.XtraBars
             {
                 edit = value;
                 editors.Clear();
-                foreach (Panel host in hosts) ShowEditor(host);
+                foreach (EditorHost host in hosts) ShowEditor(host);
             }
         }
 
@@ -154,7 +160,7 @@ namespace DevExpress.XtraBars
             set
             {
                 editWidth = value;
-                foreach (Panel host in hosts) host.Width = value;
+                foreach (EditorHost host in hosts) host.Width = value;
             }
         }
 
@@ -172,7 +178,7 @@ namespace DevExpress.XtraBars
 
         protected override ToolStripItem NewLink(bool inMenu)
         {
-            var host = new Panel { Width = editWidth > 0 ? editWidth : 100, Height = 20 };
+            var host = new EditorHost { Width = editWidth > 0 ? editWidth : 100, Height = 20 };
             hosts.Add(host);
             ShowEditor(host);
             return new ToolStripControlHost(host);
@@ -188,7 +194,7 @@ namespace DevExpress.XtraBars
         }
 
         /// <summary>Puts a new editor made from Edit into a link's host.</summary>
-        void ShowEditor(Panel host)
+        void ShowEditor(EditorHost host)
         {
             host.Controls.Clear();
             if (edit == null) return;

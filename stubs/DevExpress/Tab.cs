@@ -22,11 +22,14 @@ namespace DevExpress.XtraTab
         }
     }
 
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
         XtraTabPage chosen;
 
         public XtraTabControl() { TabPages = new XtraTabPageCollection(this); }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public new XtraTabPageCollection TabPages { get; }
 
