@@ -22,3 +22,13 @@ INSERT INTO sell_order_item (order_id, product_name, product_qty, unitsPrice) VA
     (1, 'Гурил 25кг', 10, 42000), (1, 'Элсэн чихэр 1кг', 50, 3800), (2, 'Гурил 25кг', 2, 42000);
 INSERT INTO sell_order_supply (full_id, order_id, move_date, edi_send_time, amount, status_id) VALUES
     ('S-1001', 1, '2026-12-02 00:00:00.000', NULL, 210000, 0);
+
+-- The example company (com_regno 5551234 of example/Host/App.config) in this plug-in's settings: a supplier that
+-- imports quantities from Excel, without Odoo.
+INSERT INTO Config_App_Staff (staff_no, App_Key_Repository_Id, Is_Supplier_Baraa_Zaldatec, Is_Supplier_Has_Odoo) VALUES ('5551234', 12, 1, 0);
+
+-- Warehouses of the Excel quantity import, and the grey/black list's statuses, categories and partner picker.
+INSERT INTO Warehouse (warehouse_id, text) VALUES (1, 'Төв агуулах'), (2, 'Салбар');
+INSERT INTO S3638_Status (TABLE14, fdep_name) VALUES ('G', 'Саарал'), ('B', 'Хар');
+INSERT INTO S3638_Category (TABLE14, status, fdep_name) VALUES ('G1', 'G', 'Төлбөр хоцроосон'), ('B1', 'B', 'Залилан');
+INSERT INTO S3638_Partner (fcom_no, fdep_name, agent, r_memo) VALUES ('5011111', 'Номин ХХК', 'Бат', NULL);

@@ -42,3 +42,10 @@ INSERT INTO sell_order (order_id, order_number, order_date, customer_id, status_
 VALUES (20, 'SO-20', '2026-11-20 00:00:00.000', 20, 0, 'monthly', 'morning delivery', NULL);
 INSERT INTO sell_order_item (order_id, product_name, product_qty, unitsPrice) VALUES (20, 'Flour 25kg', 3, 100), (20, 'Sugar 1kg', 2, 50);
 INSERT INTO OrderSellPayment (iOrderID, fUldegdel, dUgsunOgnoo, sTailbar) VALUES (20, 150, '2026-11-21 00:00:00.000', 'advance');
+
+-- PMain: the settings of the tests' company (a supplier with the Excel import, without Odoo) and of 7654321 (Odoo,
+-- no Excel import; its row of another application, 13, says the opposite), and order 7, whose date PMain takes
+-- when the host passes its id.
+INSERT INTO Config_App_Staff (staff_no, App_Key_Repository_Id, Is_Supplier_Baraa_Zaldatec, Is_Supplier_Has_Odoo) VALUES
+    ('1234567', 12, 1, 0), ('7654321', 12, 0, 1), ('7654321', 13, 1, 0);
+INSERT INTO sell_order (order_id, order_number, order_date) VALUES (7, 'SO-7', '2026-11-02 00:00:00.000');

@@ -163,7 +163,11 @@ CREATE TABLE sell_order (
     exp_booked BIT NOT NULL DEFAULT 0,
     edit_user_id INT,
     edit_user_login_name NVARCHAR(50),
-    edit_date DATETIME
+    edit_date DATETIME,
+    cancel_date DATETIME,
+    cancel_user_id INT,
+    cancel_agent NVARCHAR(50),
+    cancel_note NVARCHAR(300)
 );
 CREATE TABLE sell_order_item (
     id INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -190,3 +194,17 @@ BEGIN
     DELETE FROM OrderSellPayment WHERE iID = OLD.iid;
 END;
 CREATE VIEW v_sell_order_Payment AS SELECT * FROM sell_order_Payment;
+
+-- The host's per-company settings of an application (PMain reads App_Key_Repository_Id 12, this plug-in): whether
+-- the company (staff_no, its register number) is a supplier that imports quantities from Excel, and whether it
+-- has Odoo.
+CREATE TABLE Config_App_Staff (
+    staff_no NVARCHAR(50) NOT NULL,
+    App_Key_Repository_Id INT NOT NULL,
+    Is_Supplier_Baraa_Zaldatec BIT,
+    Is_Supplier_Has_Odoo BIT,
+    PRIMARY KEY (staff_no, App_Key_Repository_Id)
+);
+
+-- The orders as PMain reads them by id (their date).
+CREATE VIEW Sto_Order AS SELECT * FROM sell_order;
