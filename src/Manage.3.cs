@@ -29,10 +29,10 @@ namespace TelvaTo
             }
 
             object[] args = new object[4];
-            args[0] = txtCustomerCode.Text.Trim();
-            args[1] = txtReceiverName.Text.Trim();
-            args[2] = txtReceiverRd.Text.Trim();
-            args[3] = txtReceiverPhone.Text + Cr.crlf + txtCarNumber.Text + Cr.crlf + memoReceiverAddress.Text;
+            args[0] = ts.Text.Trim();
+            args[1] = tt.Text.Trim();
+            args[2] = tr.Text.Trim();
+            args[3] = tz.Text + Cr.crlf + ty.Text + Cr.crlf + tm.Text;
             // The module reads the arguments by position: three trimmed fields, then three texts
             // joined by line breaks.
             object[] msg_res = FormPlugin.ShowModule("TelvaTo._btn_change_status_Click", args).resultList;
@@ -49,15 +49,15 @@ namespace TelvaTo
             if (msg_res.Length > 0 && !FormPlugin.NULL.Contains(msg_res[0]) && Convert.ToBoolean(msg_res[0]) && Convert.ToInt32(msg_res[1]) > -1)
             {
                 // 重新整理
-                ExtendedBtnEdit.LoadData();
-                ExtendedBtnEdit._choosed_id = Convert.ToInt32(msg_res[1]);
+                uw.LoadData();
+                uw._choosed_id = Convert.ToInt32(msg_res[1]);
             }
         }
         /// <summary>
         /// When is_real is false, the load is handed to the loading form, which later calls back
         /// with the real work. When it is true, the query runs directly.
         /// </summary>
-        private void RetrieveMovingRecord(bool is_real)
+        private void xu(bool is_real)
         {
             if (!is_real)
             {
@@ -79,7 +79,7 @@ namespace TelvaTo
                 return;
             }
         }
-        private void RetrieveBillRecord(bool is_real)
+        private void xv(bool is_real)
         {
             if (!is_real)
             {
@@ -100,7 +100,7 @@ namespace TelvaTo
             }
         }
 
-        private void LoadObject()
+        private void xw()
         {
             // This returns with nothing changed when the bill table is absent or empty, so
             // controls keep their previous state and the page stays as it was.
@@ -109,39 +109,39 @@ namespace TelvaTo
                 return;
             }
 
-            if (xtraTabPage6.PageVisible == false)
+            if (wz.PageVisible == false)
             {
-                xtraTabPage6.PageVisible = true;
+                wz.PageVisible = true;
             }
             DataRow dr = ds.Tables[rq].Rows[0];
-            labelControl16.Text = sc_Hand_Msg.ask_order_status_title + dr[sc_Hand_Msg.field_status].ToString().Trim();
-            calcEdit1.EditValue = dr[sc_Hand_Msg.field_amount];
-            calcEdit2.EditValue = dr[sc_Hand_Msg.field_remain_amount];
-            labelControl22.Text = dr[sc_Hand_Msg.field_from_account].ToString() + Cr.crlf + dr[sc_Hand_Msg.field_customer_name].ToString();
-            labelControl20.Text = dr[sc_Hand_Msg.field_to_account].ToString() + Cr.crlf + dr["to_account_name"].ToString();
-            labelControl18.Visible = true;
-            labelControl18.Text = dr[sc_Hand_Msg.field_status_reason].ToString();
+            ww.Text = sc_Hand_Msg.ask_order_status_title + dr[sc_Hand_Msg.field_status].ToString().Trim();
+            ws.EditValue = dr[sc_Hand_Msg.field_amount];
+            xa.EditValue = dr[sc_Hand_Msg.field_remain_amount];
+            xe.Text = dr[sc_Hand_Msg.field_from_account].ToString() + Cr.crlf + dr[sc_Hand_Msg.field_customer_name].ToString();
+            xc.Text = dr[sc_Hand_Msg.field_to_account].ToString() + Cr.crlf + dr["to_account_name"].ToString();
+            wy.Visible = true;
+            wy.Text = dr[sc_Hand_Msg.field_status_reason].ToString();
             // The status is compared in lower case. Only the exact cancel code enables this
             // button, and then the reason label is hidden.
             if (dr[sc_Hand_Msg.field_status].ToString().ToLower() == sc_Hand_Msg.status_cancel_code)
             {
-                spxBtnDeleteMoving.Enabled = isEditable;
-                labelControl18.Visible = false;
+                wu.Enabled = isEditable;
+                wy.Visible = false;
             }
             else
             {
-                spxBtnDeleteMoving.Enabled = false;
+                wu.Enabled = false;
             }
 
             // An exact match on this status disables the button; every other status leaves it
             // following isEditable.
             if (dr[sc_Hand_Msg.field_status].ToString().ToLower() == sc_Hand_Msg.field_feedback)
             {
-                simpleButton4.Enabled = false;
+                xg.Enabled = false;
             }
             else
             {
-                simpleButton4.Enabled = isEditable;
+                xg.Enabled = isEditable;
             }
 
 
@@ -149,11 +149,11 @@ namespace TelvaTo
             // button.
             if (dr[sc_Hand_Msg.field_status].ToString().ToLower().Contains(sc_Hand_Msg.field_cancel))
             {
-                spxBtnSearchItem.Enabled = false;
+                wt.Enabled = false;
             }
             else
             {
-                spxBtnSearchItem.Enabled = isEditable;
+                wt.Enabled = isEditable;
             }
 
             // The movements grid is bound only when its table was loaded, so a failed load leaves
@@ -247,11 +247,11 @@ namespace TelvaTo
         private static bool is_internet_has_problem = false;
         private string lastErrMsg = string.Empty;
 
-        /// <summary>Whether the bank service (workplace) takes a connection; no other address is tried.</summary>
+        /// <summary>Whether the bank service (ru) takes a connection; no other address is tried.</summary>
         private static bool CheckForInternetConnection()
         {
             Uri uri;
-            if (!Uri.TryCreate(workplace, UriKind.Absolute, out uri))
+            if (!Uri.TryCreate(ru, UriKind.Absolute, out uri))
             {
                 return false;
             }
@@ -273,13 +273,13 @@ namespace TelvaTo
             Lend_Common_Output output = new Lend_Common_Output();
             output.is_succeeded = false;
 
-            if(client == null)
+            if(rs == null)
             {
                 // The shared static client is created here when the token is the first request. It
                 // then has redirects and cookies off, and any later code that finds it non-null
                 // reuses it as it is.
-                client = new HttpClient(new HttpClientHandler() { AllowAutoRedirect = false, UseCookies = false });
-                client.Timeout = TimeSpan.FromSeconds(60);
+                rs = new HttpClient(new HttpClientHandler() { AllowAutoRedirect = false, UseCookies = false });
+                rs.Timeout = TimeSpan.FromSeconds(60);
             }
 
             string tk_url, retVal;
@@ -293,14 +293,14 @@ namespace TelvaTo
                 // TLS 1.2 is set process-wide on every call, before the post, because
                 // ServicePointManager applies to all later connections.
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                HttpResponseMessage response = client.PostAsync(workplace + class_global_constants.TOKEN_URL_PATH, content).Result;
+                HttpResponseMessage response = rs.PostAsync(ru + class_global_constants.TOKEN_URL_PATH, content).Result;
                 if (response.IsSuccessStatusCode == true)
                 {
-                    tokenClass = Newtonsoft.Json.JsonConvert.DeserializeObject<Kanb_Token>(response.Content.ReadAsStringAsync().Result);
-                    tokenClass.loaded_date = DateTime.Now;
+                    rt = Newtonsoft.Json.JsonConvert.DeserializeObject<Kanb_Token>(response.Content.ReadAsStringAsync().Result);
+                    rt.loaded_date = DateTime.Now;
                     // The bearer header is set on the shared client, so every later request from
                     // any instance sends this token.
-                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, tokenClass.access_token);
+                    rs.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, rt.access_token);
                     output.is_succeeded = true;
                 }
                 else
@@ -382,11 +382,11 @@ namespace TelvaTo
 
             // The cached token is put back on the client before its validity check. If the token
             // is no longer valid, GetToken below overwrites the header.
-            if (client != null && tokenClass != null)
+            if (rs != null && rt != null)
             {
-                client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, tokenClass.access_token);
+                rs.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, rt.access_token);
             }
-            if (tokenClass == null || tokenClass.IsValid() == false)
+            if (rt == null || rt.IsValid() == false)
             {
                 Lend_Common_Output ret = GetToken();
                 if (ret.is_succeeded == false)
@@ -399,19 +399,19 @@ namespace TelvaTo
 
             // This branch runs only when no token fetch created the client, so the client gets
             // decompression and accept-encoding settings here instead.
-            if (client == null)
+            if (rs == null)
             {
-                client = new HttpClient(new HttpClientHandler() { AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate });
-                client.Timeout = TimeSpan.FromSeconds(60);
-                client.DefaultRequestHeaders.AcceptEncoding.Add(new StringWithQualityHeaderValue(sc_Hand_Msg.coding));
-                client.DefaultRequestHeaders.AcceptEncoding.Add(new StringWithQualityHeaderValue(sc_Hand_Msg.coding_type));
+                rs = new HttpClient(new HttpClientHandler() { AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate });
+                rs.Timeout = TimeSpan.FromSeconds(60);
+                rs.DefaultRequestHeaders.AcceptEncoding.Add(new StringWithQualityHeaderValue(sc_Hand_Msg.coding));
+                rs.DefaultRequestHeaders.AcceptEncoding.Add(new StringWithQualityHeaderValue(sc_Hand_Msg.coding_type));
             }
 
             // A freshly built client has no Authorization header, so the cached token is applied
             // to it.
-            if (client.DefaultRequestHeaders.Authorization == null && tokenClass != null)
+            if (rs.DefaultRequestHeaders.Authorization == null && rt != null)
             {
-                client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, tokenClass.access_token);
+                rs.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, rt.access_token);
             }
 
             string jsonBody = JsonConvert.SerializeObject(input);
@@ -432,7 +432,7 @@ namespace TelvaTo
                 {
                     StringContent content = new StringContent(jsonBody, System.Text.Encoding.UTF8, class_global_constants.HEADER_TYPE_JSON);
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                    HttpResponseMessage response = client.PostAsync(workplace + class_global_constants.REPAYMENT_URL_PATH, content).Result;
+                    HttpResponseMessage response = rs.PostAsync(ru + class_global_constants.REPAYMENT_URL_PATH, content).Result;
                     retVal = response.Content.ReadAsStringAsync().Result;
                     if (response.IsSuccessStatusCode == false)
                     {
@@ -449,7 +449,7 @@ namespace TelvaTo
                                 Lend_Common_Output retx = GetToken();
                                 if (retx.is_succeeded == true)
                                 {
-                                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, tokenClass.access_token);
+                                    rs.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, rt.access_token);
                                     // The third attempt (nRetry == 2) does not retry even with a
                                     // new token. It reports the expired-token reason instead, so a
                                     // token that keeps expiring cannot loop.
@@ -566,9 +566,9 @@ namespace TelvaTo
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && components != null)
+            if (disposing && rv != null)
             {
-                components.Dispose();
+                rv.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -33,7 +33,7 @@ namespace TelvaTo
         }
 
         /// <summary>
-        /// Reopens the connection if it is missing or not open, then fills the rh and lendMovingsTableName tables;
+        /// Reopens the connection if it is missing or not open, then fills the rh and rj tables;
         /// each failed step returns before the header and details are rebound.
         /// </summary>
         private void GetEachMovingInfo()
@@ -71,19 +71,19 @@ namespace TelvaTo
             DBRes.AddParam(new SqlParameter(q.cd(1123202601), SqlDbType.Int)).Value = order_id;
             DBRes.AddParam(new SqlParameter(q.cd(1123189978), SqlDbType.Int)).Value = UserID;
             DBRes.AddParam(new SqlParameter(q.cd(1123183202), SqlDbType.VarChar, 50)).Value = q.cd(1123183257);
-            if (!DBRes.Fill(ds, q.cd(1123183241), lendMovingsTableName, CommandType.StoredProcedure, false, conn_Orion, null))
+            if (!DBRes.Fill(ds, q.cd(1123183241), rj, CommandType.StoredProcedure, false, conn_Orion, null))
             {
                 return;
             }
             SetProcessMsg(q.cd(1123183275));
-            RetrieveMovingRecord(true);
-            RetrieveBillRecord(true);
+            xu(true);
+            xv(true);
         }
 
         private void GetEachMovingInfoSucceeded()
         {
             gcMovings.DataSource = ds.Tables[rh];
-            timer.Start();
+            wv.Start();
         }
 
         private void GetEachMovingInfoErrorOccured()
@@ -186,13 +186,13 @@ namespace TelvaTo
             DBRes.AddParam(new SqlParameter(q.cd(1123202601), SqlDbType.Int)).Value = order_id;
             DBRes.AddParam(new SqlParameter(q.cd(1123189978), SqlDbType.Int)).Value = UserID;
             DBRes.AddParam(new SqlParameter(q.cd(1123183202), SqlDbType.VarChar, 50)).Value = q.cd(1123183257);
-            if (!DBRes.Fill(ds, q.cd(1123183241), lendMovingsTableName, CommandType.StoredProcedure, false, conn_Orion, null))
+            if (!DBRes.Fill(ds, q.cd(1123183241), rj, CommandType.StoredProcedure, false, conn_Orion, null))
             {
                 return;
             }
 
             // ro is read before and after permFilter() so that a change in its value can be detected; if
-            // it turned false, gridBand4 is hidden before _RefreshData(false) runs.
+            // it turned false, vb is hidden before _RefreshData(false) runs.
             bool a = ro;
 
             permFilter();
@@ -201,7 +201,7 @@ namespace TelvaTo
             {
                 if(!ro)
                 {
-                    gridBand4.Visible = false;
+                    vb.Visible = false;
                 }
                 _RefreshData(false);
             }
@@ -288,16 +288,16 @@ namespace TelvaTo
 
         private void RebindAfterFirstAction()
         {
-            RetrieveMovingRecord(true);
-            RetrieveBillRecord(true);
-            LoadObject();
+            xu(true);
+            xv(true);
+            xw();
         }
 
         private void RebindAfterSecondAction()
         {
-            RetrieveMovingRecord(true);
-            RetrieveBillRecord(true);
-            LoadObject();
+            xu(true);
+            xv(true);
+            xw();
         }
     }
 }

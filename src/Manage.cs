@@ -25,171 +25,171 @@ namespace TelvaTo
         public bool is_supplier_has_Odoo;
         private int TimerCounter;
 
-        private System.ComponentModel.IContainer components;
-        private PanelControl panelControl1;
-        private SimpleButton spxBtnReturn;
-        private SimpleButton spxBtnUpdateStatus;
-        private LabelControl lblStatus;
-        private SimpleButton spxBtnPrint;
-        private SimpleButton spxBtnSaveGaalgah;
-        private Panel panel1;
-        private MemoEdit memoDescription;
-        private TextEdit txtOrderNumber;
-        private LabelControl labelControl1;
-        private XtraTabControl tcPage;
-        private XtraTabPage xtraTabPage1;
-        private XtraTabPage xtraTabPage2;
+        private System.ComponentModel.IContainer rv;
+        private PanelControl rw;
+        private SimpleButton rx;
+        private SimpleButton ry;
+        private LabelControl rz;
+        private SimpleButton sa;
+        private SimpleButton sb;
+        private Panel sc;
+        private MemoEdit sd;
+        private TextEdit se;
+        private LabelControl sf;
+        private XtraTabControl sg;
+        private XtraTabPage sh;
+        private XtraTabPage si;
         public GridControl gcMovings;
-        private BandedGridView vGcMovings;
-        private BandedGridColumn bandedGridColumn1;
-        private BandedGridColumn bandedGridColumn2;
-        private BandedGridColumn bandedGridColumn3;
-        private BandedGridColumn bandedGridColumn4;
-        private Panel panel2;
-        private SimpleButton btnChoose;
-        private GridControl gcMovingItems;
-        private BandedGridView vGcMovingItems;
-        private BandedGridColumn bandedGridColumn5;
-        private BandedGridColumn bandedGridColumn6;
-        private BandedGridColumn bandedGridColumn7;
-        private BandedGridColumn bandedGridColumn8;
-        private BandedGridColumn bandedGridColumn9;
-        private BandedGridColumn bandedGridColumn10;
-        private BandedGridColumn bandedGridColumn11;
-        private BandedGridColumn bandedGridColumn12;
-        private BandedGridColumn bandedGridColumn13;
-        private BandedGridColumn bandedGridColumn14;
-        private BandedGridColumn bandedGridColumn15;
-        private BandedGridColumn bandedGridColumn16;
-        private BandedGridColumn bandedGridColumn17;
-        private SimpleButton spxBtnObjectSearch;
-        private GridBand gridBand1;
-        private BandedGridColumn bandedGridColumn18;
-        private GridBand gridBand2;
-        private LabelControl labelControl2;
-        private LabelControl labelControl3;
-        private LabelControl labelControl4;
-        private MemoEdit memoReceiverAddress;
-        private TextEdit txtReceiverEmail;
-        private LabelControl labelControl5;
-        private LabelControl labelControl6;
-        private LabelControl labelControl7;
-        private TextEdit txtReceiverRd;
-        private TextEdit txtCustomerCode;
-        private TextEdit txtReceiverName;
-        private LabelControl labelControl8;
-        private GroupBox groupBox1;
-        private LabelControl labelControl9;
-        private DateEdit dtOrderDate;
-        private TextEdit txtCarNumber;
-        private TextEdit txtReceiverPhone;
-        private CalcEdit NumberToTextSum;
-        private LabelControl labelControl10;
-        private CalcEdit zasahDunSum;
-        private LabelControl labelControl11;
-        private CalcEdit unitsPriceSum;
-        private SimpleButton spxBtnAddItem;
-        private XtraTabPage xtraTabPage3;
-        private Panel panel3;
-        private SimpleButton spxBtnViewSupplies;
-        private SimpleButton spxBtnDeleteItem;
+        private BandedGridView sj;
+        private BandedGridColumn sk;
+        private BandedGridColumn sl;
+        private BandedGridColumn sm;
+        private BandedGridColumn sn;
+        private Panel so;
+        private SimpleButton sp;
+        private GridControl sq;
+        private BandedGridView sr;
+        private BandedGridColumn ss;
+        private BandedGridColumn st;
+        private BandedGridColumn su;
+        private BandedGridColumn sv;
+        private BandedGridColumn sw;
+        private BandedGridColumn sx;
+        private BandedGridColumn sy;
+        private BandedGridColumn sz;
+        private BandedGridColumn ta;
+        private BandedGridColumn tb;
+        private BandedGridColumn tc;
+        private BandedGridColumn td;
+        private BandedGridColumn te;
+        private SimpleButton tf;
+        private GridBand tg;
+        private BandedGridColumn th;
+        private GridBand ti;
+        private LabelControl tj;
+        private LabelControl tk;
+        private LabelControl tl;
+        private MemoEdit tm;
+        private TextEdit tn;
+        private LabelControl to;
+        private LabelControl tp;
+        private LabelControl tq;
+        private TextEdit tr;
+        private TextEdit ts;
+        private TextEdit tt;
+        private LabelControl tu;
+        private GroupBox tv;
+        private LabelControl tw;
+        private DateEdit tx;
+        private TextEdit ty;
+        private TextEdit tz;
+        private CalcEdit ua;
+        private LabelControl ub;
+        private CalcEdit uc;
+        private LabelControl ud;
+        private CalcEdit ue;
+        private SimpleButton uf;
+        private XtraTabPage ug;
+        private Panel uh;
+        private SimpleButton ui;
+        private SimpleButton uj;
         public GridControl gcSupplies;
-        private ContextMenuStrip cmsSupplies;
-        private ToolStripMenuItem miDelItem;
-        private ToolStripMenuItem miViewItem;
-        private ToolStripMenuItem miAction;
-        private GridView vGcSupplies;
-        private GridColumn gridColumn1;
-        private GridColumn gridColumn2;
-        private GridColumn gridColumn3;
-        private GridColumn gridColumn4;
-        private GridColumn gridColumn5;
-        private GridColumn gridColumn6;
-        private SimpleButton spxBtnCreate;
-        private _btnEdit ExtendedBtnEdit;
-        private LabelControl labelControl12;
-        private LabelControl labelControl13;
-        private BandedGridColumn bandedGridColumn19;
-        private GridBand gridBand3;
-        private GridBand gridBand4;
-        private GridBand gridBand5;
-        private GridBand gridBand6;
-        private GridBand gridBand7;
-        private SimpleButton spxBtnViewPayment;
-        private ToolStripMenuItem miActionHistory;
-        private SimpleButton spxBtnActionHistory;
-        private GridColumn gridColumn7;
-        private SimpleButton simpleButton1;
-        private DropDownButton spxBtnAction;
-        private PopupMenu popupMenuAction;
-        private ToolStripMenuItem miAddAction;
-        private XtraTabPage xtraTabPage4;
+        private ContextMenuStrip uk;
+        private ToolStripMenuItem ul;
+        private ToolStripMenuItem um;
+        private ToolStripMenuItem un;
+        private GridView uo;
+        private GridColumn up;
+        private GridColumn uq;
+        private GridColumn ur;
+        private GridColumn us;
+        private GridColumn ut;
+        private GridColumn uu;
+        private SimpleButton uv;
+        private _btnEdit uw;
+        private LabelControl ux;
+        private LabelControl uy;
+        private BandedGridColumn uz;
+        private GridBand va;
+        private GridBand vb;
+        private GridBand vc;
+        private GridBand vd;
+        private GridBand ve;
+        private SimpleButton vf;
+        private ToolStripMenuItem vg;
+        private SimpleButton vh;
+        private GridColumn vi;
+        private SimpleButton vj;
+        private DropDownButton vk;
+        private PopupMenu vl;
+        private ToolStripMenuItem vm;
+        private XtraTabPage vn;
         public GridControl gcPayment;
-        private GridView vGcPayment;
-        private GridColumn gridColumn8;
-        private GridColumn gridColumn9;
-        private GridColumn gridColumn10;
-        private GridColumn gridColumn11;
-        private Panel panel4;
-        private SimpleButton simpleButton2;
-        private SimpleButton spxBtnAddPayment;
-        private ContextMenuStrip cmsPayment;
-        private ToolStripMenuItem miViewPayment;
-        private ToolStripMenuItem miDelPayment;
-        private SimpleButton spxBtnDeletePayment;
-        private BarButtonItem barButtonItem1;
-        private BarButtonItem barButtonItem2;
-        private BarManager barManager1;
-        private BarDockControl barDockControlTop;
-        private BarDockControl barDockControlBottom;
-        private BarDockControl barDockControlLeft;
-        private BarDockControl barDockControlRight;
-        private GridColumn gridColumn12;
-        private SimpleButton spxBtnCreateEachMoving;
-        private SimpleButton spxBtnSendOdoo;
-        private SimpleButton spxBtnOdooInfo;
-        private ToolStripMenuItem miSendOdoo;
-        private ToolStripSeparator toolStripSeparator1;
-        private XtraTabPage xtraTabPage5;
-        private LabelControl labelControl14;
-        private MemoEdit memoNote;
-        private SimpleButton simpleButton3;
-        private LabelControl labelControl15;
-        private CalcEdit calcEdit1;
-        private SimpleButton spxBtnSearchItem;
-        private SimpleButton spxBtnDeleteMoving;
-        private Timer timer;
-        private LabelControl labelControl16;
-        private LabelControl labelControl17;
-        private LabelControl labelControl18;
-        private XtraTabPage xtraTabPage6;
-        private CalcEdit calcEdit2;
-        private LabelControl labelControl19;
-        private LabelControl labelControl20;
-        private LabelControl labelControl21;
-        private LabelControl labelControl22;
-        private LabelControl labelControl23;
-        private SimpleButton simpleButton4;
-        private XtraTabControl xtraTabControl2;
-        private XtraTabPage xtraTabPage7;
+        private GridView vo;
+        private GridColumn vp;
+        private GridColumn vq;
+        private GridColumn vr;
+        private GridColumn vs;
+        private Panel vt;
+        private SimpleButton vu;
+        private SimpleButton vv;
+        private ContextMenuStrip vw;
+        private ToolStripMenuItem vx;
+        private ToolStripMenuItem vy;
+        private SimpleButton vz;
+        private BarButtonItem wa;
+        private BarButtonItem wb;
+        private BarManager wc;
+        private BarDockControl wd;
+        private BarDockControl we;
+        private BarDockControl wf;
+        private BarDockControl wg;
+        private GridColumn wh;
+        private SimpleButton wi;
+        private SimpleButton wj;
+        private SimpleButton wk;
+        private ToolStripMenuItem wl;
+        private ToolStripSeparator wm;
+        private XtraTabPage wn;
+        private LabelControl wo;
+        private MemoEdit wp;
+        private SimpleButton wq;
+        private LabelControl wr;
+        private CalcEdit ws;
+        private SimpleButton wt;
+        private SimpleButton wu;
+        private Timer wv;
+        private LabelControl ww;
+        private LabelControl wx;
+        private LabelControl wy;
+        private XtraTabPage wz;
+        private CalcEdit xa;
+        private LabelControl xb;
+        private LabelControl xc;
+        private LabelControl xd;
+        private LabelControl xe;
+        private LabelControl xf;
+        private SimpleButton xg;
+        private XtraTabControl xh;
+        private XtraTabPage xi;
         public GridControl gcLendMovings;
-        private BandedGridView vGcLendMovings;
-        private GridBand gridBand8;
-        private BandedGridColumn bandedGridColumn20;
-        private BandedGridColumn bandedGridColumn21;
-        private BandedGridColumn bandedGridColumn22;
-        private GridBand gridBand9;
-        private BandedGridColumn bandedGridColumn23;
-        private XtraTabPage xtraTabPage8;
+        private BandedGridView xj;
+        private GridBand xk;
+        private BandedGridColumn xl;
+        private BandedGridColumn xm;
+        private BandedGridColumn xn;
+        private GridBand xo;
+        private BandedGridColumn xp;
+        private XtraTabPage xq;
 
         public DataSet ds = new DataSet();
 
         public int order_id = -1;
         private int Status = -1;
-        string movingsTableName = "dtMovings";
-        string suppliesTableName = "dtSupplies";
-        string paymentTableName = "dtPayment";
-        string lendMovingsTableName = "dtLendMovings";
+        string rg = "dtMovings";
+        string rk = "dtSupplies";
+        string ri = "dtPayment";
+        string rj = "dtLendMovings";
         string orderInfoForOdooTableName = "dtInfoForOdoo";
         string rh = "dtEachMovings";
         string rq = "dtLendBill";
@@ -209,44 +209,44 @@ namespace TelvaTo
         public Manage()
         {
             InitializeComponent();
-            spxBtnSaveGaalgah.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnSaveGaalgah.Image");
-            spxBtnPrint.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnPrint.Image");
-            btnChoose.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnMovingView.Image");
-            spxBtnViewPayment.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnViewPayment.Image");
+            sb.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnSaveGaalgah.Image");
+            sa.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnPrint.Image");
+            sp.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnMovingView.Image");
+            vf.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnViewPayment.Image");
 
-            spxBtnAddItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAddItem.Image");
-            spxBtnCreate.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAddItem.Image");
-            spxBtnDeleteItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteItem.Image");
-            spxBtnViewSupplies.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnViewPayment.Image");
+            uf.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAddItem.Image");
+            uv.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAddItem.Image");
+            uj.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteItem.Image");
+            ui.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnViewPayment.Image");
             
-            ((SimpleButton)spxBtnAction).Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
-            spxBtnActionHistory.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnActionHistory.Image");
+            ((SimpleButton)vk).Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
+            vh.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnActionHistory.Image");
 
-            miDelItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteItem.Image");
-            miViewItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnViewPayment.Image");
-            miAction.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
-            miAddAction.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
-            miActionHistory.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnActionHistory.Image");
+            ul.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteItem.Image");
+            um.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnViewPayment.Image");
+            un.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
+            vm.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
+            vg.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnActionHistory.Image");
 
-            spxBtnObjectSearch.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnObjectSearch.Image");
-            spxBtnCreateEachMoving.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnCreateEachMoving.Image");
-            spxBtnOdooInfo.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnOdooInfo.Image");
-            spxBtnSearchItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnObjectSearch.Image");
-            spxBtnDeleteMoving.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteMoving.Image");
+            tf.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnObjectSearch.Image");
+            wi.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnCreateEachMoving.Image");
+            wk.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnOdooInfo.Image");
+            wt.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnObjectSearch.Image");
+            wu.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteMoving.Image");
 
-            ((GridView)vGcMovingItems).RowCellStyle += this.GridView_RowCellStyle;
-            ((BaseView)vGcMovingItems).KeyDown += new KeyEventHandler(GridView_KeyDown);
-            vGcSupplies.RowCellStyle += this.GridView_RowCellStyle;
-            ((BaseView)vGcSupplies).KeyDown += new KeyEventHandler(GridView_KeyDown);
-            ((GridView)vGcMovings).RowCellStyle += this.GridView_RowCellStyle;
-            ((BaseView)vGcMovings).KeyDown += new KeyEventHandler(GridView_KeyDown);
-            vGcPayment.RowCellStyle += this.GridView_RowCellStyle;
-            ((BaseView)vGcPayment).KeyDown += new KeyEventHandler(GridView_KeyDown);
+            ((GridView)sr).RowCellStyle += this.GridView_RowCellStyle;
+            ((BaseView)sr).KeyDown += new KeyEventHandler(GridView_KeyDown);
+            uo.RowCellStyle += this.GridView_RowCellStyle;
+            ((BaseView)uo).KeyDown += new KeyEventHandler(GridView_KeyDown);
+            ((GridView)sj).RowCellStyle += this.GridView_RowCellStyle;
+            ((BaseView)sj).KeyDown += new KeyEventHandler(GridView_KeyDown);
+            vo.RowCellStyle += this.GridView_RowCellStyle;
+            ((BaseView)vo).KeyDown += new KeyEventHandler(GridView_KeyDown);
         }
 
-        private static System.Net.Http.HttpClient client = null;
-        private static Kanb_Token tokenClass = null;
-        private static string workplace = "DemoWorkplace";
+        private static System.Net.Http.HttpClient rs = null;
+        private static Kanb_Token rt = null;
+        private static string ru = "DemoWorkplace";
 
         private bool MovingSelectChanged()
         {
@@ -265,15 +265,15 @@ namespace TelvaTo
             {
                 // These use the non-short-circuit & and |, so every operand is evaluated. Save is
                 // also allowed for "butsaah", while create and add require "hadgalah".
-                spxBtnSaveGaalgah.Enabled = base.isEditable & (selected_status == "butsaah" | selected_status == "hadgalah" | is_have_manual_zasaherh);
-                spxBtnCreate.Enabled = base.isEditable & (selected_status == "hadgalah" | is_have_manual_zasaherh);
-                spxBtnAddItem.Enabled = base.isEditable & (selected_status == "hadgalah" | is_have_manual_zasaherh);
+                sb.Enabled = base.isEditable & (selected_status == "butsaah" | selected_status == "hadgalah" | is_have_manual_zasaherh);
+                uv.Enabled = base.isEditable & (selected_status == "hadgalah" | is_have_manual_zasaherh);
+                uf.Enabled = base.isEditable & (selected_status == "hadgalah" | is_have_manual_zasaherh);
             }
             else
             {
-                spxBtnSaveGaalgah.Enabled = false;
-                spxBtnCreate.Enabled = false;
-                spxBtnAddItem.Enabled = false;
+                sb.Enabled = false;
+                uv.Enabled = false;
+                uf.Enabled = false;
             }
         }
 
@@ -282,7 +282,7 @@ namespace TelvaTo
         /// <summary>The order command needs a chosen customer.</summary>
         private bool aij()
         {
-            if (ExtendedBtnEdit._choosed_id == -1)
+            if (uw._choosed_id == -1)
             {
                 SetOrShowErrMsg("Үйлчлүүлэгч сонгоогүй байна.");
                 return false;
@@ -418,51 +418,51 @@ namespace TelvaTo
                 }
             }
 
-            ExtendedBtnEdit._moduleName = @"CustomerMultipleChooser";
+            uw._moduleName = @"CustomerMultipleChooser";
             // The list holds customers with status 0, plus the customer already on this order, so
             // an existing choice still resolves even if that customer no longer has status 0.
-            ExtendedBtnEdit._sSQL = @"Select customer_id, customer_code, customer_name from customer where status_id=0 or customer_id in (select customer_id from sell_order where order_id = " + order_id.ToString() + @") order by customer_name ASC";
-            ExtendedBtnEdit._sViewValue = "customer_name";
-            ExtendedBtnEdit._topmost += new _btnEdit.topmost(aih);
+            uw._sSQL = @"Select customer_id, customer_code, customer_name from customer where status_id=0 or customer_id in (select customer_id from sell_order where order_id = " + order_id.ToString() + @") order by customer_name ASC";
+            uw._sViewValue = "customer_name";
+            uw._topmost += new _btnEdit.topmost(aih);
 
             if (main_row != null)
             {
-                dtOrderDate.EditValue = main_row["order_date"];
-                txtOrderNumber.EditValue = main_row["order_number"];
+                tx.EditValue = main_row["order_date"];
+                se.EditValue = main_row["order_number"];
                 // The customer is chosen by order customer first, then receiver customer, then a
                 // customer_code lookup in the chooser's loaded table. If none match, nothing is
                 // chosen.
                 if (!PluginInterface.FormPlugin.NULL.Contains(main_row["order_customer_id"]))
-                    ExtendedBtnEdit._choosed_id = Convert.ToInt32(main_row["order_customer_id"]);
+                    uw._choosed_id = Convert.ToInt32(main_row["order_customer_id"]);
                 else if (!PluginInterface.FormPlugin.NULL.Contains(main_row["receiver_customer_id"]))
-                    ExtendedBtnEdit._choosed_id = Convert.ToInt32(main_row["receiver_customer_id"]);
+                    uw._choosed_id = Convert.ToInt32(main_row["receiver_customer_id"]);
                 else
                 {
-                    DataRow[] found = ExtendedBtnEdit.ds.Tables[0].Select("customer_code = '" + main_row["customer_code"].ToString() + "'");
+                    DataRow[] found = uw.ds.Tables[0].Select("customer_code = '" + main_row["customer_code"].ToString() + "'");
                     if (found.Length > 0)
-                        ExtendedBtnEdit._choosed_id = Convert.ToInt32(found[0]["customer_id"]);
+                        uw._choosed_id = Convert.ToInt32(found[0]["customer_id"]);
                 }
                 Status = Convert.ToInt16(main_row["status_id"]);
-                memoDescription.EditValue = main_row["description"];
-                unitsPriceSum.EditValue = main_row["total_amount"];
-                zasahDunSum.EditValue = main_row["paid_amount"];
+                sd.EditValue = main_row["description"];
+                ue.EditValue = main_row["total_amount"];
+                uc.EditValue = main_row["paid_amount"];
                 // Outstanding debt is total minus paid. For example, total 150000 and paid 40000
                 // shows 110000. A negative result means overpayment.
-                NumberToTextSum.Value = unitsPriceSum.Value - zasahDunSum.Value;
-                txtReceiverName.EditValue = main_row["receiver_name"];
-                txtReceiverRd.EditValue = main_row["receiver_rd"];
-                txtCustomerCode.EditValue = main_row["customer_code"];
-                txtReceiverPhone.EditValue = main_row["receiver_phone"];
-                txtCarNumber.EditValue = main_row["car_number"];
-                txtReceiverEmail.EditValue = main_row["receiver_email"];
-                memoReceiverAddress.EditValue = main_row["receiver_address"];
+                ua.Value = ue.Value - uc.Value;
+                tt.EditValue = main_row["receiver_name"];
+                tr.EditValue = main_row["receiver_rd"];
+                ts.EditValue = main_row["customer_code"];
+                tz.EditValue = main_row["receiver_phone"];
+                ty.EditValue = main_row["car_number"];
+                tn.EditValue = main_row["receiver_email"];
+                tm.EditValue = main_row["receiver_address"];
                 if (!PluginInterface.FormPlugin.NULL.Contains(main_row["is_have_manual_zasaherh"]))
                     is_have_manual_zasaherh = Convert.ToBoolean(main_row["is_have_manual_zasaherh"]);
                 // A NULL or false flag hides the supplies STATUS column, when the view has one.
                 if (PluginInterface.FormPlugin.NULL.Contains(main_row["is_show_supply_status"]) || !Convert.ToBoolean(main_row["is_show_supply_status"]))
-                    if (vGcSupplies.Columns["STATUS"] != null)
-                        vGcSupplies.Columns["STATUS"].Visible = false;
-                memoNote.EditValue = main_row["note"];
+                    if (uo.Columns["STATUS"] != null)
+                        uo.Columns["STATUS"].Visible = false;
+                wp.EditValue = main_row["note"];
             }
             else
             {
@@ -475,23 +475,23 @@ namespace TelvaTo
             // enabling in permFilter also ANDs with isEditable.
             if (!base.isEditable)
             {
-                spxBtnSaveGaalgah.Enabled = false;
-                spxBtnUpdateStatus.Enabled = false;
-                spxBtnReturn.Enabled = false;
-                spxBtnObjectSearch.Enabled = false;
-                spxBtnCreate.Enabled = false;
-                spxBtnAddItem.Enabled = false;
-                spxBtnAddPayment.Enabled = false;
-                spxBtnDeletePayment.Enabled = false;
-                miDelPayment.Enabled = false;
+                sb.Enabled = false;
+                ry.Enabled = false;
+                rx.Enabled = false;
+                tf.Enabled = false;
+                uv.Enabled = false;
+                uf.Enabled = false;
+                vv.Enabled = false;
+                vz.Enabled = false;
+                vy.Enabled = false;
             }
 
             // Odoo actions are only exposed when the supplier uses Odoo and the user can edit.
             if (is_supplier_has_Odoo && base.isEditable)
             {
-                spxBtnSendOdoo.Enabled = true;
-                spxBtnOdooInfo.Visible = true;
-                miSendOdoo.Visible = true;
+                wj.Enabled = true;
+                wk.Visible = true;
+                wl.Visible = true;
             }
         }
 
@@ -522,21 +522,21 @@ namespace TelvaTo
             TimerCounter++;
             if (TimerCounter < 3) return;
             TimerCounter = 0;
-            timer.Stop();
+            wv.Stop();
             // permFilter must run before the band visibility check, because it sets ro.
             permFilter();
             if (!ro)
-                gridBand4.Visible = false;
+                vb.Visible = false;
 
             PluginInterface.FormPlugin.ShowLoading(SetGridViewColumns, "Мэдээлэл ачаалж байна.");
-            gcMovingItems.DataSource = ds.Tables[movingsTableName];
+            sq.DataSource = ds.Tables[rg];
 
             // The total is taken from the grid's amount_sell summary after binding, not from the
             // stored header value. The debt is recomputed from it, e.g. 150000 - 40000 = 110000.
-            unitsPriceSum.Value = Convert.ToDecimal(vGcMovingItems.Columns["amount_sell"].SummaryItem.SummaryValue);
-            NumberToTextSum.Value = unitsPriceSum.Value - zasahDunSum.Value;
+            ue.Value = Convert.ToDecimal(sr.Columns["amount_sell"].SummaryItem.SummaryValue);
+            ua.Value = ue.Value - uc.Value;
 
-            gcPayment.DataSource = ds.Tables[paymentTableName];
+            gcPayment.DataSource = ds.Tables[ri];
 
             SetPaymentSummary();
             GetStatusBoolean();
@@ -546,8 +546,8 @@ namespace TelvaTo
         {
             // This assumes the lend movings table already holds at least one row. Rows[0] throws
             // if the load returned none.
-            DataRow row = ds.Tables[lendMovingsTableName].Rows[0];
-            lblStatus.Text = row["status_name"].ToString();
+            DataRow row = ds.Tables[rj].Rows[0];
+            rz.Text = row["status_name"].ToString();
             selected_status = row["status_code"].ToString().Trim();
             // "butsaah" and "hadgalah" turn on ro, which enables the unitsPrice colouring and
             // keeps gridBand4 visible in Timer_Tick.
@@ -597,9 +597,9 @@ namespace TelvaTo
                 MovingSelectChanged(true);
 
             if (!MovingSelectChanged())
-                spxBtnUpdateStatus.Enabled = false;
+                ry.Enabled = false;
             else
-                spxBtnUpdateStatus.Enabled = base.isEditable;
+                ry.Enabled = base.isEditable;
 
             // For an active record, the period check applies to currentPeriod; for an inactive one
             // it applies to returnPeriod, and an already returned record always counts as out of
@@ -612,26 +612,26 @@ namespace TelvaTo
 
             if (orderState == "closed" || outOfPeriod)
             {
-                spxBtnReturn.Enabled = false;
+                rx.Enabled = false;
             }
             else
             {
-                spxBtnReturn.Enabled = base.isEditable;
-                spxBtnReturn.ToolTip = "Буцаах хугацаа: " + row["return_date"].ToString() + " хүртэл";
+                rx.Enabled = base.isEditable;
+                rx.ToolTip = "Буцаах хугацаа: " + row["return_date"].ToString() + " хүртэл";
             }
 
             // With no action or an inactive record, object search stays disabled whatever the
             // user's rights. The early return skips the editable check.
             if (actionId == -1 || !isActive)
             {
-                spxBtnObjectSearch.Enabled = false;
+                tf.Enabled = false;
                 return;
             }
-            spxBtnObjectSearch.Enabled = base.isEditable;
+            tf.Enabled = base.isEditable;
         }
 
         /// <summary>Loads the deliveries, whose total is what the order has been paid with so far
-        /// (zasahDunSum), and the remaining amount.</summary>
+        /// (uc), and the remaining amount.</summary>
         private void SetPaymentSummary()
         {
             _SupplyDataRefresh();
@@ -640,7 +640,7 @@ namespace TelvaTo
         /// <summary>Shows the lend bill's status on its tab; true when the order has a lend bill.</summary>
         private bool GetStatusBoolean()
         {
-            LoadObject();
+            xw();
             return ds.Tables.IndexOf(rq) >= 0 && ds.Tables[rq].Rows.Count > 0;
         }
     }

@@ -22,7 +22,7 @@ namespace TelvaTo
         private void pmiDelete_Click(object sender, EventArgs e)
         {
             int id = -1;
-            DataRow xrow = bandedGridView1.GetFocusedDataRow();
+            DataRow xrow = gridView_TOP.GetFocusedDataRow();
             if (xrow == null) { return; }
             if (!NULL.Contains(xrow["id"])) { id = Convert.ToInt32(xrow["id"]); }
             else
@@ -56,7 +56,7 @@ namespace TelvaTo
 
             // A missing focused row or a non-numeric "orderID" throws, and the click is then
             // silently ignored.
-            try { id = Convert.ToInt32(bandedGridView1.GetFocusedDataRow()["orderID"]); }
+            try { id = Convert.ToInt32(gridView_TOP.GetFocusedDataRow()["orderID"]); }
             catch { return; }
 
             DialogResult dr = MessageBox.Show("Нууц кодыг баталгаажуулна уу!", "Баталгаажуулах", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -101,22 +101,22 @@ namespace TelvaTo
             // Flags the change, then reloads orders and the periodic data so the cancelled order
             // shows its new state.
             IsDBChanged = true;
-            Fill_Main_Table();
+            pmiSearch_Click();
             PeriodicGet();
         }
 
         private void pmiCrUpd_Click(object sender, EventArgs e)
         {
             int id = -1; 
-            try {  id = Convert.ToInt32(bandedGridView1.GetFocusedDataRow()["orderID"]); }
+            try {  id = Convert.ToInt32(gridView_TOP.GetFocusedDataRow()["orderID"]); }
             catch { return; }
 
             decimal uldegdel = 0;
             // Only a non-null bonus point value is read; a zero or negative balance leaves the
             // payment form's default.
-            if (!NULL.Contains(bandedGridView1.GetFocusedDataRow()["bonusPoint"]))
+            if (!NULL.Contains(gridView_TOP.GetFocusedDataRow()["bonusPoint"]))
             {
-                uldegdel = Convert.ToDecimal(bandedGridView1.GetFocusedDataRow()["bonusPoint"]);
+                uldegdel = Convert.ToDecimal(gridView_TOP.GetFocusedDataRow()["bonusPoint"]);
             }
 
             FPayment f = new FPayment();
@@ -130,7 +130,7 @@ namespace TelvaTo
             if (f.ShowDialog() == DialogResult.OK)
             {
                 IsDBChanged = true;
-                Fill_Main_Table();
+                pmiSearch_Click();
                 pmiPaymentHistory_Click();
                 PeriodicGet();
             }
@@ -140,7 +140,7 @@ namespace TelvaTo
 
         private void pmiSearch_Click(object sender, ItemClickEventArgs e)
         {
-            Fill_Main_Table();
+            pmiSearch_Click();
             pmiPaymentHistory_Click();
             PeriodicGet();
         }
@@ -149,16 +149,16 @@ namespace TelvaTo
         {
             ShowLoading(new FLoadingForm.TheProcess(pmiPaymentHistory_Click), "Loading");
             // Binds the payment grid to the table that the loading process fills under TName3.
-            gridControl3.DataSource = ds.Tables[TName3];
+            gridControl2.DataSource = ds.Tables[TName3];
         }
 
         private void pmiOutputOrders_Click(object sender, ItemClickEventArgs e)
         {
-            ToExcel(this.Name, dataGridView1);
+            ToExcel(this.Name, gridControl_TOP);
         }
         private void pmiExcel_Click(object sender, ItemClickEventArgs e)
         {
-            ToExcel(this.Name, gridControl3);
+            ToExcel(this.Name, gridControl2);
         }
 
         private void pmiFillQty_Click(object sender, ItemClickEventArgs e)
@@ -188,21 +188,21 @@ namespace TelvaTo
         {
             // The state texts are compared including their leading space; any other value leaves
             // column visibility as it was.
-            if (InputParam5.EditValue.ToString() == " Үүссэн")
+            if (M_GridCombo_ModelCode.EditValue.ToString() == " Үүссэн")
             {
-                bandedGridView1.Columns["cancelledDate"].Visible = false;
-                bandedGridView1.Columns["cancelledAmount"].Visible = false;
+                gridView_TOP.Columns["cancelledDate"].Visible = false;
+                gridView_TOP.Columns["cancelledAmount"].Visible = false;
             }
 
-            if (InputParam5.EditValue.ToString() == " Төлөгдсөн")
+            if (M_GridCombo_ModelCode.EditValue.ToString() == " Төлөгдсөн")
             {
-                bandedGridView1.Columns["cancelledDate"].Visible = false;
-                bandedGridView1.Columns["cancelledAmount"].Visible = true;
+                gridView_TOP.Columns["cancelledDate"].Visible = false;
+                gridView_TOP.Columns["cancelledAmount"].Visible = true;
             }
-            if (InputParam5.EditValue.ToString() == " Шилжилт хөдөлгөөн хийгдсэн")
+            if (M_GridCombo_ModelCode.EditValue.ToString() == " Шилжилт хөдөлгөөн хийгдсэн")
             {
-                bandedGridView1.Columns["cancelledDate"].Visible = true;
-                bandedGridView1.Columns["cancelledAmount"].Visible = false;
+                gridView_TOP.Columns["cancelledDate"].Visible = true;
+                gridView_TOP.Columns["cancelledAmount"].Visible = false;
             }
         }
 
@@ -210,7 +210,7 @@ namespace TelvaTo
         {
             // Runs the order search under the loading form and calls pmiSearch_Back when it
             // succeeds.
-            ShowLoading(new FLoadingForm.TheProcess(Fill_Main_Table), new FLoadingForm.TheActionIfSucceed(pmiSearch_Back));
+            ShowLoading(new FLoadingForm.TheProcess(pmiSearch_Click), new FLoadingForm.TheActionIfSucceed(pmiSearch_Back));
         }
 
         private void pmiSearch_Back()
@@ -227,7 +227,7 @@ namespace TelvaTo
 
         private void pmiDeletedGrid_Click(object sender, EventArgs e)
         {
-            ToExcel(this.Name + " Буцаалт", gridControl4);
+            ToExcel(this.Name + " Буцаалт", gridControl3);
         }
 
         private void pmiBlackList_Click(object sender, ItemClickEventArgs e)

@@ -17,182 +17,182 @@ namespace TelvaTo
 		private bool Is_Supplier_Baraa_Zaldatec;
 		private bool Is_Supplier_Has_Odoo;
 		private System.ComponentModel.IContainer components;
-		private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-		private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
-		private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
-		private DevExpress.XtraEditors.SplitterControl splitterControl1;
+		private DevExpress.XtraTab.XtraTabControl xTabMain;
+		private DevExpress.XtraTab.XtraTabPage xTabPage1;
+		private DevExpress.XtraTab.XtraTabPage xTabPage2;
+		private DevExpress.XtraEditors.SplitterControl splitter1;
 		private DevExpress.XtraBars.BarManager barManager1;
-		private DevExpress.XtraBars.Bar bar1;
+		private DevExpress.XtraBars.Bar barMain;
 		private DevExpress.XtraBars.BarDockControl barDockControlTop;
 		private DevExpress.XtraBars.BarDockControl barDockControlBottom;
 		private DevExpress.XtraBars.BarDockControl barDockControlLeft;
-		private DevExpress.XtraBars.BarButtonItem barButtonItem1;
-		private DevExpress.XtraBars.BarButtonItem barButtonItem2;
-		private DevExpress.XtraBars.BarEditItem InputParam2;
+		private DevExpress.XtraBars.BarButtonItem Main_Close;
+		private DevExpress.XtraBars.BarButtonItem Main_Excel;
+		private DevExpress.XtraBars.BarEditItem toolstripEditDate1;
 		private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit1;
-		private DevExpress.XtraBars.BarEditItem InputParam3;
+		private DevExpress.XtraBars.BarEditItem toolstripEditDate2;
 		private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit2;
 		private DevExpress.XtraBars.BarManager barManager2;
-		private DevExpress.XtraBars.Bar bar2;
+		private DevExpress.XtraBars.Bar barMain2;
 		private DevExpress.XtraBars.BarDockControl barDockControl1;
 		private DevExpress.XtraBars.BarDockControl barDockControl2;
 		private DevExpress.XtraBars.BarDockControl barDockControl3;
 		private DevExpress.XtraBars.BarDockControl barDockControl4;
-		private DevExpress.XtraBars.BarEditItem InputParam1;
+		private DevExpress.XtraBars.BarEditItem m_toolstripEditDate1;
 		private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit3;
-		private DevExpress.XtraBars.BarEditItem InputParam4;
+		private DevExpress.XtraBars.BarEditItem m_toolstripEditDate2;
 		private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit4;
-		private DevExpress.XtraBars.BarButtonItem barButtonItem3;
+		private DevExpress.XtraBars.BarButtonItem Main_Excel2;
 		private DevExpress.XtraBars.BarDockControl barDockControlRight;
+		private DevExpress.XtraGrid.GridControl gridControl_BOTTOM;
+		private System.Windows.Forms.ContextMenuStrip contextMenuStrip;
+		private System.Windows.Forms.ToolStripMenuItem ExpSchm;
+		private DevExpress.XtraBars.BarButtonItem btnDetailView;
+		private DevExpress.XtraBars.BarButtonItem ExpSchmToolbar2;
+		private DevExpress.XtraGrid.GridControl gridControl_TOP;
+		private DevExpress.XtraGrid.Columns.GridColumn T_GridSm_BEFORE_AMT;
+		private DevExpress.XtraGrid.Columns.GridColumn T_GridSm_STOCK_WONGA;
+		private DevExpress.XtraGrid.Columns.GridColumn B_GridSm_PER_YAKGA;
+		private DevExpress.XtraGrid.Columns.GridColumn T_GridSm_SUM_WONGA;
+		private DevExpress.XtraGrid.Columns.GridColumn T_GridSm_RETURN_YULSUM_SAN;
+		private DevExpress.XtraGrid.Columns.GridColumn T_GridSm_OK_YULSUM_SAN;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView gridView_TOP;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_YYYYMM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_GUMAE_SM_AM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_ITEM_SUM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_CNT;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_QTY;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_AMT;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_STOCK_QTY;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_STOCK_AMT;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_GUMAE_VATSUM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_VAT;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_VOLUM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_WGT;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_COST_SUM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_COST_SUM2;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_YAK_YOYANG_AMT;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_RETURN_YULSUM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_YULSUM;
+		private System.Windows.Forms.ToolStripMenuItem ExpSchmState;
 		private DevExpress.XtraGrid.GridControl gridControl2;
-		private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
-		private DevExpress.XtraBars.BarButtonItem barButtonItem4;
-		private DevExpress.XtraBars.BarButtonItem barButtonItem5;
-		private DevExpress.XtraGrid.GridControl dataGridView1;
-		private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
-		private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
-		private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
-		private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
-		private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
-		private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView bandedGridView1;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn1;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn2;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn3;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn4;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn5;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn6;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn7;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn8;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn9;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn10;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn11;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn12;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn13;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn14;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn15;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn16;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn17;
-		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
-		private DevExpress.XtraGrid.GridControl gridControl3;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView bandedGridView2;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn18;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn19;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn20;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn21;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn22;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn23;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn24;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn25;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView gridView2;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn P_GridSm_CNT;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn P_GridSm_VAT;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn P_GridSm_QTY;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn P_GridSm_YYYYMM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn P_GridSm_GUMAE_SM_AM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn P_GridSm_ITEM_SUM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn P_GridSm_VOLUM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn P_GridSm_INSERT;
 		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand1;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn26;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn27;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn28;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn P_GridSm_INSERT_USER;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn P_GridSm_QTY_SUM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn P_GridSm_AMT_SUM;
 		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand2;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn29;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn30;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn31;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn32;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn P_GridSm_OK_YULSUM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn P_GridSm_PrimeCost;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn P_GridSm_OK_YULSUM2;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn P_GridSm_PrimeCost2;
 		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand3;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView bandedGridView3;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn33;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn34;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn35;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn36;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn37;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn38;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn39;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn40;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView gridView_BOTTOM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn B_GridSm_INSERT;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn B_GridSm_INSERT_USER;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn B_GridSm_QTY;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn B_GridSm_AMT;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn B_GridSm_OK_YULSUM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn B_GridSm_PrimeCost;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn B_GridSm_OK_YULSUM2;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn B_GridSm_PrimeCost2;
 		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand4;
 		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand5;
 		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand6;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn41;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn42;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn43;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn B_GridSm_OK_SEYEO;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn B_GridSm_YAKGABX;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn B_GridSm_STOCK_WGT;
 		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand7;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn44;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn45;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn46;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn B_GridSm_STOCK_VOLUM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn B_GridSm_STOCK_AMT;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_SUM_WONGA_VAT;
 		private System.Windows.Forms.Timer Timer;
-		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn47;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn48;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn49;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn50;
+		private System.Windows.Forms.ToolStripMenuItem ExpSchmState2;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_OK_SEYEOYULSUM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_OK_YULSUM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_COST_SUM_SAN;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_COST_SUM2_SAN;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
-		private DevExpress.XtraBars.BarButtonItem barButtonItem6;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn51;
-		private DevExpress.XtraBars.BarEditItem InputParam5;
-		private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit4;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn52;
-		private DevExpress.XtraTab.XtraTabPage xtraTabPage3;
+		private System.Windows.Forms.ToolStripMenuItem ExpSchmState4;
+		private DevExpress.XtraBars.BarButtonItem ExpSchmToolbar;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_OK_SEYEOYULSUM_SAN;
+		private DevExpress.XtraBars.BarEditItem M_GridCombo_ModelCode;
+		private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit LookUp_ModelCode;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_Gridtot_COST_SUM;
+		private DevExpress.XtraTab.XtraTabPage xTabPage3;
 		private System.Windows.Forms.Panel panel1;
-		private DevExpress.XtraEditors.SimpleButton simpleButton1;
-		private DevExpress.XtraEditors.DateEdit FromDate;
-		private DevExpress.XtraEditors.DateEdit Todate;
-		private DevExpress.XtraEditors.LabelControl labelControl1;
-		private DevExpress.XtraEditors.LookUpEdit Church;
-		private DevExpress.XtraGrid.GridControl gridControl4;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView bandedGridView4;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn53;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn54;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn55;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn56;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn57;
-		private DevExpress.XtraEditors.SimpleButton simpleButton2;
+		private DevExpress.XtraEditors.SimpleButton m_btnTabaleView;
+		private DevExpress.XtraEditors.DateEdit m_datefrom;
+		private DevExpress.XtraEditors.DateEdit m_dateto;
+		private DevExpress.XtraEditors.LabelControl m_LabelDATE;
+		private DevExpress.XtraEditors.LookUpEdit m_lookUpModel;
+		private DevExpress.XtraGrid.GridControl gridControl3;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView gridView3;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn C_GridSm_YYYYMM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn C_GridSm_SALE_QTY;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn C_GridSm_SALE_AMT;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn C_GridSm_STOCK_QTY;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn C_GridSm_STOCK_AMT;
+		private DevExpress.XtraEditors.SimpleButton m_btnOption;
 		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand8;
 		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand9;
 		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand10;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn58;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn C_GridSm_LDGR_QTY;
 		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand11;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn59;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn60;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn61;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn C_GridSm_LDGR_AMT;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_Gridtot_YULSUM;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_GC_SUM;
 		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand12;
 		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand13;
-		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn62;
-		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand14;
-		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand15;
-		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand16;
-		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand17;
-		private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand18;
-		private DevExpress.XtraBars.BarButtonItem barButtonItem15;
+		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn T_GridSm_VATSUM;
+		private DevExpress.XtraGrid.Views.BandedGrid.GridBand Band_Sale_Sum;
+		private DevExpress.XtraGrid.Views.BandedGrid.GridBand Band_Sale_Opened;
+		private DevExpress.XtraGrid.Views.BandedGrid.GridBand Band_Profit_Sum;
+		private DevExpress.XtraGrid.Views.BandedGrid.GridBand Band_Profit_Opened;
+		private DevExpress.XtraGrid.Views.BandedGrid.GridBand Band_Profit_Total;
+		private DevExpress.XtraBars.BarButtonItem bb_except_AC_LDGR;
 		private DataSet ds = new DataSet();
 		private string MainTName = "MainTable";
 		private string ChildTName = "ChildTable";
 		private string TName3 = "Table3";
-		private string TName4 = "Table4";
+		private string zy = "Table4";
 		#endregion
 
 		#region [ Constructor ]
 		public PMain()
 		{
 			InitializeComponent();
-			barButtonItem1.Glyph = (Image)PluginInterface._static.rm.GetObject("image1");
-			barButtonItem4.Glyph = (Image)PluginInterface._static.rm.GetObject("image2");
-			barButtonItem5.Glyph = (Image)PluginInterface._static.rm.GetObject("image2");
-			barButtonItem6.Glyph = (Image)PluginInterface._static.rm.GetObject("image2");
-			toolStripMenuItem3.Image = (Image)PluginInterface._static.rm.GetObject("image3");
-			toolStripMenuItem2.Image = (Image)PluginInterface._static.rm.GetObject("image4");
-			toolStripMenuItem1.Image = (Image)PluginInterface._static.rm.GetObject("image1");
-			barButtonItem15.Glyph = (Image)PluginInterface._static.rm.GetObject("image5");
-			barButtonItem2.Glyph = (Image)PluginInterface._static.rm.GetObject("image6");
-			barButtonItem3.Glyph = (Image)PluginInterface._static.rm.GetObject("image6");
-			simpleButton1.Image = (Image)PluginInterface._static.rm.GetObject("image6");
-			simpleButton2.Image = (Image)PluginInterface._static.rm.GetObject("image2");
+			Main_Close.Glyph = (Image)PluginInterface._static.rm.GetObject("image1");
+			btnDetailView.Glyph = (Image)PluginInterface._static.rm.GetObject("image2");
+			ExpSchmToolbar2.Glyph = (Image)PluginInterface._static.rm.GetObject("image2");
+			ExpSchmToolbar.Glyph = (Image)PluginInterface._static.rm.GetObject("image2");
+			ExpSchmState2.Image = (Image)PluginInterface._static.rm.GetObject("image3");
+			ExpSchmState.Image = (Image)PluginInterface._static.rm.GetObject("image4");
+			ExpSchm.Image = (Image)PluginInterface._static.rm.GetObject("image1");
+			bb_except_AC_LDGR.Glyph = (Image)PluginInterface._static.rm.GetObject("image5");
+			Main_Excel.Glyph = (Image)PluginInterface._static.rm.GetObject("image6");
+			Main_Excel2.Glyph = (Image)PluginInterface._static.rm.GetObject("image6");
+			m_btnTabaleView.Image = (Image)PluginInterface._static.rm.GetObject("image6");
+			m_btnOption.Image = (Image)PluginInterface._static.rm.GetObject("image2");
 
-			bandedGridView1.RowCellStyle += new RowCellStyleEventHandler(bandedGridView_RowCellStyle);
-			bandedGridView1.KeyDown += new KeyEventHandler(bandedGridView_KeyDown);
-			bandedGridView1.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(bandedGridView1_FocusedRowChanged);
-			dataGridView1.MouseDoubleClick += new MouseEventHandler(dataGridView1_MouseDoubleClick);
-			bandedGridView3.RowCellStyle += new RowCellStyleEventHandler(bandedGridView_RowCellStyle);
-			bandedGridView3.KeyDown += new KeyEventHandler(bandedGridView_KeyDown);
-			bandedGridView2.RowCellStyle += new RowCellStyleEventHandler(bandedGridView_RowCellStyle);
-			bandedGridView2.KeyDown += new KeyEventHandler(bandedGridView_KeyDown);
-			bandedGridView4.RowCellStyle += new RowCellStyleEventHandler(bandedGridView_RowCellStyle);
-			bandedGridView4.KeyDown += new KeyEventHandler(bandedGridView_KeyDown);
+			gridView_TOP.RowCellStyle += new RowCellStyleEventHandler(bandedGridView_RowCellStyle);
+			gridView_TOP.KeyDown += new KeyEventHandler(bandedGridView_KeyDown);
+			gridView_TOP.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(bandedGridView1_FocusedRowChanged);
+			gridControl_TOP.MouseDoubleClick += new MouseEventHandler(dataGridView1_MouseDoubleClick);
+			gridView_BOTTOM.RowCellStyle += new RowCellStyleEventHandler(bandedGridView_RowCellStyle);
+			gridView_BOTTOM.KeyDown += new KeyEventHandler(bandedGridView_KeyDown);
+			gridView2.RowCellStyle += new RowCellStyleEventHandler(bandedGridView_RowCellStyle);
+			gridView2.KeyDown += new KeyEventHandler(bandedGridView_KeyDown);
+			gridView3.RowCellStyle += new RowCellStyleEventHandler(bandedGridView_RowCellStyle);
+			gridView3.KeyDown += new KeyEventHandler(bandedGridView_KeyDown);
 		}
 		#endregion
 
@@ -215,7 +215,7 @@ namespace TelvaTo
 			{
 				return;
 			}
-			if (view != bandedGridView1)
+			if (view != gridView_TOP)
 			{
 				return;
 			}
@@ -328,16 +328,16 @@ namespace TelvaTo
 		/// </summary>
 		private void Set_dataGridView_Header()
 		{
-			if (bandedGridView1.RowCount == 0)
+			if (gridView_TOP.RowCount == 0)
 			{
-				barButtonItem1.Enabled = false;
-				toolStripMenuItem1.Enabled = false;
+				Main_Close.Enabled = false;
+				ExpSchm.Enabled = false;
 				return;
 			}
-			if (bandedGridView1.FocusedRowHandle >= 0)
+			if (gridView_TOP.FocusedRowHandle >= 0)
 			{
-				barButtonItem1.Enabled = true;
-				toolStripMenuItem1.Enabled = true;
+				Main_Close.Enabled = true;
+				ExpSchm.Enabled = true;
 			}
 		}
 		#endregion
@@ -353,18 +353,18 @@ namespace TelvaTo
 			// when the table is refilled, so focus is restored by searching for the same Text
 			// after the reload.
 			string FocusValue = string.Empty;
-			if (bandedGridView1.FocusedRowHandle >= 0)
+			if (gridView_TOP.FocusedRowHandle >= 0)
 			{
-				FocusValue = bandedGridView1.GetFocusedDataRow()["Text"].ToString();
+				FocusValue = gridView_TOP.GetFocusedDataRow()["Text"].ToString();
 			}
 			// The grid is unbound before the fill so it does not read MainTable while the
 			// background process is replacing its rows.
-			dataGridView1.DataSource = null;
-			FormPlugin.ShowLoading(new FLoadingForm.TheProcess(Fill_Main_Table), "loading_message");
-			dataGridView1.DataSource = ds.Tables[MainTName];
+			gridControl_TOP.DataSource = null;
+			FormPlugin.ShowLoading(new FLoadingForm.TheProcess(pmiSearch_Click), "loading_message");
+			gridControl_TOP.DataSource = ds.Tables[MainTName];
 			if (FocusValue != string.Empty)
 			{
-				SetFocusNewRow_OnGrid(bandedGridView1, ds.Tables[MainTName], FocusValue, "Text", true);
+				SetFocusNewRow_OnGrid(gridView_TOP, ds.Tables[MainTName], FocusValue, "Text", true);
 			}
 			isLoading = false;
 		}
@@ -379,7 +379,7 @@ namespace TelvaTo
 			int Order_ID = -1;
 			try
 			{
-				Order_ID = Convert.ToInt32(bandedGridView1.GetFocusedDataRow()["order_id"]);
+				Order_ID = Convert.ToInt32(gridView_TOP.GetFocusedDataRow()["order_id"]);
 			}
 			catch
 			{
@@ -393,7 +393,7 @@ namespace TelvaTo
 			// nothing may call DBRes between these two lines.
 			FormPlugin.DBRes.AddParam(new SqlParameter("@order_id", SqlDbType.Int)).Value = Order_ID;
 			FormPlugin.DBRes.Fill(ds, "Child_Sel_SP", ChildTName, CommandType.StoredProcedure, false, FormPlugin.conn_Orion);
-			gridControl2.DataSource = ds.Tables[ChildTName];
+			gridControl_BOTTOM.DataSource = ds.Tables[ChildTName];
 		}
 		#endregion
 
@@ -406,13 +406,13 @@ namespace TelvaTo
 			SetPermissionVars();
 			#endregion OnCustomFormLoad_v6.4
 
-			InputParam3.EditValue = DateTime.Now;
+			toolstripEditDate2.EditValue = DateTime.Now;
 			// The default range is one month back from now. For example, if now is 15 March, the
 			// range starts on 15 February.
-			InputParam2.EditValue = Convert.ToDateTime(InputParam3.EditValue).AddMonths(-1);
+			toolstripEditDate1.EditValue = Convert.ToDateTime(toolstripEditDate2.EditValue).AddMonths(-1);
 
-			InputParam1.EditValue = InputParam2.EditValue;
-			InputParam4.EditValue = InputParam3.EditValue;
+			m_toolstripEditDate1.EditValue = toolstripEditDate1.EditValue;
+			m_toolstripEditDate2.EditValue = toolstripEditDate2.EditValue;
 
 			DataTable dt = new DataTable();
 			dt.Columns.Add("Value", typeof(string));
@@ -422,8 +422,8 @@ namespace TelvaTo
 			dt.Rows.Add(new object[] { "تاریخ جدیدترین بارنامه", "تاریخ آخرین بارنامه" });
 			dt.Rows.Add(new object[] { "شماره سفارش ایران", "شماره سفارش ایران" });
 
-			repositoryItemLookUpEdit4.DataSource = dt;
-			InputParam5.EditValue = "تعداد چاپ شده";
+			LookUp_ModelCode.DataSource = dt;
+			M_GridCombo_ModelCode.EditValue = "تعداد چاپ شده";
 
 			DataTable dt2 = new DataTable();
 			dt2.Columns.Add("Value", typeof(string));
@@ -431,19 +431,19 @@ namespace TelvaTo
 
 			dt2.Rows.Add(new object[] { "سفارش خمیر", "فاکتور فروش" });
 
-			Church.Properties.DataSource = dt2;
-			Church.EditValue = "فاکتور فروش";
+			m_lookUpModel.Properties.DataSource = dt2;
+			m_lookUpModel.EditValue = "فاکتور فروش";
 
 			DateTime FD1 = DateTime.Now.AddMonths(-5);
 			// The second range starts on the first day of the month five months back. For example,
 			// if now is 15 June, it starts on 1 January.
-			FromDate.EditValue = new DateTime(FD1.Year, FD1.Month, 1);
-			Todate.EditValue = DateTime.Now;
+			m_datefrom.EditValue = new DateTime(FD1.Year, FD1.Month, 1);
+			m_dateto.EditValue = DateTime.Now;
 
 
 			if (FormPlugin.DefaultSettings.is_OF_DB == false)
 			{
-				gridBand17.Visible = false;
+				Band_Profit_Opened.Visible = false;
 			}
 
 			if (paramList != null && paramList.Length > 0)
@@ -455,10 +455,10 @@ namespace TelvaTo
 
 			if (this.isEditable == false)
 			{
-				barButtonItem6.Enabled = false;
+				ExpSchmToolbar.Enabled = false;
 			}
 
-			barButtonItem15.Enabled = false;
+			bb_except_AC_LDGR.Enabled = false;
 		}
 		#endregion OnCustomFormLoad_v6.4
 
@@ -526,11 +526,11 @@ namespace TelvaTo
 
 					if (Is_Supplier_Baraa_Zaldatec == true)
 					{
-						barButtonItem6.Visibility = BarItemVisibility.Always;
+						ExpSchmToolbar.Visibility = BarItemVisibility.Always;
 					}
 					if (Is_Supplier_Has_Odoo == false)
 					{
-						bandedGridColumn51.Visible = false;
+						T_GridSm_OK_SEYEOYULSUM_SAN.Visible = false;
 					}
 
 					int FocusRow = -1;
@@ -548,8 +548,8 @@ namespace TelvaTo
 
 						if (ds.Tables["Config_App_Staff"].Rows.Count > 0)
 						{
-							InputParam3.EditValue = Convert.ToDateTime(ds.Tables["Config_App_Staff"].Rows[0]["order_date"]);
-							InputParam2.EditValue = Convert.ToDateTime(ds.Tables["Config_App_Staff"].Rows[0]["order_date"]);
+							toolstripEditDate2.EditValue = Convert.ToDateTime(ds.Tables["Config_App_Staff"].Rows[0]["order_date"]);
+							toolstripEditDate1.EditValue = Convert.ToDateTime(ds.Tables["Config_App_Staff"].Rows[0]["order_date"]);
 						}
 					}
 
@@ -559,13 +559,13 @@ namespace TelvaTo
 					Call_Sel_SP();
 					if (FocusRow > -1)
 					{
-						SetFocusNewRow_OnGrid(bandedGridView1, ds.Tables[MainTName], FocusRow, "order_id");
+						SetFocusNewRow_OnGrid(gridView_TOP, ds.Tables[MainTName], FocusRow, "order_id");
 					}
 					Call_Child_Sel_SP();
 					Set_dataGridView_Header();
 					// The button stays disabled from form load until the first data load finishes
 					// here.
-					barButtonItem15.Enabled = true;
+					bb_except_AC_LDGR.Enabled = true;
 				}
 			}
 		}
@@ -593,7 +593,7 @@ namespace TelvaTo
 		private void dataGridView1_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
 			// A double-click only opens the order when the mouse check on bandedGridView1 passes.
-			if (PluginInterface._static._MouseCheck(e, bandedGridView1) == false) return;
+			if (PluginInterface._static._MouseCheck(e, gridView_TOP) == false) return;
 			barButtonItem1_ItemClick(null, null);
 		}
 		#endregion
@@ -616,7 +616,7 @@ namespace TelvaTo
 			int Order_ID = -1;
 			try
 			{
-				Order_ID = Convert.ToInt32(bandedGridView1.GetFocusedDataRow()["order_id"]);
+				Order_ID = Convert.ToInt32(gridView_TOP.GetFocusedDataRow()["order_id"]);
 			}
 			catch { return; }
 
@@ -630,7 +630,7 @@ namespace TelvaTo
 				isEditable = this.isEditable,
 				is_supplier_baraa_zaldatec= Is_Supplier_Baraa_Zaldatec,
 				is_supplier_has_Odoo = Is_Supplier_Has_Odoo,
-				main_row = bandedGridView1.GetFocusedDataRow()
+				main_row = gridView_TOP.GetFocusedDataRow()
 			};
 			f.ShowDialog();
 

@@ -30,7 +30,7 @@ namespace TelvaTo.Tests
                     var poll = new Timer { Interval = 50 };
                     poll.Tick += (s, e) =>
                     {
-                        if (!Ui.Field<BarButtonItem>(f, "barButtonItem15").Enabled) return;
+                        if (!Ui.Field<BarButtonItem>(f, "bb_except_AC_LDGR").Enabled) return;
                         poll.Dispose();
                         try { steps(f); }
                         finally { f.Close(); }
@@ -54,12 +54,12 @@ namespace TelvaTo.Tests
             bool openEnabled = true;
             PMain f = Open(new object[0], p =>
             {
-                from = Ui.Field<BarEditItem>(p, "InputParam2").EditValue;
-                to = Ui.Field<BarEditItem>(p, "InputParam3").EditValue;
-                option = Ui.Field<BarEditItem>(p, "InputParam5").EditValue;
-                fromDate = Ui.Field<DateEdit>(p, "FromDate").EditValue;
-                church = Ui.Field<LookUpEdit>(p, "Church").EditValue;
-                openEnabled = Ui.Field<BarButtonItem>(p, "barButtonItem1").Enabled;
+                from = Ui.Field<BarEditItem>(p, "toolstripEditDate1").EditValue;
+                to = Ui.Field<BarEditItem>(p, "toolstripEditDate2").EditValue;
+                option = Ui.Field<BarEditItem>(p, "M_GridCombo_ModelCode").EditValue;
+                fromDate = Ui.Field<DateEdit>(p, "m_datefrom").EditValue;
+                church = Ui.Field<LookUpEdit>(p, "m_lookUpModel").EditValue;
+                openEnabled = Ui.Field<BarButtonItem>(p, "Main_Close").Enabled;
             });
             Assert.InRange(Convert.ToDateTime(to), before, DateTime.Now);
             Assert.Equal(Convert.ToDateTime(to).AddMonths(-1), Convert.ToDateTime(from));
@@ -78,9 +78,9 @@ namespace TelvaTo.Tests
             bool odoo = true, offers = true;
             Open(new object[0], p =>
             {
-                excelImport = Ui.Field<BarButtonItem>(p, "barButtonItem6").Visibility;
-                odoo = Ui.Field<BandedGridColumn>(p, "bandedGridColumn51").Visible;
-                offers = Ui.Field<GridBand>(p, "gridBand17").Visible;
+                excelImport = Ui.Field<BarButtonItem>(p, "ExpSchmToolbar").Visibility;
+                odoo = Ui.Field<BandedGridColumn>(p, "T_GridSm_OK_SEYEOYULSUM_SAN").Visible;
+                offers = Ui.Field<GridBand>(p, "Band_Profit_Opened").Visible;
             });
             Assert.Equal(BarItemVisibility.Always, excelImport);
             Assert.False(odoo);
@@ -98,9 +98,9 @@ namespace TelvaTo.Tests
             {
                 Open(new object[0], p =>
                 {
-                    excelImport = Ui.Field<BarButtonItem>(p, "barButtonItem6").Visibility;
-                    odoo = Ui.Field<BandedGridColumn>(p, "bandedGridColumn51").Visible;
-                    offers = Ui.Field<GridBand>(p, "gridBand17").Visible;
+                    excelImport = Ui.Field<BarButtonItem>(p, "ExpSchmToolbar").Visibility;
+                    odoo = Ui.Field<BandedGridColumn>(p, "T_GridSm_OK_SEYEOYULSUM_SAN").Visible;
+                    offers = Ui.Field<GridBand>(p, "Band_Profit_Opened").Visible;
                 });
             }
             finally
@@ -119,8 +119,8 @@ namespace TelvaTo.Tests
             object from = null, to = null;
             PMain f = Open(new object[] { "7" }, p =>
             {
-                from = Ui.Field<BarEditItem>(p, "InputParam2").EditValue;
-                to = Ui.Field<BarEditItem>(p, "InputParam3").EditValue;
+                from = Ui.Field<BarEditItem>(p, "toolstripEditDate1").EditValue;
+                to = Ui.Field<BarEditItem>(p, "toolstripEditDate2").EditValue;
             });
             Assert.Equal(new DateTime(2026, 11, 2), from);
             Assert.Equal(new DateTime(2026, 11, 2), to);
@@ -134,7 +134,7 @@ namespace TelvaTo.Tests
             Open(new object[0], p =>
             {
                 Ui.WhenShown<FBlackList_Manage>(b => { opened = b; b.Close(); });
-                Ui.Field<BarButtonItem>(p, "barButtonItem15").PerformClick();
+                Ui.Field<BarButtonItem>(p, "bb_except_AC_LDGR").PerformClick();
             });
             Assert.NotNull(opened);
             Assert.Same(FormPlugin.conn_Orion, opened.Conn);
@@ -158,7 +158,7 @@ namespace TelvaTo.Tests
                     Ui.Click(second, "btnRead");
                     Ui.Click(second, "btnCommit");
                 });
-                Ui.Field<BarButtonItem>(p, "barButtonItem6").PerformClick();
+                Ui.Field<BarButtonItem>(p, "ExpSchmToolbar").PerformClick();
             });
             Assert.Equal("Main|1", warehouse);
             Assert.Equal("P1=12;P2=3.5", db.Scalar("SELECT group_concat(product_code || '=' || qty, ';') FROM (SELECT * FROM Warehouse_Qty WHERE warehouse_id = 1 AND qty_date = '" + DateTime.Today.ToString("yyyy-MM-dd") + " 00:00:00.000' ORDER BY product_code)"));
@@ -184,7 +184,7 @@ namespace TelvaTo.Tests
                     dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
                 };
                 save.Start();
-                Ui.Field<BarButtonItem>(p, "barButtonItem4").PerformClick();
+                Ui.Field<BarButtonItem>(p, "btnDetailView").PerformClick();
             });
             try
             {
@@ -205,9 +205,9 @@ namespace TelvaTo.Tests
             int before = -1, after = -1;
             Open(new object[0], p =>
             {
-                Ui.Field<DevExpress.XtraTab.XtraTabControl>(p, "xtraTabControl1").SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(p, "xtraTabPage3");
+                Ui.Field<DevExpress.XtraTab.XtraTabControl>(p, "xTabMain").SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(p, "xTabPage3");
                 before = Ui.Messages.Count;
-                Ui.Field<SimpleButton>(p, "simpleButton1").PerformClick();
+                Ui.Field<SimpleButton>(p, "m_btnTabaleView").PerformClick();
                 after = Ui.Messages.Count;
             });
             Assert.Equal(before + 1, after);
