@@ -43,8 +43,6 @@ namespace TelvaTo
                 // 600 seconds, ten minutes per request. It is set only once, together with the
                 // client.
                 cl.Timeout = TimeSpan.FromSeconds(600);
-                // The order post below names its path relative to the input's api_url.
-                cl.BaseAddress = new Uri(_input.api_url);
 
                 // These headers advertise compression. The handler's AutomaticDecompression
                 // unpacks gzip or deflate replies before the body is read.
@@ -52,9 +50,9 @@ namespace TelvaTo
                 cl.DefaultRequestHeaders.AcceptEncoding.Add(new System.Net.Http.Headers.StringWithQualityHeaderValue("deflate"));
             }
 
-            // Only the first call with a non-empty token sets this header. Later calls keep it,
-            // whatever token they pass.
-            if (cl.DefaultRequestHeaders.Authorization == null && orion_token != string.Empty)
+            // Each call with a non-empty token sets this header, so a refreshed token replaces the
+            // one an earlier call sent.
+            if (orion_token != string.Empty)
             {
                 cl.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", orion_token);
             }
@@ -73,7 +71,8 @@ namespace TelvaTo
 
                 // Result blocks the thread and wraps failures in AggregateException, so the real
                 // cause is usually in InnerException.
-                HttpResponseMessage rs = cl.PostAsync("api/jsonrpc/UTIL_CreateOrderCustomer", c2).Result;
+                // The path is relative to the input's api_url.
+                HttpResponseMessage rs = cl.PostAsync(new Uri(new Uri(_input.api_url), "api/jsonrpc/UTIL_CreateOrderCustomer"), c2).Result;
                 content = rs.Content.ReadAsStringAsync().Result;
 
                 if (!rs.IsSuccessStatusCode)
@@ -103,7 +102,8 @@ namespace TelvaTo
                         tm = true;
                     }
                 }
-                if (exp.InnerException != null && exp.InnerException is TimeoutException)
+                // .Result wraps the timeout's TaskCanceledException in an AggregateException.
+                if (exp.InnerException != null && (exp.InnerException is TimeoutException || exp.InnerException is TaskCanceledException))
                 {
                     tm = true;
                 }

@@ -778,9 +778,9 @@ namespace TelvaTo
                     }
                 }
                 // The HttpClient timeout usually surfaces inside an AggregateException, so the
-                // inner exception is checked as well. Because _isTimeOut is already true in that
-                // case, this check does not change the result.
-                if (!_isTimeOut && ex.InnerException != null && ex.InnerException is TimeoutException)
+                // inner exception is checked as well: no caller cancels, so a canceled inner task
+                // is the timeout.
+                if (!_isTimeOut && ex.InnerException != null && (ex.InnerException is TimeoutException || ex.InnerException is TaskCanceledException))
                 {
                     _isTimeOut = true;
                 }
@@ -854,9 +854,8 @@ namespace TelvaTo
                 {
                     _data.is_succeeded = false;
                     // This substring is matched against the service's message text. If the wording
-                    // changes, the generic message is shown instead. A null message would throw at
-                    // this point.
-                    if (_result_real.message.Contains("Partner_vat Is Not In Database"))
+                    // changes, or the message is missing, the generic message is shown instead.
+                    if (_result_real.message != null && _result_real.message.Contains("Partner_vat Is Not In Database"))
                     {
                         _data.msg = _msg_title + ": [" + input.partner_vat + "] Không tồn tại trong hệ thống ERP, Anh/Chị vui lòng liên hệ phòng kinh doanh Hà Nội để được cập nhật bổ sung Mã số thuế";
                     }
@@ -959,7 +958,7 @@ namespace TelvaTo
                         _isTimeOut = true;
                     }
                 }
-                if (!_isTimeOut && ex.InnerException != null && ex.InnerException is TimeoutException)
+                if (!_isTimeOut && ex.InnerException != null && (ex.InnerException is TimeoutException || ex.InnerException is TaskCanceledException))
                 {
                     _isTimeOut = true;
                 }

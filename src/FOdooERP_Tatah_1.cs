@@ -300,6 +300,7 @@ namespace TelvaTo
                 // Abort tells callers that the wait timed out, as distinct from Cancel from the
                 // button.
                 this.DialogResult = DialogResult.Abort;
+                this.timer.Stop();
             }
         }
 

@@ -135,10 +135,10 @@ namespace TelvaTo
                     err_str_o_p_result = ex.Message;
                 }
 
-                // Deserialization returns null for a JSON null body, so both a null result and an
-                // exception count as a parse failure. The whole raw body is then appended without
-                // truncation.
-                if(o_p_result == null || err_str_o_p_result != string.Empty)
+                // Deserialization returns null for a JSON null body, so a null result, a reply
+                // without its result member (a JSON error object) and an exception all count as a
+                // parse failure. The whole raw body is then appended without truncation.
+                if(o_p_result == null || o_p_result.result == null || err_str_o_p_result != string.Empty)
                 {
                     output.is_succeeded = false;
                     output.msg = caption + "失敗!!" + "函數回傳結果轉物件時發生意外!!錯誤訊息:" + err_str_o_p_result + ",函數回傳結果:" + output.msg;
@@ -150,7 +150,7 @@ namespace TelvaTo
                     output.is_succeeded = false;
                     // This reply text is replaced with a message that names the submitted
                     // partner_vat.
-                    if (o_p_result.result.data.message.Contains("Need valid company name"))
+                    if (o_p_result.result.data?.message != null && o_p_result.result.data.message.Contains("Need valid company name"))
                     {
                         output.msg = caption + "失敗!!錯誤訊息:" + _input.partner_vat + "]的公司資料!!";
                     }
@@ -158,7 +158,7 @@ namespace TelvaTo
                     {
                         // The check reply carries its message under result.data, while the create
                         // reply has it directly under result.
-                        output.msg = caption + "失敗!!錯誤訊息:" + o_p_result.result.data.message;
+                        output.msg = caption + "失敗!!錯誤訊息:" + o_p_result.result.data?.message;
                     }
                     return output;
                 }                
@@ -263,7 +263,7 @@ namespace TelvaTo
                     err_str_o_p_result = ex.Message;
                 }
 
-                if (o_p_result == null || err_str_o_p_result != string.Empty)
+                if (o_p_result == null || o_p_result.result == null || err_str_o_p_result != string.Empty)
                 {
                     output.is_succeeded = false;
                     output.msg = caption + "失敗!!" + "函數回傳結果轉物件時發生意外!!錯誤訊息:" + err_str_o_p_result + ",函數回傳結果:" + output.msg;

@@ -166,7 +166,7 @@ namespace TelvaTo
                     output.is_succeeded = false;
                     // This reply text is replaced with a message that names the submitted
                     // partner_vat.
-                    if (o_p_result.message.Contains("Need valid company name"))
+                    if (o_p_result.message != null && o_p_result.message.Contains("Need valid company name"))
                     {
                         output.msg = caption + "失敗!!錯誤訊息:" + _input.partner_vat + "]的公司資料!!";
                     }

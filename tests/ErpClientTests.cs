@@ -1,5 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using Xunit;
 
 namespace TelvaTo.Tests
@@ -8,6 +12,40 @@ namespace TelvaTo.Tests
     {
         public readonly StubServer Server = new StubServer("ErpApi", "--data stubs/ErpApi/data.json");
         public void Dispose() { Server.Dispose(); }
+    }
+
+    /// <summary>A partner server that answers each post with the body it is given and keeps the
+    /// Authorization header it was sent.</summary>
+    sealed class Replier : IDisposable
+    {
+        readonly HttpListener listener = new HttpListener();
+        public readonly string Url;
+        public string Body, Authorization;
+
+        public Replier()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            Url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            listener.Prefixes.Add(Url + "/");
+            listener.Start();
+            new Thread(() =>
+            {
+                while (listener.IsListening)
+                {
+                    HttpListenerContext ctx;
+                    try { ctx = listener.GetContext(); } catch (Exception) { return; }
+                    Authorization = ctx.Request.Headers["Authorization"];
+                    byte[] body = Encoding.UTF8.GetBytes(Body);
+                    ctx.Response.ContentType = "application/json";
+                    ctx.Response.OutputStream.Write(body, 0, body.Length);
+                    ctx.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        public void Dispose() { listener.Close(); }
     }
 
     /// <summary>Each public call of the partner-ERP clients against the ErpApi replacement.</summary>
@@ -108,6 +146,40 @@ namespace TelvaTo.Tests
             Assert.Equal("SO3", ((Azi1C_OrderPost_OutPut)ok.data).origin);
             input.order_line[0].sku = "XX";
             Assert.False(erp.Create_Bor(input, "token").is_succeeded);
+        }
+
+        [Fact]
+        public void Azi1CPostsToEachCallsUrlWithItsToken()
+        {
+            using (var partner = new Replier { Body = "{\"success\":true,\"origin\":\"SO4\"}" })
+            {
+                var input = new Azi1C_OrderPost_Input { api_url = url + "/", partner_regno = Partner, order_line = new List<Azi1C_OrderPost_Input_Line>() };
+                new Azi1C().Create_Bor(input, "first");
+                input.api_url = partner.Url + "/";
+                var ok = new Azi1C().Create_Bor(input, "second");
+                Assert.True(ok.is_succeeded, ok.msg);
+                Assert.Equal("Bearer second", partner.Authorization);
+            }
+        }
+
+        [Fact]
+        public void FailureRepliesWithoutTheirMessageComeBackAsFailures()
+        {
+            using (var partner = new Replier())
+            {
+                Briririx_OdooERP.base_url = partner.Url;
+                partner.Body = "{\"result\":\"{\\\"status\\\":\\\"ERROR\\\"}\"}";
+                Assert.False(new Briririx_OdooERP().Check_Bor(new Briririx_Check_Bor_Input { partner_vat = Partner }).is_succeeded);
+                partner.Body = "{\"result\":\"{\\\"status\\\":\\\"0\\\"}\"}";
+                Assert.False(new OdooERP_Cubic16().Check_Bor(new Cubic16_Check_Bor_Input { api_url = partner.Url, partner_vat = Partner }).is_succeeded);
+                partner.Body = "{\"result\":{\"success\":false}}";
+                Assert.False(new OdooERP_Cubic().Check_Bor(new Cubic_Check_Bor_Input { api_url = partner.Url, partner_vat = Partner }).is_succeeded);
+                partner.Body = "{\"jsonrpc\":\"2.0\",\"error\":{\"message\":\"Odoo Server Error\"}}";
+                var check = new OdooERP_Cubic().Check_Bor(new Cubic_Check_Bor_Input { api_url = partner.Url, partner_vat = Partner });
+                Assert.False(check.is_succeeded);
+                Assert.Contains("Odoo Server Error", check.msg);
+                Assert.False(new OdooERP_Cubic().Create_Bor(new Cubic_Create_Bor_Input { api_url = partner.Url, partner_vat = Partner }).is_succeeded);
+            }
         }
     }
 }

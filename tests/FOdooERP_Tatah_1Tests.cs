@@ -49,6 +49,7 @@ namespace TelvaTo.Tests
                 f.the_regno = "5000002";
                 Assert.Equal(DialogResult.Abort, Ui.ShowDialog(f, () => { }));
                 Assert.Equal(-1, f.partner_id);
+                Assert.False(Ui.Field<Timer>(f, "timer").Enabled);
                 Assert.Equal(0, db.Scalar("SELECT COUNT(*) FROM odoo_erp_getpartners_request_logs WHERE regno = '5000002'"));
             }
         }
