@@ -215,8 +215,8 @@ namespace TelvaTo
 
         private void pmiSearch_Back()
         {
-            // pmiSearch_Back calls ReloadOrders again, so each successful load starts another one.
-            ReloadOrders();
+            // Binds the order grid to the table that the reload filled.
+            gridControl_TOP.DataSource = ds.Tables[MainTName];
         }
 
         private void m_btnTabaleView_Click(object sender, EventArgs e)

@@ -399,8 +399,8 @@ namespace TelvaTo
             this.T_GridSm_QTY.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.T_GridSm_QTY.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.T_GridSm_QTY.Caption = "수량";
-            this.T_GridSm_QTY.DisplayFormat.FormatString = "yyyy-MM";
-            this.T_GridSm_QTY.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.T_GridSm_QTY.DisplayFormat.FormatString = "n0";
+            this.T_GridSm_QTY.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.T_GridSm_QTY.FieldName = "MAECHUL_QTY_SUM";
             this.T_GridSm_QTY.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.T_GridSm_QTY.Name = "T_GridSm_QTY";
@@ -441,8 +441,8 @@ namespace TelvaTo
             this.T_GridSm_STOCK_AMT.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.T_GridSm_STOCK_AMT.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.T_GridSm_STOCK_AMT.Caption = "금액";
-            this.T_GridSm_STOCK_AMT.DisplayFormat.FormatString = "yyyy-MM";
-            this.T_GridSm_STOCK_AMT.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.T_GridSm_STOCK_AMT.DisplayFormat.FormatString = "n0";
+            this.T_GridSm_STOCK_AMT.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.T_GridSm_STOCK_AMT.FieldName = "IMPORT_STOCK_AMT";
             this.T_GridSm_STOCK_AMT.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.T_GridSm_STOCK_AMT.Name = "T_GridSm_STOCK_AMT";
@@ -455,8 +455,8 @@ namespace TelvaTo
             this.T_GridSm_GUMAE_VATSUM.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.T_GridSm_GUMAE_VATSUM.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.T_GridSm_GUMAE_VATSUM.Caption = "부가세";
-            this.T_GridSm_GUMAE_VATSUM.DisplayFormat.FormatString = "yyyy-MM";
-            this.T_GridSm_GUMAE_VATSUM.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.T_GridSm_GUMAE_VATSUM.DisplayFormat.FormatString = "n0";
+            this.T_GridSm_GUMAE_VATSUM.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.T_GridSm_GUMAE_VATSUM.FieldName = "IMPORT_STOCK_VATSUM";
             this.T_GridSm_GUMAE_VATSUM.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.T_GridSm_GUMAE_VATSUM.Name = "T_GridSm_GUMAE_VATSUM";
@@ -555,8 +555,8 @@ namespace TelvaTo
             this.T_GridSm_YAK_YOYANG_AMT.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.T_GridSm_YAK_YOYANG_AMT.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.T_GridSm_YAK_YOYANG_AMT.Caption = "받을 돈";
-            this.T_GridSm_YAK_YOYANG_AMT.DisplayFormat.FormatString = "yyyy-MM";
-            this.T_GridSm_YAK_YOYANG_AMT.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.T_GridSm_YAK_YOYANG_AMT.DisplayFormat.FormatString = "n0";
+            this.T_GridSm_YAK_YOYANG_AMT.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.T_GridSm_YAK_YOYANG_AMT.FieldName = "SALE_YAKBIL_YOYANG_AMT";
             this.T_GridSm_YAK_YOYANG_AMT.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.T_GridSm_YAK_YOYANG_AMT.Name = "T_GridSm_YAK_YOYANG_AMT";
@@ -623,8 +623,8 @@ namespace TelvaTo
             this.T_GridSm_OK_SEYEOYULSUM.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.T_GridSm_OK_SEYEOYULSUM.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.T_GridSm_OK_SEYEOYULSUM.Caption = "개설시세역(1:2)";
-            this.T_GridSm_OK_SEYEOYULSUM.DisplayFormat.FormatString = "yyyy-MM-dd";
-            this.T_GridSm_OK_SEYEOYULSUM.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.T_GridSm_OK_SEYEOYULSUM.DisplayFormat.FormatString = "n0";
+            this.T_GridSm_OK_SEYEOYULSUM.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.T_GridSm_OK_SEYEOYULSUM.FieldName = "OK_SEYEO";
             this.T_GridSm_OK_SEYEOYULSUM.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.T_GridSm_OK_SEYEOYULSUM.Name = "T_GridSm_OK_SEYEOYULSUM";
@@ -690,8 +690,8 @@ namespace TelvaTo
             this.T_GridSm_OK_SEYEOYULSUM_SAN.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.T_GridSm_OK_SEYEOYULSUM_SAN.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.T_GridSm_OK_SEYEOYULSUM_SAN.Caption = "개설시세역(1:2)";
-            this.T_GridSm_OK_SEYEOYULSUM_SAN.DisplayFormat.FormatString = "yyyy-MM";
-            this.T_GridSm_OK_SEYEOYULSUM_SAN.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.T_GridSm_OK_SEYEOYULSUM_SAN.DisplayFormat.FormatString = "n0";
+            this.T_GridSm_OK_SEYEOYULSUM_SAN.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.T_GridSm_OK_SEYEOYULSUM_SAN.FieldName = "OFFER_CONVERT_TO_SOLD_OK_SEYEO";
             this.T_GridSm_OK_SEYEOYULSUM_SAN.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.T_GridSm_OK_SEYEOYULSUM_SAN.Name = "T_GridSm_OK_SEYEOYULSUM_SAN";
@@ -736,8 +736,8 @@ namespace TelvaTo
             this.T_GridSm_GC_SUM.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.T_GridSm_GC_SUM.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.T_GridSm_GC_SUM.Caption = "지급보증금";
-            this.T_GridSm_GC_SUM.DisplayFormat.FormatString = "yyyy-MM";
-            this.T_GridSm_GC_SUM.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.T_GridSm_GC_SUM.DisplayFormat.FormatString = "n0";
+            this.T_GridSm_GC_SUM.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.T_GridSm_GC_SUM.FieldName = "SALE_GC_SUM";
             this.T_GridSm_GC_SUM.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.T_GridSm_GC_SUM.Name = "T_GridSm_GC_SUM";
@@ -1112,7 +1112,7 @@ namespace TelvaTo
             this.repositoryItemDateEdit1.EditFormat.FormatString = "yyyy-MM-dd";
             this.repositoryItemDateEdit1.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.repositoryItemDateEdit1.Mask.EditMask = "yyyy-MM-dd";
-            this.repositoryItemDateEdit1.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.repositoryItemDateEdit1.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.repositoryItemDateEdit1.Name = "repositoryItemDateEdit1";
             // 
             // toolstripEditDate2
@@ -1134,7 +1134,7 @@ namespace TelvaTo
             this.repositoryItemDateEdit2.EditFormat.FormatString = "yyyy-MM-dd";
             this.repositoryItemDateEdit2.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.repositoryItemDateEdit2.Mask.EditMask = "yyyy-MM-dd";
-            this.repositoryItemDateEdit2.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.repositoryItemDateEdit2.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.repositoryItemDateEdit2.Name = "repositoryItemDateEdit2";
             // 
             // Main_Excel
@@ -1316,8 +1316,8 @@ namespace TelvaTo
             this.P_GridSm_QTY.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.P_GridSm_QTY.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.P_GridSm_QTY.Caption = "수량";
-            this.P_GridSm_QTY.DisplayFormat.FormatString = "yyyy-MM";
-            this.P_GridSm_QTY.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.P_GridSm_QTY.DisplayFormat.FormatString = "n0";
+            this.P_GridSm_QTY.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.P_GridSm_QTY.FieldName = "MAECHUL_QTY_SUM";
             this.P_GridSm_QTY.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.P_GridSm_QTY.Name = "P_GridSm_QTY";
@@ -1776,7 +1776,7 @@ namespace TelvaTo
             this.m_dateto.Properties.EditFormat.FormatString = "yyyy-MM-dd";
             this.m_dateto.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.m_dateto.Properties.Mask.EditMask = "yyyy-MM-dd";
-            this.m_dateto.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.m_dateto.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.m_dateto.Size = new System.Drawing.Size(90, 20);
             this.m_dateto.TabIndex = 34;
             // 
@@ -1802,7 +1802,7 @@ namespace TelvaTo
             this.m_datefrom.Properties.EditFormat.FormatString = "yyyy-MM-dd";
             this.m_datefrom.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.m_datefrom.Properties.Mask.EditMask = "yyyy-MM-dd";
-            this.m_datefrom.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.m_datefrom.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.m_datefrom.Size = new System.Drawing.Size(90, 20);
             this.m_datefrom.TabIndex = 5;
             // 
@@ -1877,7 +1877,7 @@ namespace TelvaTo
             this.repositoryItemDateEdit3.EditFormat.FormatString = "yyyy-MM-dd";
             this.repositoryItemDateEdit3.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.repositoryItemDateEdit3.Mask.EditMask = "yyyy-MM-dd";
-            this.repositoryItemDateEdit3.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.repositoryItemDateEdit3.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.repositoryItemDateEdit3.Name = "repositoryItemDateEdit3";
             // 
             // m_toolstripEditDate2
@@ -1899,7 +1899,7 @@ namespace TelvaTo
             this.repositoryItemDateEdit4.EditFormat.FormatString = "yyyy-MM-dd";
             this.repositoryItemDateEdit4.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.repositoryItemDateEdit4.Mask.EditMask = "yyyy-MM-dd";
-            this.repositoryItemDateEdit4.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.repositoryItemDateEdit4.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.repositoryItemDateEdit4.Name = "repositoryItemDateEdit4";
             // 
             // Main_Excel2
@@ -1938,8 +1938,8 @@ namespace TelvaTo
             this.T_GridSm_STOCK_WONGA.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.T_GridSm_STOCK_WONGA.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.T_GridSm_STOCK_WONGA.Caption = "소비자 매출 + 이월 손금계산서 합";
-            this.T_GridSm_STOCK_WONGA.DisplayFormat.FormatString = "yyyy-MM-dd";
-            this.T_GridSm_STOCK_WONGA.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.T_GridSm_STOCK_WONGA.DisplayFormat.FormatString = "n0";
+            this.T_GridSm_STOCK_WONGA.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.T_GridSm_STOCK_WONGA.FieldName = "SALE_GC_SUM";
             this.T_GridSm_STOCK_WONGA.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.T_GridSm_STOCK_WONGA.Name = "T_GridSm_STOCK_WONGA";

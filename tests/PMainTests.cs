@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -69,6 +70,25 @@ namespace TelvaTo.Tests
             Assert.False(openEnabled);
             Assert.Contains(Ui.Messages, m => m.Contains("q.cd(1123259173)"));
             Assert.Null(f.resultList);
+        }
+
+        [Fact]
+        public void DatesTypedIntoThePeriodEditorsAreTaken()
+        {
+            object[] values = null;
+            Open(new object[0], p =>
+            {
+                // Every date editor of the window: those of the two bars (tabs 1 and 2) and tab 3's two.
+                var editors = new List<DateEdit>();
+                Action<Control> find = null;
+                find = c => { if (c is DateEdit d) editors.Add(d); foreach (Control child in c.Controls) find(child); };
+                find(p);
+                foreach (DateEdit d in editors) d.Text = "2026-01-15";
+                values = new[] { "toolstripEditDate1", "toolstripEditDate2", "m_toolstripEditDate1", "m_toolstripEditDate2" }
+                    .Select(n => Ui.Field<BarEditItem>(p, n).EditValue)
+                    .Concat(new[] { "m_datefrom", "m_dateto" }.Select(n => Ui.Field<DateEdit>(p, n).EditValue)).ToArray();
+            });
+            Assert.All(values, v => Assert.Equal(new DateTime(2026, 1, 15), v));
         }
 
         [Fact]

@@ -137,6 +137,12 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get; set; }
         public MaskType MaskType { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
+
+        /// <summary>Whether the mask takes the text typed: a RegEx mask only text its expression matches whole.</summary>
+        internal bool Accepts(string text)
+        {
+            return MaskType != MaskType.RegEx || System.Text.RegularExpressions.Regex.IsMatch(text, "^(?:" + EditMask + ")$");
+        }
     }
 }
 
@@ -409,7 +415,8 @@ namespace DevExpress.XtraEditors
 
     public class SplitterControl : Splitter { }
 
-    /// <summary>A text box whose EditValue keeps the object it was given until the user types.</summary>
+    /// <summary>A text box whose EditValue keeps the object it was given until the user types text its
+    /// mask takes.</summary>
     public class TextEdit : TextBox, IEditValue
     {
         object editValue;
@@ -420,7 +427,7 @@ namespace DevExpress.XtraEditors
         protected TextEdit(RepositoryItemTextEdit properties)
         {
             Properties = properties;
-            TextChanged += (s, e) => { if (!setting) ChangeValue(ParseText(Text)); };
+            TextChanged += (s, e) => { if (!setting && Properties.Mask.Accepts(Text)) ChangeValue(ParseText(Text)); };
         }
 
         public RepositoryItemTextEdit Properties { get; }
