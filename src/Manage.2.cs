@@ -475,8 +475,8 @@ namespace TelvaTo
             if (popup.IsDBChanged)
             {
                 // For this list type, the full-row procedure runs only when the popup produced a
-                // full_id. If full_id is empty, the change flag is reset to false even though the
-                // popup reported a change.
+                // full_id. If full_id is empty, the popup's change is still flagged and the grids
+                // reloaded.
                 if (rl == "TelvaTo.v_sto_order_tatah")
                 {
                     if (popup.full_id != string.Empty)
@@ -497,6 +497,7 @@ namespace TelvaTo
                             comWR.Parameters.Clear();
                             comWR.Dispose();
                             SetOrShowErrMsg("Бүрэн мөр үүсгэх явцад алдаа гарлаа :" + ex.Message);
+                            popup.Dispose();
                             return;
                         }
                         comWR.Parameters.Clear();
@@ -514,7 +515,9 @@ namespace TelvaTo
                     }
                     else
                     {
-                        IsDBChanged = false;
+                        IsDBChanged = true;
+                        this._RefreshData(false);
+                        this._SupplyDataRefresh();
                     }
                 }
                 else

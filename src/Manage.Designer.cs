@@ -1261,7 +1261,7 @@ namespace TelvaTo
             this.vq.AppearanceHeader.TextOptions.WordWrap = WordWrap.Wrap;
             this.vq.Caption = "Ödenen Tutar";
             this.vq.DisplayFormat.FormatString = "### ### ### ### ### ### ### ### ### ### ##0.00";
-            this.vq.DisplayFormat.FormatType = FormatType.DateTime;
+            this.vq.DisplayFormat.FormatType = FormatType.Numeric;
             this.vq.FieldName = "odeme_tl";
             this.vq.Name = "odeme_tl";
             this.vq.Summary.AddRange(new GridSummaryItem[] { new GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "odeme_tl", "Toplam:{0}") });

@@ -438,7 +438,7 @@ namespace TelvaTo
                     uw._choosed_id = Convert.ToInt32(main_row["receiver_customer_id"]);
                 else
                 {
-                    DataRow[] found = uw.ds.Tables[0].Select("customer_code = '" + main_row["customer_code"].ToString() + "'");
+                    DataRow[] found = uw.ds.Tables[0].Select("customer_code = '" + main_row["customer_code"].ToString().Replace("'", "''") + "'");
                     if (found.Length > 0)
                         uw._choosed_id = Convert.ToInt32(found[0]["customer_id"]);
                 }
