@@ -275,7 +275,7 @@ namespace TelvaTo
             this.gridColumn_diff.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.gridColumn_diff.Caption = "Зөрүү";
             this.gridColumn_diff.DisplayFormat.FormatString = "{0:0.00}";
-            this.gridColumn_diff.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.gridColumn_diff.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn_diff.FieldName = "diff";
             this.gridColumn_diff.Name = "gridColumn_diff";
             this.gridColumn_diff.Visible = true;

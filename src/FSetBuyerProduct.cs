@@ -200,6 +200,8 @@ namespace TelvaTo
                     }
                     // On failure this returns before the calculated columns are added and before
                     // the row filtering runs.
+                    // The dialog closes as Cancel, as after a failed lookup load.
+                    this.DialogResult = DialogResult.Cancel;
                     return;
                 }
             }
@@ -572,6 +574,8 @@ namespace TelvaTo
                         }
                         else
                         {
+                            cmd.Parameters.Clear();
+                            cmd.Dispose();
                             SetOrShowErrMsg("生成失敗。數據庫連接正常。\r\n" + ex.Message);
                             return;
                         }

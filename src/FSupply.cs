@@ -300,9 +300,10 @@ namespace TelvaTo
 
                 // Only rows with a product and a quantity above zero are sent; cleared or empty
                 // rows are dropped silently.
-                for (int i = 0; i < gv.RowCount; i++)
+                // The rows are read from the table, so rows a grid filter hides are sent too.
+                for (int i = 0; i < ds.Tables[tProducts_warehouse].Rows.Count; i++)
                 {
-                    DataRow dr = gv.GetDataRow(i);
+                    DataRow dr = ds.Tables[tProducts_warehouse].Rows[i];
                     if (NULL.Contains(dr[_t.t(1123219326)]) ||
                         NULL.Contains(dr[_t.t(1123218980)]) ||
                         Convert.ToDecimal(dr[_t.t(1123218980)]) <= 0)
@@ -536,6 +537,9 @@ namespace TelvaTo
                     if (!output_create.is_succeeded)
                     {
                         SetOrShowErrMsg(output_create.msg);
+                        // The sale is committed, so its id is handed back and the dialog closes.
+                        this.full_id = s_full_id;
+                        DialogResult = DialogResult.OK;
                         return;
                     }
                     output_create_data = (Briririx_Create_Bor_Output_Data)output_create.data;

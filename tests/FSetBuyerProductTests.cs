@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
@@ -68,6 +69,46 @@ namespace TelvaTo.Tests
                 Assert.Equal("P1", view.GetRowCellValue(0, "ProductCode"));
                 Assert.Equal(new[] { 10m, 0m }, afterPick);
                 Assert.Equal(new[] { 25m, 5m, 25m }, new[] { "ProductTotalAmount", "Margin", "MarginPercent" }.Select(c => Cell(view, 0, c)));
+            }
+        }
+
+        [Fact]
+        public void DeleteOnTheBuyerCodeClearsTheRowAndItsTotals()
+        {
+            using (var f = Open("S-100", 7))
+            {
+                var view = Ui.Field<BandedGridView>(f, "bgvMain");
+                Ui.ShowDialog(f, () =>
+                {
+                    view.FocusedRowHandle = 1;
+                    view.FocusedColumn = Ui.Field<BandedGridColumn>(f, "colBuyerCode");
+                    // The Delete key on the code cell presses its lookup's Delete button.
+                    var grid = Ui.Field<GridControl>(f, "grdMain").Controls.OfType<DataGridView>().Single();
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
+                    Ui.Click(f, "btnCancel");
+                });
+                Assert.Equal(DBNull.Value, view.GetRowCellValue(1, "BuyerCode"));
+                Assert.Equal(new[] { 0m, 0m, -30m, -100m }, new[] { "Product_PriceEx", "ProductTotalAmount", "Margin", "MarginPercent" }.Select(c => Cell(view, 1, c)));
+            }
+        }
+
+        [Fact]
+        public void AFailedLineLoadCancelsTheDialog()
+        {
+            // The web service's query of the supplier lines fails while their table is away.
+            db.Scalar("ALTER TABLE PartnerProduct RENAME TO PartnerProduct_away");
+            try
+            {
+                using (var f = Open("S-100", 7))
+                {
+                    DialogResult result = Ui.ShowDialog(f, () => Assert.Equal(DialogResult.Cancel, f.DialogResult));
+                    Assert.Equal(DialogResult.Cancel, result);
+                    Assert.Single(Ui.Messages);
+                }
+            }
+            finally
+            {
+                db.Scalar("ALTER TABLE PartnerProduct_away RENAME TO PartnerProduct");
             }
         }
 
