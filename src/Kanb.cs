@@ -2,7 +2,7 @@ using System;
 
 namespace TelvaTo
 {
-    /// <summary>The bank service's access token (Manage.3.cs, read from the token reply's JSON).</summary>
+    /// <summary>The bank service's access token (Manage.Lend.cs, read from the token reply's JSON).</summary>
     public class Kanb_Token
     {
         public string access_token;

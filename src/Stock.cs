@@ -1,4 +1,4 @@
-// The messages and constants of the bank repayment part of Manage (Manage.3.cs imports them through
+// The messages and constants of the bank repayment part of Manage (Manage.Lend.cs imports them through
 // `using Stock;`). Only the members it uses; each value is the plain text its name says.
 namespace Stock
 {
