@@ -19,59 +19,59 @@ namespace TelvaTo
 
             // If Fill fails, the method returns and leaves the grid and totals as they were.
             if (! DBRes.Fill(ds, "TelvaTo.Sp_sell_order_supply_rows",
-                rg, CommandType.StoredProcedure, false, conn_Orion, null))
+                movingsTableName, CommandType.StoredProcedure, false, conn_Orion, null))
             {
                 return;
             }
             // When only the dataset is refreshed, the grid binding and totals are left alone. The
-            // caller must then update ue and ua itself.
+            // caller must then update unitsPriceSum and NumberToTextSum itself.
             if (onlyDataSource == false)
             {
-                sq.DataSource = ds.Tables[rg];
+                gcMovingItems.DataSource = ds.Tables[movingsTableName];
                 // The sales total is taken from the grid column summary. The remaining amount is
-                // sales minus deliveries (ua = ue - uc). For example, 1,000 sold and 700 delivered
+                // sales minus deliveries (NumberToTextSum = unitsPriceSum - zasahDunSum). For example, 1,000 sold and 700 delivered
                 // gives 300.
-                ue.Value = System.Convert.ToDecimal(sr.Columns["szm_with_tax"].SummaryItem.SummaryValue);
-                ua.Value = ue.Value - uc.Value;
+                unitsPriceSum.Value = System.Convert.ToDecimal(vGcMovingItems.Columns["szm_with_tax"].SummaryItem.SummaryValue);
+                NumberToTextSum.Value = unitsPriceSum.Value - zasahDunSum.Value;
             }
 		}
 
         private void _SupplyDataRefresh()
         {
-            int prevFocus = uo.FocusedRowHandle;
+            int prevFocus = vGcSupplies.FocusedRowHandle;
             // Filter and sort are cleared so that row handles match the reloaded table. The
             // earlier focus can then be put back by index.
-            uo.ActiveFilter.Clear();
-            uo.SortInfo.Clear();
+            vGcSupplies.ActiveFilter.Clear();
+            vGcSupplies.SortInfo.Clear();
             DBRes.AddParam(new System.Data.SqlClient.SqlParameter("order_id", System.Data.SqlDbType.Int)).Value = order_id;
-            DBRes.Fill(ds, "TelvaTo.sp_order_Sell_SupplyMoving", rk);
-            gcSupplies.DataSource = ds.Tables[rk];
+            DBRes.Fill(ds, "TelvaTo.sp_order_Sell_SupplyMoving", suppliesTableName);
+            gcSupplies.DataSource = ds.Tables[suppliesTableName];
             // The previous focus is restored by position. If the list got shorter, focus goes to
             // the last row. Index -1 (no focus) is left unset.
             if (prevFocus > -1)
             {
-                if (uo.RowCount > prevFocus)
+                if (vGcSupplies.RowCount > prevFocus)
                 {
-                    uo.FocusedRowHandle = prevFocus;
+                    vGcSupplies.FocusedRowHandle = prevFocus;
                 }
                 else
                 {
-                    uo.FocusedRowHandle = uo.RowCount - 1;
+                    vGcSupplies.FocusedRowHandle = vGcSupplies.RowCount - 1;
                 }
             }
-            // The delivered total is recomputed after the rebind. ua uses the ue value from the
+            // The delivered total is recomputed after the rebind. NumberToTextSum uses the unitsPriceSum value from the
             // last _RefreshData call.
-            uc.Value = System.Convert.ToDecimal(uo.Columns["szm_with_tax"].SummaryItem.SummaryValue);
-            ua.Value = ue.Value - uc.Value;
+            zasahDunSum.Value = System.Convert.ToDecimal(vGcSupplies.Columns["szm_with_tax"].SummaryItem.SummaryValue);
+            NumberToTextSum.Value = unitsPriceSum.Value - zasahDunSum.Value;
         }
 
         void _PaymentDataRefresh(bool onlyDataSource)
 		{
             DBRes.AddParam(new SqlParameter("order_id", SqlDbType.Int)).Value = order_id;
-			DBRes.Fill(ds, "select * from  TelvaTo.v_sell_order_Payment where sell_order_id = @order_id", ri, CommandType.Text, false, conn_Orion, null);
+			DBRes.Fill(ds, "select * from  TelvaTo.v_sell_order_Payment where sell_order_id = @order_id", paymentTableName, CommandType.Text, false, conn_Orion, null);
             if (onlyDataSource == false)
             {
-                gcPayment.DataSource = ds.Tables[ri];
+                gcPayment.DataSource = ds.Tables[paymentTableName];
             }
 		}
 
@@ -90,7 +90,7 @@ namespace TelvaTo
 
             // The value -1 in _choosed_id means no customer is chosen. Saving is blocked until one
             // is picked.
-            if (uw._choosed_id == -1)
+            if (ExtendedBtnEdit._choosed_id == -1)
             {
 				err_msg += "Үйлчлүүлэгч сонгоогүй байна.\r\n";
 			}
@@ -105,10 +105,10 @@ namespace TelvaTo
             SqlCommand comWrite = new SqlCommand("TelvaTo.sp_sto_sell_order_change", conn_Orion);
             comWrite.CommandType = CommandType.StoredProcedure;
             comWrite.Parameters.Add("order_id", System.Data.SqlDbType.Int).Value = order_id;
-            comWrite.Parameters.Add("customer_id", SqlDbType.Int).Value = uw._choosed_id;
+            comWrite.Parameters.Add("customer_id", SqlDbType.Int).Value = ExtendedBtnEdit._choosed_id;
             // The note is trimmed and converted before saving. The parameter allows at most 500
             // characters.
-            comWrite.Parameters.Add("description", SqlDbType.NVarChar, 500).Value = ConvertAsciiToUnicode(wp.Text.Trim());
+            comWrite.Parameters.Add("description", SqlDbType.NVarChar, 500).Value = ConvertAsciiToUnicode(memoNote.Text.Trim());
             comWrite.Parameters.Add("edit_user_id", SqlDbType.Int).Value = UserID;
             comWrite.Parameters.Add("edit_user_login_name", SqlDbType.NVarChar, 50).Value = UserLoginName;
             try
@@ -180,13 +180,13 @@ namespace TelvaTo
             bool is_booked = false;
             // Only the first header row is read. If the warehouse is null, type and booked flag
             // are not read either, and the check below rejects the request.
-            if (ds.Tables[rj].Rows.Count > 0
-                && !NULL.Contains(ds.Tables[rj].Rows[0]["pos_move_warehouse_id"])
+            if (ds.Tables[lendMovingsTableName].Rows.Count > 0
+                && !NULL.Contains(ds.Tables[lendMovingsTableName].Rows[0]["pos_move_warehouse_id"])
             )
             {
-                pm_warehouse_id = System.Convert.ToInt32(ds.Tables[rj].Rows[0]["pos_move_warehouse_id"]);
-                pm_type = ds.Tables[rj].Rows[0]["pos_move_type"].ToString();
-                is_booked = System.Convert.ToBoolean(ds.Tables[rj].Rows[0]["exp_booked"]);
+                pm_warehouse_id = System.Convert.ToInt32(ds.Tables[lendMovingsTableName].Rows[0]["pos_move_warehouse_id"]);
+                pm_type = ds.Tables[lendMovingsTableName].Rows[0]["pos_move_type"].ToString();
+                is_booked = System.Convert.ToBoolean(ds.Tables[lendMovingsTableName].Rows[0]["exp_booked"]);
             }
             // Booking needs a delivery document with a warehouse and a type. The listed type text
             // is treated the same as having no document.
@@ -232,15 +232,15 @@ namespace TelvaTo
 			int order_warehouse_id=-1,order_order_warehouse_id=-1;
 
 
-            if (ds.Tables[rj].Rows.Count > 0)
+            if (ds.Tables[lendMovingsTableName].Rows.Count > 0)
 			{
-				if(! NULL.Contains(ds.Tables[rj].Rows[0]["order_warehouse_id"]))
+				if(! NULL.Contains(ds.Tables[lendMovingsTableName].Rows[0]["order_warehouse_id"]))
 				{
-		            order_warehouse_id = System.Convert.ToInt32(ds.Tables[rj].Rows[0]["order_warehouse_id"]);
+		            order_warehouse_id = System.Convert.ToInt32(ds.Tables[lendMovingsTableName].Rows[0]["order_warehouse_id"]);
 				}
-				if(! NULL.Contains(ds.Tables[rj].Rows[0]["pos_move_warehouse_id"]))
+				if(! NULL.Contains(ds.Tables[lendMovingsTableName].Rows[0]["pos_move_warehouse_id"]))
 				{
-		            order_order_warehouse_id = System.Convert.ToInt32(ds.Tables[rj].Rows[0]["pos_move_warehouse_id"]);
+		            order_order_warehouse_id = System.Convert.ToInt32(ds.Tables[lendMovingsTableName].Rows[0]["pos_move_warehouse_id"]);
 				}
 			}
 
@@ -254,9 +254,9 @@ namespace TelvaTo
 
 			// The amount check applies only to this list type. Other list types may proceed with a
 			// zero or negative delivered amount.
-			if(rl=="TelvaTo.v_sto_order_borluulsan")
+			if(orderListViewName=="TelvaTo.v_sto_order_borluulsan")
 			{
-				if(uc.Value<=0)
+				if(zasahDunSum.Value<=0)
 				{
 					err_msg += "Дүн тэг буюу, сөрөг байна.\nЗаавал дүн оруулна уу.\r\n";
 				}
@@ -269,9 +269,9 @@ namespace TelvaTo
 			#endregion
 
 			#region " Тооцоо ".
-            // For this list type, an unpaid remainder (ua above 0) is only a warning. The user may
+            // For this list type, an unpaid remainder (NumberToTextSum above 0) is only a warning. The user may
             // still continue.
-            if (rl == "TelvaTo.v_sto_order_borluulsan" && ua.Value > 0)
+            if (orderListViewName == "TelvaTo.v_sto_order_borluulsan" && NumberToTextSum.Value > 0)
             {
                 if(MessageBox.Show("Тооцоот дүн дутуу байна.\r\nЦаашид үргэлжлүүлэх үү?" , "Зөвшөөрнө үү?", MessageBoxButtons.YesNo, MessageBoxIcon.Question)!=System.Windows.Forms.DialogResult.Yes)
 				{
@@ -283,9 +283,9 @@ namespace TelvaTo
 			// For this list type, the customer is checked by name against the company's
 			// registration number first. If that returns no rows, a second check by the customer's
 			// registration number runs.
-			if(rl=="TelvaTo.v_sto_order_tatah")
+			if(orderListViewName=="TelvaTo.v_sto_order_tatah")
 			{
-				webapi_add_sql_param("customer_name", "nvarchar", 50).value = ts.Text.Trim();
+				webapi_add_sql_param("customer_name", "nvarchar", 50).value = txtCustomerCode.Text.Trim();
 				webapi_add_sql_param("verify_regno", "nvarchar", 50).value = PluginInterface.FormPlugin.com_regno;
 
 				Common_Output odResult ;
@@ -321,7 +321,7 @@ namespace TelvaTo
 				}
 				else
 				{
-					webapi_add_sql_param("customer_name", "nvarchar", 50).value = ts.Text.Trim();
+					webapi_add_sql_param("customer_name", "nvarchar", 50).value = txtCustomerCode.Text.Trim();
 					odResult = webapi_dbres_fill(ds, "order_sell.sp_order_sell_verify_customer_by_regno", "bool", "message", "Үйлчлүүлэгч шалгаж байна...");
 					if(!odResult.is_succeeded)
 					{
@@ -373,7 +373,7 @@ namespace TelvaTo
 
 		void ON_SellBuyerCountOpen(object sender, EventArgs e)
 		{
-			if(uw._choosed_id==-1)
+			if(ExtendedBtnEdit._choosed_id==-1)
 			{
 				MessageBox.Show("Үйлчлүүлэгч сонгоогүй байна.");
 				return;
@@ -386,7 +386,7 @@ namespace TelvaTo
 			param = 
 				new object[] 
 				{
-				null, uw._choosed_id, new System.DateTime(System.DateTime.Now.AddMonths(-3).Year,System.DateTime.Now.AddMonths(-3).Month,1)
+				null, ExtendedBtnEdit._choosed_id, new System.DateTime(System.DateTime.Now.AddMonths(-3).Year,System.DateTime.Now.AddMonths(-3).Month,1)
 				, System.DateTime.Now , false
 				};
 
@@ -411,14 +411,14 @@ namespace TelvaTo
 		void ON_Edit(object sender, EventArgs e)
         {
             #region - Validation -
-			if(uw._choosed_id==-1)
+			if(ExtendedBtnEdit._choosed_id==-1)
 			{
 				MessageBox.Show("Борлуулагч сонгоогүй байна.");
 				return;
 			}
-			// When nothing remains to deliver (ua is zero or less), the user must confirm before
+			// When nothing remains to deliver (NumberToTextSum is zero or less), the user must confirm before
 			// picking goods from the seller's warehouse.
-			if(ua.Value<=0)
+			if(NumberToTextSum.Value<=0)
 			{
                 if (MessageBox.Show("Борлуулсан агуулахын барааг сонгох гэж байна", "Зөвшөөрнө үү?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != System.Windows.Forms.DialogResult.Yes)
                 {
@@ -433,7 +433,7 @@ namespace TelvaTo
 
             // Each sold item's name and quantity are copied into a separate table. FSupply
             // receives its own copy, not the live grid table.
-            foreach (DataRow r in ds.Tables[rg].Rows)
+            foreach (DataRow r in ds.Tables[movingsTableName].Rows)
             {
                 DataRow rr;
                 rr = dt_uldegdel_xlsx.NewRow();
@@ -446,23 +446,23 @@ namespace TelvaTo
             FSupply popup = new FSupply();
             popup.Conn = base.Conn;
             popup.order_id = this.order_id;
-            popup.order_code = this.se.EditValue.ToString();
-            popup.from_warehouse_id = this.rf;
-            popup.buyer_id_on_seller = uw._choosed_id;
+            popup.order_code = this.txtOrderNumber.EditValue.ToString();
+            popup.from_warehouse_id = this.fromWarehouseId;
+            popup.buyer_id_on_seller = ExtendedBtnEdit._choosed_id;
             popup.isEditable = this.isEditable;
 
-            popup.tbPartnerName.EditValue = uw.Text;
+            popup.tbPartnerName.EditValue = ExtendedBtnEdit.Text;
             // Registration numbers shorter than 7 characters are treated as unset, and the typed
             // text is used instead.
-            if (uw._GetColumnValue("reg_no").ToString().Length >= 7)
+            if (ExtendedBtnEdit._GetColumnValue("reg_no").ToString().Length >= 7)
             {
-                popup.partner_regno = uw._GetColumnValue("reg_no").ToString();
+                popup.partner_regno = ExtendedBtnEdit._GetColumnValue("reg_no").ToString();
             }
             else
             {
-                popup.partner_regno = ts.Text.Trim();
+                popup.partner_regno = txtCustomerCode.Text.Trim();
             }
-            popup.tbCode.EditValue = this.se.EditValue;
+            popup.tbCode.EditValue = this.txtOrderNumber.EditValue;
             popup.dt_uldegdel_seller = dt_uldegdel_xlsx.Copy();
 
             if (!NULL.Contains(main_row["is_buyer_product_on_seller"]))
@@ -477,7 +477,7 @@ namespace TelvaTo
                 // For this list type, the full-row procedure runs only when the popup produced a
                 // full_id. If full_id is empty, the popup's change is still flagged and the grids
                 // reloaded.
-                if (rl == "TelvaTo.v_sto_order_tatah")
+                if (orderListViewName == "TelvaTo.v_sto_order_tatah")
                 {
                     if (popup.full_id != string.Empty)
                     {
@@ -508,9 +508,9 @@ namespace TelvaTo
                         // the new delivery. The delivery tab is then brought forward.
                         this._RefreshData(false);
                         this._SupplyDataRefresh();
-                        if (sg.SelectedTabPage != ug)
+                        if (tcPage.SelectedTabPage != xtraTabPage3)
                         {
-                            sg.SelectedTabPage = ug;
+                            tcPage.SelectedTabPage = xtraTabPage3;
                         }
                     }
                     else
@@ -525,9 +525,9 @@ namespace TelvaTo
                     this.IsDBChanged = true;
                     this._RefreshData(false);
                     this._SupplyDataRefresh();
-                    if (sg.SelectedTabPage != ug)
+                    if (tcPage.SelectedTabPage != xtraTabPage3)
                     {
-                        sg.SelectedTabPage = ug;
+                        tcPage.SelectedTabPage = xtraTabPage3;
                     }
                 }
             }
@@ -542,13 +542,13 @@ namespace TelvaTo
             // caught, and the action is quietly skipped.
             try
             {
-                full_id = uo.GetFocusedDataRow()["full_id"].ToString();
+                full_id = vGcSupplies.GetFocusedDataRow()["full_id"].ToString();
             }
             catch
             {
                 return;
             }
-            if (uw._choosed_id == -1)
+            if (ExtendedBtnEdit._choosed_id == -1)
             {
                 MessageBox.Show("Борлуулагч сонгоогүй байна.");
                 return;
@@ -557,23 +557,23 @@ namespace TelvaTo
             FSupply popup = new FSupply();
             popup.Conn = base.Conn;
             popup.order_id = this.order_id;
-            popup.order_code = this.se.EditValue.ToString();
-            popup.buyer_id_on_seller = uw._choosed_id;
-            popup.from_warehouse_id = this.rf;
+            popup.order_code = this.txtOrderNumber.EditValue.ToString();
+            popup.buyer_id_on_seller = ExtendedBtnEdit._choosed_id;
+            popup.from_warehouse_id = this.fromWarehouseId;
             popup.full_id = full_id;
-            popup.date_pos_move = System.Convert.ToDateTime(uo.GetFocusedDataRow()["pmd_move_date"]);
+            popup.date_pos_move = System.Convert.ToDateTime(vGcSupplies.GetFocusedDataRow()["pmd_move_date"]);
             popup.isEditable = this.isEditable;
 
-            popup.tbPartnerName.EditValue = uw.Text;
-            if (uw._GetColumnValue("reg_no").ToString().Length >= 7)
+            popup.tbPartnerName.EditValue = ExtendedBtnEdit.Text;
+            if (ExtendedBtnEdit._GetColumnValue("reg_no").ToString().Length >= 7)
             {
-                popup.partner_regno = uw._GetColumnValue("reg_no").ToString();
+                popup.partner_regno = ExtendedBtnEdit._GetColumnValue("reg_no").ToString();
             }
             else
             {
-                popup.partner_regno = ts.Text.Trim();
+                popup.partner_regno = txtCustomerCode.Text.Trim();
             }
-            popup.tbCode.EditValue = this.se.EditValue;
+            popup.tbCode.EditValue = this.txtOrderNumber.EditValue;
             if (!NULL.Contains(main_row["is_buyer_product_on_seller"]))
             {
                 popup.is_buyer_products_on_seller = System.Convert.ToBoolean(main_row["is_buyer_product_on_seller"]);
@@ -592,7 +592,7 @@ namespace TelvaTo
 
 		void ON_Supply_Rightclick(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			if (!_static._MouseCheck(e, uo))
+			if (!_static._MouseCheck(e, vGcSupplies))
 			{
 				return;
 			}
@@ -625,7 +625,7 @@ namespace TelvaTo
 
 			try
 			{
-				full_id = uo.GetFocusedDataRow()["full_id"].ToString();
+				full_id = vGcSupplies.GetFocusedDataRow()["full_id"].ToString();
 			}
 			catch
 			{
@@ -643,7 +643,7 @@ namespace TelvaTo
 
 			try
 			{
-				full_id = uo.GetFocusedDataRow()["full_id"].ToString();
+				full_id = vGcSupplies.GetFocusedDataRow()["full_id"].ToString();
 			}
 			catch
 			{
@@ -662,8 +662,8 @@ namespace TelvaTo
 			popup.Conn = base.Conn;
 			popup.full_id = full_id;
 			popup.order_id = this.order_id;
-			popup.tbCode.EditValue = this.se.EditValue;
-			popup.tbPartnerName.EditValue = uw._GetColumnValue("name");
+			popup.tbCode.EditValue = this.txtOrderNumber.EditValue;
+			popup.tbPartnerName.EditValue = ExtendedBtnEdit._GetColumnValue("name");
 			popup.isEditable = this.isEditable;
 
 			popup.ShowDialog();
@@ -691,7 +691,7 @@ namespace TelvaTo
             int iid = -1;
             try
             {
-                iid = System.Convert.ToInt32(vo.GetFocusedDataRow()["iid"]);
+                iid = System.Convert.ToInt32(vGcPayment.GetFocusedDataRow()["iid"]);
             }
             catch
             {
@@ -707,7 +707,7 @@ namespace TelvaTo
                 this.IsDBChanged = true;
                 this._PaymentDataRefresh(false);
                 // The edited payment is focused again by its iid after the reload.
-                this.SetFocusNewRow_OnGrid(vo, this.ds.Tables[ri], iid, "iid");
+                this.SetFocusNewRow_OnGrid(vGcPayment, this.ds.Tables[paymentTableName], iid, "iid");
             }
             popup.Dispose();
 		}
@@ -717,7 +717,7 @@ namespace TelvaTo
 			int iid = -1;
 			try
 			{
-				iid = System.Convert.ToInt32(vo.GetFocusedDataRow()["iid"]);
+				iid = System.Convert.ToInt32(vGcPayment.GetFocusedDataRow()["iid"]);
 			}
 			catch
 			{
@@ -747,12 +747,12 @@ namespace TelvaTo
 			this.IsDBChanged=true;
 			this._PaymentDataRefresh(false);
 			// The deleted iid is no longer in the table, so this call cannot find a row to focus.
-			this.SetFocusNewRow_OnGrid(vo, this.ds.Tables[ri], iid, "iid");
+			this.SetFocusNewRow_OnGrid(vGcPayment, this.ds.Tables[paymentTableName], iid, "iid");
 		}
 		
 		void ON_Payment_Rightclick(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			if (!_static._MouseCheck(e, vo))
+			if (!_static._MouseCheck(e, vGcPayment))
 			{
 				return;
 			}
@@ -769,24 +769,24 @@ namespace TelvaTo
             decimal too_tulult = 0;
             // The payment grid's summary can be null when the grid has no rows. In that case the
             // paid total stays 0, so the whole delivered amount counts as unpaid.
-            if (!NULL.Contains(this.vo.Columns["too_tulult"].SummaryItem.SummaryValue))
+            if (!NULL.Contains(this.vGcPayment.Columns["too_tulult"].SummaryItem.SummaryValue))
             {
-                too_tulult = System.Convert.ToDecimal(this.vo.Columns["too_tulult"].SummaryItem.SummaryValue);
+                too_tulult = System.Convert.ToDecimal(this.vGcPayment.Columns["too_tulult"].SummaryItem.SummaryValue);
             }
 
             // Pre-fills the remaining amount only when the delivered total exceeds the payments
             // already made. For example, 1,000 delivered and 600 paid gives 400. When payments
             // equal or exceed deliveries, the field is left at the popup's own default.
-            if (uc.Value - too_tulult > 0) //бүтэн төлөх дутуу үлдэгдэл байгаа бол
+            if (zasahDunSum.Value - too_tulult > 0) //бүтэн төлөх дутуу үлдэгдэл байгаа бол
             {
-                popup.tbUldegdel.Value = uc.Value - too_tulult;
+                popup.tbUldegdel.Value = zasahDunSum.Value - too_tulult;
             }
 
             if(popup.ShowDialog()==DialogResult.OK)
             {
                 this.IsDBChanged = true;
                 this._PaymentDataRefresh(false);
-                this.SetFocusNewRow_OnGrid(this.vo, this.ds.Tables[ri], popup.iID, "iid");
+                this.SetFocusNewRow_OnGrid(this.vGcPayment, this.ds.Tables[paymentTableName], popup.iID, "iid");
             }
             popup.Dispose();
 		}
@@ -799,7 +799,7 @@ namespace TelvaTo
 		void ON_BtnEditValueChanged(object sender, EventArgs e)
 		{
 			// The lookup runs only while no customer is chosen.
-			if(uw._choosed_id>-1)
+			if(ExtendedBtnEdit._choosed_id>-1)
 			{
 				MessageBox.Show("Үйлчлүүлэгч сонгогдсон байна.\nТоо сольж хайх шаардлагагүй.");
 				return;
@@ -807,29 +807,29 @@ namespace TelvaTo
 
 			// At least 7 characters are required, matching the registration number length check
 			// used elsewhere.
-			if(ts.Text.Trim().Length<7)
+			if(txtCustomerCode.Text.Trim().Length<7)
 			{
 				MessageBox.Show("Дутуу тэмдэгттэй байна.\nТоо оруулан дахин хайна уу.");
 				return;
 			}
-			DBRes.AddParam(new System.Data.SqlClient.SqlParameter("reg_no", System.Data.SqlDbType.NVarChar, 50)).Value = ts.Text.Trim();
+			DBRes.AddParam(new System.Data.SqlClient.SqlParameter("reg_no", System.Data.SqlDbType.NVarChar, 50)).Value = txtCustomerCode.Text.Trim();
 			DBRes.Fill(ds, "TelvaTo.sp_sto_sell_order_get_odoo_customer_id", "message");
 			
 			// The first column of the first row is taken as the customer id. When no row is found,
 			// the user may create the customer in the external ERP.
 			if(ds.Tables["message"].Rows.Count>0)
 			{
-				uw._choosed_id = System.Convert.ToInt32(ds.Tables["message"].Rows[0][0]);
+				ExtendedBtnEdit._choosed_id = System.Convert.ToInt32(ds.Tables["message"].Rows[0][0]);
 				return;
 			}
-			if (MessageBox.Show("Дараах регистр:"+ts.Text.Trim()+" код ODOO системийн үйлчлүүлэгчгүй байна.\nНэмж оруулах уу?", "Зөвшөөрнө үү?", MessageBoxButtons.YesNo, MessageBoxIcon.Question)!=System.Windows.Forms.DialogResult.Yes)
+			if (MessageBox.Show("Дараах регистр:"+txtCustomerCode.Text.Trim()+" код ODOO системийн үйлчлүүлэгчгүй байна.\nНэмж оруулах уу?", "Зөвшөөрнө үү?", MessageBoxButtons.YesNo, MessageBoxIcon.Question)!=System.Windows.Forms.DialogResult.Yes)
 			{
 				return;
 			}
 
 			FOdooERP_Tatah_1 frm_anket = new FOdooERP_Tatah_1();
 			frm_anket.Conn = this.Conn;
-			frm_anket.the_regno=ts.Text.Trim();
+			frm_anket.the_regno=txtCustomerCode.Text.Trim();
 			frm_anket.action_type = FOdooERP_Tatah_1.OdooERP_action_type.Partner_tatah;
 
 			DialogResult dr = frm_anket.ShowDialog();
@@ -837,8 +837,8 @@ namespace TelvaTo
 			// exists in the list. Abort means the creation failed. Any other result does nothing.
 			if(dr==System.Windows.Forms.DialogResult.OK)
 			{
-				uw.LoadData();
-				uw._choosed_id = frm_anket.partner_id;
+				ExtendedBtnEdit.LoadData();
+				ExtendedBtnEdit._choosed_id = frm_anket.partner_id;
 			}
 
 			if(dr==System.Windows.Forms.DialogResult.Abort)
@@ -854,7 +854,7 @@ namespace TelvaTo
             string full_id = string.Empty;
             try
             {
-                full_id = uo.GetFocusedDataRow()["full_id"].ToString();
+                full_id = vGcSupplies.GetFocusedDataRow()["full_id"].ToString();
             }
             catch
             {
@@ -895,7 +895,7 @@ namespace TelvaTo
 
 		void ON_SearchOdooPartner(object sender, EventArgs e)
 		{
-            if (ts.Text.Trim().Length == 0)
+            if (txtCustomerCode.Text.Trim().Length == 0)
             {
                 SetOrShowErrMsg("Регистрийн дугаар оруулна уу.");
                 return;
@@ -911,7 +911,7 @@ namespace TelvaTo
             string full_id = string.Empty;
             try
             {
-                full_id = uo.GetFocusedDataRow()["full_id"].ToString();
+                full_id = vGcSupplies.GetFocusedDataRow()["full_id"].ToString();
             }
             catch
             {
@@ -920,7 +920,7 @@ namespace TelvaTo
             bool boolIncludeSentStatus = false;
             // A non-empty send time means the document was already sent, so the viewer includes
             // the sent status.
-            if (uo.GetFocusedDataRow()["pmd_edi_send_time"].ToString().Trim() != string.Empty)
+            if (vGcSupplies.GetFocusedDataRow()["pmd_edi_send_time"].ToString().Trim() != string.Empty)
             {
                 boolIncludeSentStatus = true;
             }
@@ -932,7 +932,7 @@ namespace TelvaTo
             string full_id = string.Empty;
             try
             {
-                full_id = uo.GetFocusedDataRow()["full_id"].ToString();
+                full_id = vGcSupplies.GetFocusedDataRow()["full_id"].ToString();
             }
             catch
             {
@@ -970,9 +970,9 @@ namespace TelvaTo
         void HandlerReceiveInvoice(string full_id, string item_table)
         {
             Briririx_Create_Bor_Input data_in = new Briririx_Create_Bor_Input();
-            data_in.partner_vat = ts.Text.Trim();
+            data_in.partner_vat = txtCustomerCode.Text.Trim();
             data_in.date_order = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            data_in.partner_name = uw.Text;
+            data_in.partner_name = ExtendedBtnEdit.Text;
             data_in.origin = full_id;
             data_in.order_line = new System.Collections.Generic.List<Briririx_Create_Bor_Input_Line>();
             foreach (DataRow d_r in ds.Tables[item_table].Rows)
@@ -994,13 +994,13 @@ namespace TelvaTo
         void HandlerReceiveInvoiceSucceed(string full_id)
         {
             _SupplyDataRefresh();
-            SetFocusNewRow_OnGrid(uo, ds.Tables[rk], full_id, "full_id");
+            SetFocusNewRow_OnGrid(vGcSupplies, ds.Tables[suppliesTableName], full_id, "full_id");
         }
 
-        /// <summary>The Odoo partner pulled for the register number typed in ts.</summary>
+        /// <summary>The Odoo partner pulled for the register number typed in txtCustomerCode.</summary>
         string HandlerSearchOdooPartner()
         {
-            DBRes.AddParam(new SqlParameter("regno", SqlDbType.NVarChar, 50)).Value = ts.Text.Trim();
+            DBRes.AddParam(new SqlParameter("regno", SqlDbType.NVarChar, 50)).Value = txtCustomerCode.Text.Trim();
             DBRes.Fill(ds, "Check_count_regno_enough", "odoo_partner");
             if (ds.Tables["odoo_partner"].Rows.Count == 0)
             {

@@ -29,10 +29,10 @@ namespace TelvaTo
             }
 
             object[] args = new object[4];
-            args[0] = ts.Text.Trim();
-            args[1] = tt.Text.Trim();
-            args[2] = tr.Text.Trim();
-            args[3] = tz.Text + Cr.crlf + ty.Text + Cr.crlf + tm.Text;
+            args[0] = txtCustomerCode.Text.Trim();
+            args[1] = txtReceiverName.Text.Trim();
+            args[2] = txtReceiverRd.Text.Trim();
+            args[3] = txtReceiverPhone.Text + Cr.crlf + txtCarNumber.Text + Cr.crlf + memoReceiverAddress.Text;
             // The module reads the arguments by position: three trimmed fields, then three texts
             // joined by line breaks.
             object[] msg_res = FormPlugin.ShowModule("TelvaTo._btn_change_status_Click", args).resultList;
@@ -49,15 +49,15 @@ namespace TelvaTo
             if (msg_res.Length > 0 && !FormPlugin.NULL.Contains(msg_res[0]) && Convert.ToBoolean(msg_res[0]) && Convert.ToInt32(msg_res[1]) > -1)
             {
                 // 重新整理
-                uw.LoadData();
-                uw._choosed_id = Convert.ToInt32(msg_res[1]);
+                ExtendedBtnEdit.LoadData();
+                ExtendedBtnEdit._choosed_id = Convert.ToInt32(msg_res[1]);
             }
         }
         /// <summary>
         /// When is_real is false, the load is handed to the loading form, which later calls back
         /// with the real work. When it is true, the query runs directly.
         /// </summary>
-        private void xu(bool is_real)
+        private void RetrieveMovingRecord(bool is_real)
         {
             if (!is_real)
             {
@@ -69,7 +69,7 @@ namespace TelvaTo
 
         private void Load_lend_moves()
         {
-            FormPlugin.Common_Output output = webapi_dbres_fill(ds, sc_Hand_Msg.lend_bill_query_prefix + order_id.ToString(), sc_Hand_Msg.lend_table_id_field_name, rq, sc_Hand_Msg.show_moving_progress_title);
+            FormPlugin.Common_Output output = webapi_dbres_fill(ds, sc_Hand_Msg.lend_bill_query_prefix + order_id.ToString(), sc_Hand_Msg.lend_table_id_field_name, lendBillTableName, sc_Hand_Msg.show_moving_progress_title);
             // A failure with an empty message is dropped silently, and the tables stay as they
             // were.
             if (!output.is_succeeded)
@@ -79,7 +79,7 @@ namespace TelvaTo
                 return;
             }
         }
-        private void xv(bool is_real)
+        private void RetrieveBillRecord(bool is_real)
         {
             if (!is_real)
             {
@@ -91,7 +91,7 @@ namespace TelvaTo
 
         private void Load_lend_bill()
         {
-            FormPlugin.Common_Output output = webapi_dbres_fill(ds, sc_Hand_Msg.lend_moves_query_prefix + order_id.ToString(), sc_Hand_Msg.lend_table_id_field_name, rr, sc_Hand_Msg.show_movings_progress_title);
+            FormPlugin.Common_Output output = webapi_dbres_fill(ds, sc_Hand_Msg.lend_moves_query_prefix + order_id.ToString(), sc_Hand_Msg.lend_table_id_field_name, lendMovesTableName, sc_Hand_Msg.show_movings_progress_title);
             if (!output.is_succeeded)
             {
                 if (output.msg != string.Empty)
@@ -100,48 +100,48 @@ namespace TelvaTo
             }
         }
 
-        private void xw()
+        private void LoadObject()
         {
             // This returns with nothing changed when the bill table is absent or empty, so
             // controls keep their previous state and the page stays as it was.
-            if (ds.Tables.IndexOf(rq) < 0 || ds.Tables[rq].Rows.Count == 0)
+            if (ds.Tables.IndexOf(lendBillTableName) < 0 || ds.Tables[lendBillTableName].Rows.Count == 0)
             {
                 return;
             }
 
-            if (wz.PageVisible == false)
+            if (xtraTabPage6.PageVisible == false)
             {
-                wz.PageVisible = true;
+                xtraTabPage6.PageVisible = true;
             }
-            DataRow dr = ds.Tables[rq].Rows[0];
-            ww.Text = sc_Hand_Msg.ask_order_status_title + dr[sc_Hand_Msg.field_status].ToString().Trim();
-            ws.EditValue = dr[sc_Hand_Msg.field_amount];
-            xa.EditValue = dr[sc_Hand_Msg.field_remain_amount];
-            xe.Text = dr[sc_Hand_Msg.field_from_account].ToString() + Cr.crlf + dr[sc_Hand_Msg.field_customer_name].ToString();
-            xc.Text = dr[sc_Hand_Msg.field_to_account].ToString() + Cr.crlf + dr["to_account_name"].ToString();
-            wy.Visible = true;
-            wy.Text = dr[sc_Hand_Msg.field_status_reason].ToString();
+            DataRow dr = ds.Tables[lendBillTableName].Rows[0];
+            labelControl16.Text = sc_Hand_Msg.ask_order_status_title + dr[sc_Hand_Msg.field_status].ToString().Trim();
+            calcEdit1.EditValue = dr[sc_Hand_Msg.field_amount];
+            calcEdit2.EditValue = dr[sc_Hand_Msg.field_remain_amount];
+            labelControl22.Text = dr[sc_Hand_Msg.field_from_account].ToString() + Cr.crlf + dr[sc_Hand_Msg.field_customer_name].ToString();
+            labelControl20.Text = dr[sc_Hand_Msg.field_to_account].ToString() + Cr.crlf + dr["to_account_name"].ToString();
+            labelControl18.Visible = true;
+            labelControl18.Text = dr[sc_Hand_Msg.field_status_reason].ToString();
             // The status is compared in lower case. Only the exact cancel code enables this
             // button, and then the reason label is hidden.
             if (dr[sc_Hand_Msg.field_status].ToString().ToLower() == sc_Hand_Msg.status_cancel_code)
             {
-                wu.Enabled = isEditable;
-                wy.Visible = false;
+                spxBtnDeleteMoving.Enabled = isEditable;
+                labelControl18.Visible = false;
             }
             else
             {
-                wu.Enabled = false;
+                spxBtnDeleteMoving.Enabled = false;
             }
 
             // An exact match on this status disables the button; every other status leaves it
             // following isEditable.
             if (dr[sc_Hand_Msg.field_status].ToString().ToLower() == sc_Hand_Msg.field_feedback)
             {
-                xg.Enabled = false;
+                simpleButton4.Enabled = false;
             }
             else
             {
-                xg.Enabled = isEditable;
+                simpleButton4.Enabled = isEditable;
             }
 
 
@@ -149,23 +149,23 @@ namespace TelvaTo
             // button.
             if (dr[sc_Hand_Msg.field_status].ToString().ToLower().Contains(sc_Hand_Msg.field_cancel))
             {
-                wt.Enabled = false;
+                spxBtnSearchItem.Enabled = false;
             }
             else
             {
-                wt.Enabled = isEditable;
+                spxBtnSearchItem.Enabled = isEditable;
             }
 
             // The movements grid is bound only when its table was loaded, so a failed load leaves
             // the old binding.
-            if (ds.Tables.IndexOf(rr) >= 0)
-                gcLendMovings.DataSource = ds.Tables[rr];
+            if (ds.Tables.IndexOf(lendMovesTableName) >= 0)
+                gcLendMovings.DataSource = ds.Tables[lendMovesTableName];
             
         }
         private void btn_repay_Click(object sender, EventArgs e)
         {
             // This guard also protects the Rows[0] reads below from an empty table.
-            if (ds.Tables.IndexOf(rq) < 0 || ds.Tables[rq].Rows.Count == 0)
+            if (ds.Tables.IndexOf(lendBillTableName) < 0 || ds.Tables[lendBillTableName].Rows.Count == 0)
             {
                 MessageBox.Show(this, sc_Hand_Msg.ask_order_error_message);
                 return;
@@ -178,18 +178,18 @@ namespace TelvaTo
 
             Kanb_Tran_Input input = new Kanb_Tran_Input();
 
-            input.fromAccount = ds.Tables[rq].Rows[0][sc_Hand_Msg.field_from_account].ToString();
-            input.fromBankCode = ds.Tables[rq].Rows[0][sc_Hand_Msg.field_from_bank_code].ToString();
-            input.toAccount = ds.Tables[rq].Rows[0][sc_Hand_Msg.field_to_account].ToString();
-            input.toBankCode = ds.Tables[rq].Rows[0][sc_Hand_Msg.field_to_bank_code].ToString();
+            input.fromAccount = ds.Tables[lendBillTableName].Rows[0][sc_Hand_Msg.field_from_account].ToString();
+            input.fromBankCode = ds.Tables[lendBillTableName].Rows[0][sc_Hand_Msg.field_from_bank_code].ToString();
+            input.toAccount = ds.Tables[lendBillTableName].Rows[0][sc_Hand_Msg.field_to_account].ToString();
+            input.toBankCode = ds.Tables[lendBillTableName].Rows[0][sc_Hand_Msg.field_to_bank_code].ToString();
             input.toCurrency = sc_Hand_Msg.field_ntd;
             // The amount is the bill's full amount field, not the remaining amount that LoadObject
             // shows separately. Convert throws if the field is DBNull.
-            input.amount = Convert.ToDecimal(ds.Tables[rq].Rows[0][sc_Hand_Msg.field_amount]);
-            input.description = ds.Tables[rq].Rows[0][sc_Hand_Msg.field_customer_payer].ToString();
+            input.amount = Convert.ToDecimal(ds.Tables[lendBillTableName].Rows[0][sc_Hand_Msg.field_amount]);
+            input.description = ds.Tables[lendBillTableName].Rows[0][sc_Hand_Msg.field_customer_payer].ToString();
             input.currency = sc_Hand_Msg.field_ntd;
             // The bill number is sent as the transfer id, so a retried post repeats the same id.
-            input.transferid = ds.Tables[rq].Rows[0][sc_Hand_Msg.field_bill_number].ToString();
+            input.transferid = ds.Tables[lendBillTableName].Rows[0][sc_Hand_Msg.field_bill_number].ToString();
 
             bool is_failed = false;
             Kanb_Tran_OutPut output = null;
@@ -247,11 +247,11 @@ namespace TelvaTo
         private static bool is_internet_has_problem = false;
         private string lastErrMsg = string.Empty;
 
-        /// <summary>Whether the bank service (ru) takes a connection; no other address is tried.</summary>
+        /// <summary>Whether the bank service (workplace) takes a connection; no other address is tried.</summary>
         private static bool CheckForInternetConnection()
         {
             Uri uri;
-            if (!Uri.TryCreate(ru, UriKind.Absolute, out uri))
+            if (!Uri.TryCreate(workplace, UriKind.Absolute, out uri))
             {
                 return false;
             }
@@ -273,13 +273,13 @@ namespace TelvaTo
             Lend_Common_Output output = new Lend_Common_Output();
             output.is_succeeded = false;
 
-            if(rs == null)
+            if(client == null)
             {
                 // The shared static client is created here when the token is the first request. It
                 // then has redirects and cookies off, and any later code that finds it non-null
                 // reuses it as it is.
-                rs = new HttpClient(new HttpClientHandler() { AllowAutoRedirect = false, UseCookies = false });
-                rs.Timeout = TimeSpan.FromSeconds(60);
+                client = new HttpClient(new HttpClientHandler() { AllowAutoRedirect = false, UseCookies = false });
+                client.Timeout = TimeSpan.FromSeconds(60);
             }
 
             string tk_url, retVal;
@@ -293,14 +293,14 @@ namespace TelvaTo
                 // TLS 1.2 is set process-wide on every call, before the post, because
                 // ServicePointManager applies to all later connections.
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                HttpResponseMessage response = rs.PostAsync(ru + class_global_constants.TOKEN_URL_PATH, content).Result;
+                HttpResponseMessage response = client.PostAsync(workplace + class_global_constants.TOKEN_URL_PATH, content).Result;
                 if (response.IsSuccessStatusCode == true)
                 {
-                    rt = Newtonsoft.Json.JsonConvert.DeserializeObject<Kanb_Token>(response.Content.ReadAsStringAsync().Result);
-                    rt.loaded_date = DateTime.Now;
+                    tokenClass = Newtonsoft.Json.JsonConvert.DeserializeObject<Kanb_Token>(response.Content.ReadAsStringAsync().Result);
+                    tokenClass.loaded_date = DateTime.Now;
                     // The bearer header is set on the shared client, so every later request from
                     // any instance sends this token.
-                    rs.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, rt.access_token);
+                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, tokenClass.access_token);
                     output.is_succeeded = true;
                 }
                 else
@@ -382,11 +382,11 @@ namespace TelvaTo
 
             // The cached token is put back on the client before its validity check. If the token
             // is no longer valid, GetToken below overwrites the header.
-            if (rs != null && rt != null)
+            if (client != null && tokenClass != null)
             {
-                rs.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, rt.access_token);
+                client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, tokenClass.access_token);
             }
-            if (rt == null || rt.IsValid() == false)
+            if (tokenClass == null || tokenClass.IsValid() == false)
             {
                 Lend_Common_Output ret = GetToken();
                 if (ret.is_succeeded == false)
@@ -399,19 +399,19 @@ namespace TelvaTo
 
             // This branch runs only when no token fetch created the client, so the client gets
             // decompression and accept-encoding settings here instead.
-            if (rs == null)
+            if (client == null)
             {
-                rs = new HttpClient(new HttpClientHandler() { AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate });
-                rs.Timeout = TimeSpan.FromSeconds(60);
-                rs.DefaultRequestHeaders.AcceptEncoding.Add(new StringWithQualityHeaderValue(sc_Hand_Msg.coding));
-                rs.DefaultRequestHeaders.AcceptEncoding.Add(new StringWithQualityHeaderValue(sc_Hand_Msg.coding_type));
+                client = new HttpClient(new HttpClientHandler() { AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate });
+                client.Timeout = TimeSpan.FromSeconds(60);
+                client.DefaultRequestHeaders.AcceptEncoding.Add(new StringWithQualityHeaderValue(sc_Hand_Msg.coding));
+                client.DefaultRequestHeaders.AcceptEncoding.Add(new StringWithQualityHeaderValue(sc_Hand_Msg.coding_type));
             }
 
             // A freshly built client has no Authorization header, so the cached token is applied
             // to it.
-            if (rs.DefaultRequestHeaders.Authorization == null && rt != null)
+            if (client.DefaultRequestHeaders.Authorization == null && tokenClass != null)
             {
-                rs.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, rt.access_token);
+                client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, tokenClass.access_token);
             }
 
             string jsonBody = JsonConvert.SerializeObject(input);
@@ -432,7 +432,7 @@ namespace TelvaTo
                 {
                     StringContent content = new StringContent(jsonBody, System.Text.Encoding.UTF8, class_global_constants.HEADER_TYPE_JSON);
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                    HttpResponseMessage response = rs.PostAsync(ru + class_global_constants.REPAYMENT_URL_PATH, content).Result;
+                    HttpResponseMessage response = client.PostAsync(workplace + class_global_constants.REPAYMENT_URL_PATH, content).Result;
                     retVal = response.Content.ReadAsStringAsync().Result;
                     if (response.IsSuccessStatusCode == false)
                     {
@@ -449,7 +449,7 @@ namespace TelvaTo
                                 Lend_Common_Output retx = GetToken();
                                 if (retx.is_succeeded == true)
                                 {
-                                    rs.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, rt.access_token);
+                                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(class_global_constants.HEADER_TYPE_BEARER, tokenClass.access_token);
                                     // The third attempt (nRetry == 2) does not retry even with a
                                     // new token. It reports the expired-token reason instead, so a
                                     // token that keeps expiring cannot loop.
@@ -566,9 +566,9 @@ namespace TelvaTo
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && rv != null)
+            if (disposing && components != null)
             {
-                rv.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

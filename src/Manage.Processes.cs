@@ -33,7 +33,7 @@ namespace TelvaTo
         }
 
         /// <summary>
-        /// Reopens the connection if it is missing or not open, then fills the rh and rj tables;
+        /// Reopens the connection if it is missing or not open, then fills the eachMovingsTableName and lendMovingsTableName tables;
         /// each failed step returns before the header and details are rebound.
         /// </summary>
         private void GetEachMovingInfo()
@@ -62,7 +62,7 @@ namespace TelvaTo
             // DBRes.AddParam is called again before each Fill, so each Fill gets its own freshly
             // added parameters.
             DBRes.AddParam(new SqlParameter(q.cd(1123202601), SqlDbType.Int)).Value = order_id;
-            if (!DBRes.Fill(ds, q.cd(1123183594), rh, CommandType.StoredProcedure, false, conn_Orion, null))
+            if (!DBRes.Fill(ds, q.cd(1123183594), eachMovingsTableName, CommandType.StoredProcedure, false, conn_Orion, null))
             {
                 return;
             }
@@ -71,19 +71,19 @@ namespace TelvaTo
             DBRes.AddParam(new SqlParameter(q.cd(1123202601), SqlDbType.Int)).Value = order_id;
             DBRes.AddParam(new SqlParameter(q.cd(1123189978), SqlDbType.Int)).Value = UserID;
             DBRes.AddParam(new SqlParameter(q.cd(1123183202), SqlDbType.VarChar, 50)).Value = q.cd(1123183257);
-            if (!DBRes.Fill(ds, q.cd(1123183241), rj, CommandType.StoredProcedure, false, conn_Orion, null))
+            if (!DBRes.Fill(ds, q.cd(1123183241), lendMovingsTableName, CommandType.StoredProcedure, false, conn_Orion, null))
             {
                 return;
             }
             SetProcessMsg(q.cd(1123183275));
-            xu(true);
-            xv(true);
+            RetrieveMovingRecord(true);
+            RetrieveBillRecord(true);
         }
 
         private void GetEachMovingInfoSucceeded()
         {
-            gcMovings.DataSource = ds.Tables[rh];
-            wv.Start();
+            gcMovings.DataSource = ds.Tables[eachMovingsTableName];
+            timer.Start();
         }
 
         private void GetEachMovingInfoErrorOccured()
@@ -99,7 +99,7 @@ namespace TelvaTo
 
         /// <summary>
         /// Runs the order command on an open connection; an unopenable connection cancels the
-        /// dialog. When rl matches the second value, only aij runs and the stored procedure is
+        /// dialog. When orderListViewName matches the second value, only IsCustomerChosen runs and the stored procedure is
         /// skipped.
         /// </summary>
         private void HandlerChiefConfirmButton()
@@ -123,19 +123,19 @@ namespace TelvaTo
                 }
             }
 
-            // aij acts as a gate for these two rl values: a false result stops the method before
+            // IsCustomerChosen acts as a gate for these two orderListViewName values: a false result stops the method before
             // any database write.
-            if(rl==q.cd(1123182876) || rl==q.cd(1123171916))
+            if(orderListViewName==q.cd(1123182876) || orderListViewName==q.cd(1123171916))
             {
-                if(!aij())
+                if(!IsCustomerChosen())
                 {
                     return;
                 }
             }
 
-            // For the second rl value the order command is not sent here, so IsDBChanged stays
+            // For the second orderListViewName value the order command is not sent here, so IsDBChanged stays
             // unchanged on this path.
-            if (rl != q.cd(1123171916))
+            if (orderListViewName != q.cd(1123171916))
             {
                 SqlCommand sc = new SqlCommand(string.Empty, conn_Orion);
                 sc.CommandText=q.cd(1123178688);
@@ -166,19 +166,19 @@ namespace TelvaTo
         }
 
         /// <summary>
-        /// A full reload happens only for the second rl value; every other value closes the dialog
+        /// A full reload happens only for the second orderListViewName value; every other value closes the dialog
         /// with OK at once.
         /// </summary>
         private void ReLoad_Hurungu_TooDun()
         {
-            if(rl!=q.cd(1123171916))
+            if(orderListViewName!=q.cd(1123171916))
             {
                 ((Form)this).DialogResult = DialogResult.OK;
                 return;
             }
 
             DBRes.AddParam(new SqlParameter(q.cd(1123202601), SqlDbType.Int)).Value = order_id;
-            if (!DBRes.Fill(ds, q.cd(1123183594), rh, CommandType.StoredProcedure, false, conn_Orion, null))
+            if (!DBRes.Fill(ds, q.cd(1123183594), eachMovingsTableName, CommandType.StoredProcedure, false, conn_Orion, null))
             {
                 return;
             }
@@ -186,13 +186,13 @@ namespace TelvaTo
             DBRes.AddParam(new SqlParameter(q.cd(1123202601), SqlDbType.Int)).Value = order_id;
             DBRes.AddParam(new SqlParameter(q.cd(1123189978), SqlDbType.Int)).Value = UserID;
             DBRes.AddParam(new SqlParameter(q.cd(1123183202), SqlDbType.VarChar, 50)).Value = q.cd(1123183257);
-            if (!DBRes.Fill(ds, q.cd(1123183241), rj, CommandType.StoredProcedure, false, conn_Orion, null))
+            if (!DBRes.Fill(ds, q.cd(1123183241), lendMovingsTableName, CommandType.StoredProcedure, false, conn_Orion, null))
             {
                 return;
             }
 
             // ro is read before and after permFilter() so that a change in its value can be detected; if
-            // it turned false, vb is hidden before _RefreshData(false) runs.
+            // it turned false, gridBand4 is hidden before _RefreshData(false) runs.
             bool a = ro;
 
             permFilter();
@@ -201,7 +201,7 @@ namespace TelvaTo
             {
                 if(!ro)
                 {
-                    vb.Visible = false;
+                    gridBand4.Visible = false;
                 }
                 _RefreshData(false);
             }
@@ -243,8 +243,8 @@ namespace TelvaTo
             // this.ds is used to read the order key.
             DataSet ds = new DataSet();
 
-            // Reads row 0 of table rq, so that table must hold at least one row before this runs.
-            webapi_add_sql_param(q.cd(1123171059), q.cd(1123217159), 0).value = this.ds.Tables[rq].Rows[0][q.cd(1123171040)];
+            // Reads row 0 of table lendBillTableName, so that table must hold at least one row before this runs.
+            webapi_add_sql_param(q.cd(1123171059), q.cd(1123217159), 0).value = this.ds.Tables[lendBillTableName].Rows[0][q.cd(1123171040)];
             webapi_add_sql_param(q.cd(1123171940), q.cd(1123217159), 0).value = UserID;
             webapi_add_sql_param(q.cd(1123171994), q.cd(1123217201), 50).value = UserLoginName;
             
@@ -268,7 +268,7 @@ namespace TelvaTo
         {
             DataSet ds = new DataSet();
 
-            webapi_add_sql_param(q.cd(1123171059), q.cd(1123217159), 0).value = this.ds.Tables[rq].Rows[0][q.cd(1123171040)];
+            webapi_add_sql_param(q.cd(1123171059), q.cd(1123217159), 0).value = this.ds.Tables[lendBillTableName].Rows[0][q.cd(1123171040)];
             webapi_add_sql_param(q.cd(1123171940), q.cd(1123217159), 0).value = UserID;
             webapi_add_sql_param(q.cd(1123171994), q.cd(1123217201), 50).value = UserLoginName;
 
@@ -288,16 +288,16 @@ namespace TelvaTo
 
         private void RebindAfterFirstAction()
         {
-            xu(true);
-            xv(true);
-            xw();
+            RetrieveMovingRecord(true);
+            RetrieveBillRecord(true);
+            LoadObject();
         }
 
         private void RebindAfterSecondAction()
         {
-            xu(true);
-            xv(true);
-            xw();
+            RetrieveMovingRecord(true);
+            RetrieveBillRecord(true);
+            LoadObject();
         }
     }
 }

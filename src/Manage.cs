@@ -25,31 +25,31 @@ namespace TelvaTo
         public bool is_supplier_has_Odoo;
         private int TimerCounter;
 
-        private System.ComponentModel.IContainer rv;
+        private System.ComponentModel.IContainer components;
         private PanelControl rw;
-        private SimpleButton rx;
-        private SimpleButton ry;
-        private LabelControl rz;
-        private SimpleButton sa;
-        private SimpleButton sb;
+        private SimpleButton spxBtnReturn;
+        private SimpleButton spxBtnUpdateStatus;
+        private LabelControl lblStatus;
+        private SimpleButton spxBtnPrint;
+        private SimpleButton spxBtnSaveGaalgah;
         private Panel sc;
-        private MemoEdit sd;
-        private TextEdit se;
+        private MemoEdit memoDescription;
+        private TextEdit txtOrderNumber;
         private LabelControl sf;
-        private XtraTabControl sg;
+        private XtraTabControl tcPage;
         private XtraTabPage sh;
         private XtraTabPage si;
         public GridControl gcMovings;
-        private BandedGridView sj;
+        private BandedGridView vGcMovings;
         private BandedGridColumn sk;
         private BandedGridColumn sl;
         private BandedGridColumn sm;
         private BandedGridColumn sn;
         private Panel so;
-        private SimpleButton sp;
-        private GridControl sq;
-        private BandedGridView sr;
-        private BandedGridColumn ss;
+        private SimpleButton btnChoose;
+        private GridControl gcMovingItems;
+        private BandedGridView vGcMovingItems;
+        private BandedGridColumn bandedGridColumn5;
         private BandedGridColumn st;
         private BandedGridColumn su;
         private BandedGridColumn sv;
@@ -62,81 +62,81 @@ namespace TelvaTo
         private BandedGridColumn tc;
         private BandedGridColumn td;
         private BandedGridColumn te;
-        private SimpleButton tf;
+        private SimpleButton spxBtnObjectSearch;
         private GridBand tg;
         private BandedGridColumn th;
         private GridBand ti;
         private LabelControl tj;
         private LabelControl tk;
         private LabelControl tl;
-        private MemoEdit tm;
-        private TextEdit tn;
+        private MemoEdit memoReceiverAddress;
+        private TextEdit txtReceiverEmail;
         private LabelControl to;
         private LabelControl tp;
         private LabelControl tq;
-        private TextEdit tr;
-        private TextEdit ts;
-        private TextEdit tt;
+        private TextEdit txtReceiverRd;
+        private TextEdit txtCustomerCode;
+        private TextEdit txtReceiverName;
         private LabelControl tu;
         private GroupBox tv;
         private LabelControl tw;
-        private DateEdit tx;
-        private TextEdit ty;
-        private TextEdit tz;
-        private CalcEdit ua;
+        private DateEdit dtOrderDate;
+        private TextEdit txtCarNumber;
+        private TextEdit txtReceiverPhone;
+        private CalcEdit NumberToTextSum;
         private LabelControl ub;
-        private CalcEdit uc;
+        private CalcEdit zasahDunSum;
         private LabelControl ud;
-        private CalcEdit ue;
-        private SimpleButton uf;
-        private XtraTabPage ug;
+        private CalcEdit unitsPriceSum;
+        private SimpleButton spxBtnAddItem;
+        private XtraTabPage xtraTabPage3;
         private Panel uh;
-        private SimpleButton ui;
-        private SimpleButton uj;
+        private SimpleButton spxBtnViewSupplies;
+        private SimpleButton spxBtnDeleteItem;
         public GridControl gcSupplies;
         private ContextMenuStrip uk;
-        private ToolStripMenuItem ul;
-        private ToolStripMenuItem um;
-        private ToolStripMenuItem un;
-        private GridView uo;
+        private ToolStripMenuItem miDelItem;
+        private ToolStripMenuItem miViewItem;
+        private ToolStripMenuItem miAction;
+        private GridView vGcSupplies;
         private GridColumn up;
         private GridColumn uq;
         private GridColumn ur;
         private GridColumn us;
         private GridColumn ut;
         private GridColumn uu;
-        private SimpleButton uv;
-        private _btnEdit uw;
+        private SimpleButton spxBtnCreate;
+        private _btnEdit ExtendedBtnEdit;
         private LabelControl ux;
         private LabelControl uy;
         private BandedGridColumn uz;
         private GridBand va;
-        private GridBand vb;
+        private GridBand gridBand4;
         private GridBand vc;
         private GridBand vd;
         private GridBand ve;
-        private SimpleButton vf;
-        private ToolStripMenuItem vg;
-        private SimpleButton vh;
+        private SimpleButton spxBtnViewPayment;
+        private ToolStripMenuItem miActionHistory;
+        private SimpleButton spxBtnActionHistory;
         private GridColumn vi;
         private SimpleButton vj;
-        private DropDownButton vk;
+        private DropDownButton spxBtnAction;
         private PopupMenu vl;
-        private ToolStripMenuItem vm;
+        private ToolStripMenuItem miAddAction;
         private XtraTabPage vn;
         public GridControl gcPayment;
-        private GridView vo;
+        private GridView vGcPayment;
         private GridColumn vp;
         private GridColumn vq;
         private GridColumn vr;
         private GridColumn vs;
         private Panel vt;
         private SimpleButton vu;
-        private SimpleButton vv;
+        private SimpleButton spxBtnAddPayment;
         private ContextMenuStrip vw;
         private ToolStripMenuItem vx;
-        private ToolStripMenuItem vy;
-        private SimpleButton vz;
+        private ToolStripMenuItem miDelPayment;
+        private SimpleButton spxBtnDeletePayment;
         private BarButtonItem wa;
         private BarButtonItem wb;
         private BarManager wc;
@@ -145,31 +145,31 @@ namespace TelvaTo
         private BarDockControl wf;
         private BarDockControl wg;
         private GridColumn wh;
-        private SimpleButton wi;
-        private SimpleButton wj;
-        private SimpleButton wk;
-        private ToolStripMenuItem wl;
+        private SimpleButton spxBtnCreateEachMoving;
+        private SimpleButton spxBtnSendOdoo;
+        private SimpleButton spxBtnOdooInfo;
+        private ToolStripMenuItem miSendOdoo;
         private ToolStripSeparator wm;
         private XtraTabPage wn;
         private LabelControl wo;
-        private MemoEdit wp;
+        private MemoEdit memoNote;
         private SimpleButton wq;
         private LabelControl wr;
-        private CalcEdit ws;
-        private SimpleButton wt;
-        private SimpleButton wu;
-        private Timer wv;
-        private LabelControl ww;
+        private CalcEdit calcEdit1;
+        private SimpleButton spxBtnSearchItem;
+        private SimpleButton spxBtnDeleteMoving;
+        private Timer timer;
+        private LabelControl labelControl16;
         private LabelControl wx;
-        private LabelControl wy;
-        private XtraTabPage wz;
-        private CalcEdit xa;
+        private LabelControl labelControl18;
+        private XtraTabPage xtraTabPage6;
+        private CalcEdit calcEdit2;
         private LabelControl xb;
-        private LabelControl xc;
+        private LabelControl labelControl20;
         private LabelControl xd;
-        private LabelControl xe;
+        private LabelControl labelControl22;
         private LabelControl xf;
-        private SimpleButton xg;
+        private SimpleButton simpleButton4;
         private XtraTabControl xh;
         private XtraTabPage xi;
         public GridControl gcLendMovings;
@@ -186,19 +186,19 @@ namespace TelvaTo
 
         public int order_id = -1;
         private int Status = -1;
-        string rg = "dtMovings";
-        string rk = "dtSupplies";
-        string ri = "dtPayment";
-        string rj = "dtLendMovings";
+        string movingsTableName = "dtMovings";
+        string suppliesTableName = "dtSupplies";
+        string paymentTableName = "dtPayment";
+        string lendMovingsTableName = "dtLendMovings";
         string orderInfoForOdooTableName = "dtInfoForOdoo";
-        string rh = "dtEachMovings";
-        string rq = "dtLendBill";
-        string rr = "dtLendMoves";
+        string eachMovingsTableName = "dtEachMovings";
+        string lendBillTableName = "dtLendBill";
+        string lendMovesTableName = "dtLendMoves";
         // The order list's view the order was opened from; nothing sets it, so the checks that
         // depend on the view stay off.
-        string rl = string.Empty;
+        string orderListViewName = string.Empty;
         // The warehouse the deliveries are taken from; none is known here.
-        int rf = -1;
+        int fromWarehouseId = -1;
         string selected_status = string.Empty;
 
         bool movingSelectChanged = true;
@@ -209,44 +209,44 @@ namespace TelvaTo
         public Manage()
         {
             InitializeComponent();
-            sb.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnSaveGaalgah.Image");
-            sa.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnPrint.Image");
-            sp.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnMovingView.Image");
-            vf.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnViewPayment.Image");
+            spxBtnSaveGaalgah.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnSaveGaalgah.Image");
+            spxBtnPrint.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnPrint.Image");
+            btnChoose.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnMovingView.Image");
+            spxBtnViewPayment.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnViewPayment.Image");
 
-            uf.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAddItem.Image");
-            uv.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAddItem.Image");
-            uj.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteItem.Image");
-            ui.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnViewPayment.Image");
+            spxBtnAddItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAddItem.Image");
+            spxBtnCreate.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAddItem.Image");
+            spxBtnDeleteItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteItem.Image");
+            spxBtnViewSupplies.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnViewPayment.Image");
             
-            ((SimpleButton)vk).Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
-            vh.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnActionHistory.Image");
+            ((SimpleButton)spxBtnAction).Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
+            spxBtnActionHistory.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnActionHistory.Image");
 
-            ul.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteItem.Image");
-            um.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnViewPayment.Image");
-            un.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
-            vm.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
-            vg.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnActionHistory.Image");
+            miDelItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteItem.Image");
+            miViewItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnViewPayment.Image");
+            miAction.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
+            miAddAction.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
+            miActionHistory.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnActionHistory.Image");
 
-            tf.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnObjectSearch.Image");
-            wi.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnCreateEachMoving.Image");
-            wk.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnOdooInfo.Image");
-            wt.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnObjectSearch.Image");
-            wu.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteMoving.Image");
+            spxBtnObjectSearch.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnObjectSearch.Image");
+            spxBtnCreateEachMoving.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnCreateEachMoving.Image");
+            spxBtnOdooInfo.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnOdooInfo.Image");
+            spxBtnSearchItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnObjectSearch.Image");
+            spxBtnDeleteMoving.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteMoving.Image");
 
-            ((GridView)sr).RowCellStyle += this.GridView_RowCellStyle;
-            ((BaseView)sr).KeyDown += new KeyEventHandler(GridView_KeyDown);
-            uo.RowCellStyle += this.GridView_RowCellStyle;
-            ((BaseView)uo).KeyDown += new KeyEventHandler(GridView_KeyDown);
-            ((GridView)sj).RowCellStyle += this.GridView_RowCellStyle;
-            ((BaseView)sj).KeyDown += new KeyEventHandler(GridView_KeyDown);
-            vo.RowCellStyle += this.GridView_RowCellStyle;
-            ((BaseView)vo).KeyDown += new KeyEventHandler(GridView_KeyDown);
+            ((GridView)vGcMovingItems).RowCellStyle += this.GridView_RowCellStyle;
+            ((BaseView)vGcMovingItems).KeyDown += new KeyEventHandler(GridView_KeyDown);
+            vGcSupplies.RowCellStyle += this.GridView_RowCellStyle;
+            ((BaseView)vGcSupplies).KeyDown += new KeyEventHandler(GridView_KeyDown);
+            ((GridView)vGcMovings).RowCellStyle += this.GridView_RowCellStyle;
+            ((BaseView)vGcMovings).KeyDown += new KeyEventHandler(GridView_KeyDown);
+            vGcPayment.RowCellStyle += this.GridView_RowCellStyle;
+            ((BaseView)vGcPayment).KeyDown += new KeyEventHandler(GridView_KeyDown);
         }
 
-        private static System.Net.Http.HttpClient rs = null;
-        private static Kanb_Token rt = null;
-        private static string ru = "DemoWorkplace";
+        private static System.Net.Http.HttpClient client = null;
+        private static Kanb_Token tokenClass = null;
+        private static string workplace = "DemoWorkplace";
 
         private bool MovingSelectChanged()
         {
@@ -265,24 +265,24 @@ namespace TelvaTo
             {
                 // These use the non-short-circuit & and |, so every operand is evaluated. Save is
                 // also allowed for "butsaah", while create and add require "hadgalah".
-                sb.Enabled = base.isEditable & (selected_status == "butsaah" | selected_status == "hadgalah" | is_have_manual_zasaherh);
-                uv.Enabled = base.isEditable & (selected_status == "hadgalah" | is_have_manual_zasaherh);
-                uf.Enabled = base.isEditable & (selected_status == "hadgalah" | is_have_manual_zasaherh);
+                spxBtnSaveGaalgah.Enabled = base.isEditable & (selected_status == "butsaah" | selected_status == "hadgalah" | is_have_manual_zasaherh);
+                spxBtnCreate.Enabled = base.isEditable & (selected_status == "hadgalah" | is_have_manual_zasaherh);
+                spxBtnAddItem.Enabled = base.isEditable & (selected_status == "hadgalah" | is_have_manual_zasaherh);
             }
             else
             {
-                sb.Enabled = false;
-                uv.Enabled = false;
-                uf.Enabled = false;
+                spxBtnSaveGaalgah.Enabled = false;
+                spxBtnCreate.Enabled = false;
+                spxBtnAddItem.Enabled = false;
             }
         }
 
-        private void aih() { TopMost = false; }
+        private void ClearTopMost() { TopMost = false; }
 
         /// <summary>The order command needs a chosen customer.</summary>
-        private bool aij()
+        private bool IsCustomerChosen()
         {
-            if (uw._choosed_id == -1)
+            if (ExtendedBtnEdit._choosed_id == -1)
             {
                 SetOrShowErrMsg("Үйлчлүүлэгч сонгоогүй байна.");
                 return false;
@@ -418,51 +418,51 @@ namespace TelvaTo
                 }
             }
 
-            uw._moduleName = @"CustomerMultipleChooser";
+            ExtendedBtnEdit._moduleName = @"CustomerMultipleChooser";
             // The list holds customers with status 0, plus the customer already on this order, so
             // an existing choice still resolves even if that customer no longer has status 0.
-            uw._sSQL = @"Select customer_id, customer_code, customer_name from customer where status_id=0 or customer_id in (select customer_id from sell_order where order_id = " + order_id.ToString() + @") order by customer_name ASC";
-            uw._sViewValue = "customer_name";
-            uw._topmost += new _btnEdit.topmost(aih);
+            ExtendedBtnEdit._sSQL = @"Select customer_id, customer_code, customer_name from customer where status_id=0 or customer_id in (select customer_id from sell_order where order_id = " + order_id.ToString() + @") order by customer_name ASC";
+            ExtendedBtnEdit._sViewValue = "customer_name";
+            ExtendedBtnEdit._topmost += new _btnEdit.topmost(ClearTopMost);
 
             if (main_row != null)
             {
-                tx.EditValue = main_row["order_date"];
-                se.EditValue = main_row["order_number"];
+                dtOrderDate.EditValue = main_row["order_date"];
+                txtOrderNumber.EditValue = main_row["order_number"];
                 // The customer is chosen by order customer first, then receiver customer, then a
                 // customer_code lookup in the chooser's loaded table. If none match, nothing is
                 // chosen.
                 if (!PluginInterface.FormPlugin.NULL.Contains(main_row["order_customer_id"]))
-                    uw._choosed_id = Convert.ToInt32(main_row["order_customer_id"]);
+                    ExtendedBtnEdit._choosed_id = Convert.ToInt32(main_row["order_customer_id"]);
                 else if (!PluginInterface.FormPlugin.NULL.Contains(main_row["receiver_customer_id"]))
-                    uw._choosed_id = Convert.ToInt32(main_row["receiver_customer_id"]);
+                    ExtendedBtnEdit._choosed_id = Convert.ToInt32(main_row["receiver_customer_id"]);
                 else
                 {
-                    DataRow[] found = uw.ds.Tables[0].Select("customer_code = '" + main_row["customer_code"].ToString().Replace("'", "''") + "'");
+                    DataRow[] found = ExtendedBtnEdit.ds.Tables[0].Select("customer_code = '" + main_row["customer_code"].ToString().Replace("'", "''") + "'");
                     if (found.Length > 0)
-                        uw._choosed_id = Convert.ToInt32(found[0]["customer_id"]);
+                        ExtendedBtnEdit._choosed_id = Convert.ToInt32(found[0]["customer_id"]);
                 }
                 Status = Convert.ToInt16(main_row["status_id"]);
-                sd.EditValue = main_row["description"];
-                ue.EditValue = main_row["total_amount"];
-                uc.EditValue = main_row["paid_amount"];
+                memoDescription.EditValue = main_row["description"];
+                unitsPriceSum.EditValue = main_row["total_amount"];
+                zasahDunSum.EditValue = main_row["paid_amount"];
                 // Outstanding debt is total minus paid. For example, total 150000 and paid 40000
                 // shows 110000. A negative result means overpayment.
-                ua.Value = ue.Value - uc.Value;
-                tt.EditValue = main_row["receiver_name"];
-                tr.EditValue = main_row["receiver_rd"];
-                ts.EditValue = main_row["customer_code"];
-                tz.EditValue = main_row["receiver_phone"];
-                ty.EditValue = main_row["car_number"];
-                tn.EditValue = main_row["receiver_email"];
-                tm.EditValue = main_row["receiver_address"];
+                NumberToTextSum.Value = unitsPriceSum.Value - zasahDunSum.Value;
+                txtReceiverName.EditValue = main_row["receiver_name"];
+                txtReceiverRd.EditValue = main_row["receiver_rd"];
+                txtCustomerCode.EditValue = main_row["customer_code"];
+                txtReceiverPhone.EditValue = main_row["receiver_phone"];
+                txtCarNumber.EditValue = main_row["car_number"];
+                txtReceiverEmail.EditValue = main_row["receiver_email"];
+                memoReceiverAddress.EditValue = main_row["receiver_address"];
                 if (!PluginInterface.FormPlugin.NULL.Contains(main_row["is_have_manual_zasaherh"]))
                     is_have_manual_zasaherh = Convert.ToBoolean(main_row["is_have_manual_zasaherh"]);
                 // A NULL or false flag hides the supplies STATUS column, when the view has one.
                 if (PluginInterface.FormPlugin.NULL.Contains(main_row["is_show_supply_status"]) || !Convert.ToBoolean(main_row["is_show_supply_status"]))
-                    if (uo.Columns["STATUS"] != null)
-                        uo.Columns["STATUS"].Visible = false;
-                wp.EditValue = main_row["note"];
+                    if (vGcSupplies.Columns["STATUS"] != null)
+                        vGcSupplies.Columns["STATUS"].Visible = false;
+                memoNote.EditValue = main_row["note"];
             }
             else
             {
@@ -475,23 +475,23 @@ namespace TelvaTo
             // enabling in permFilter also ANDs with isEditable.
             if (!base.isEditable)
             {
-                sb.Enabled = false;
-                ry.Enabled = false;
-                rx.Enabled = false;
-                tf.Enabled = false;
-                uv.Enabled = false;
-                uf.Enabled = false;
-                vv.Enabled = false;
-                vz.Enabled = false;
-                vy.Enabled = false;
+                spxBtnSaveGaalgah.Enabled = false;
+                spxBtnUpdateStatus.Enabled = false;
+                spxBtnReturn.Enabled = false;
+                spxBtnObjectSearch.Enabled = false;
+                spxBtnCreate.Enabled = false;
+                spxBtnAddItem.Enabled = false;
+                spxBtnAddPayment.Enabled = false;
+                spxBtnDeletePayment.Enabled = false;
+                miDelPayment.Enabled = false;
             }
 
             // Odoo actions are only exposed when the supplier uses Odoo and the user can edit.
             if (is_supplier_has_Odoo && base.isEditable)
             {
-                wj.Enabled = true;
-                wk.Visible = true;
-                wl.Visible = true;
+                spxBtnSendOdoo.Enabled = true;
+                spxBtnOdooInfo.Visible = true;
+                miSendOdoo.Visible = true;
             }
         }
 
@@ -522,21 +522,21 @@ namespace TelvaTo
             TimerCounter++;
             if (TimerCounter < 3) return;
             TimerCounter = 0;
-            wv.Stop();
+            timer.Stop();
             // permFilter must run before the band visibility check, because it sets ro.
             permFilter();
             if (!ro)
-                vb.Visible = false;
+                gridBand4.Visible = false;
 
             PluginInterface.FormPlugin.ShowLoading(SetGridViewColumns, "Мэдээлэл ачаалж байна.");
-            sq.DataSource = ds.Tables[rg];
+            gcMovingItems.DataSource = ds.Tables[movingsTableName];
 
             // The total is taken from the grid's amount_sell summary after binding, not from the
             // stored header value. The debt is recomputed from it, e.g. 150000 - 40000 = 110000.
-            ue.Value = Convert.ToDecimal(sr.Columns["amount_sell"].SummaryItem.SummaryValue);
-            ua.Value = ue.Value - uc.Value;
+            unitsPriceSum.Value = Convert.ToDecimal(vGcMovingItems.Columns["amount_sell"].SummaryItem.SummaryValue);
+            NumberToTextSum.Value = unitsPriceSum.Value - zasahDunSum.Value;
 
-            gcPayment.DataSource = ds.Tables[ri];
+            gcPayment.DataSource = ds.Tables[paymentTableName];
 
             SetPaymentSummary();
             GetStatusBoolean();
@@ -546,8 +546,8 @@ namespace TelvaTo
         {
             // This assumes the lend movings table already holds at least one row. Rows[0] throws
             // if the load returned none.
-            DataRow row = ds.Tables[rj].Rows[0];
-            rz.Text = row["status_name"].ToString();
+            DataRow row = ds.Tables[lendMovingsTableName].Rows[0];
+            lblStatus.Text = row["status_name"].ToString();
             selected_status = row["status_code"].ToString().Trim();
             // "butsaah" and "hadgalah" turn on ro, which enables the unitsPrice colouring and
             // keeps gridBand4 visible in Timer_Tick.
@@ -597,9 +597,9 @@ namespace TelvaTo
                 MovingSelectChanged(true);
 
             if (!MovingSelectChanged())
-                ry.Enabled = false;
+                spxBtnUpdateStatus.Enabled = false;
             else
-                ry.Enabled = base.isEditable;
+                spxBtnUpdateStatus.Enabled = base.isEditable;
 
             // For an active record, the period check applies to currentPeriod; for an inactive one
             // it applies to returnPeriod, and an already returned record always counts as out of
@@ -612,26 +612,26 @@ namespace TelvaTo
 
             if (orderState == "closed" || outOfPeriod)
             {
-                rx.Enabled = false;
+                spxBtnReturn.Enabled = false;
             }
             else
             {
-                rx.Enabled = base.isEditable;
-                rx.ToolTip = "Буцаах хугацаа: " + row["return_date"].ToString() + " хүртэл";
+                spxBtnReturn.Enabled = base.isEditable;
+                spxBtnReturn.ToolTip = "Буцаах хугацаа: " + row["return_date"].ToString() + " хүртэл";
             }
 
             // With no action or an inactive record, object search stays disabled whatever the
             // user's rights. The early return skips the editable check.
             if (actionId == -1 || !isActive)
             {
-                tf.Enabled = false;
+                spxBtnObjectSearch.Enabled = false;
                 return;
             }
-            tf.Enabled = base.isEditable;
+            spxBtnObjectSearch.Enabled = base.isEditable;
         }
 
         /// <summary>Loads the deliveries, whose total is what the order has been paid with so far
-        /// (uc), and the remaining amount.</summary>
+        /// (zasahDunSum), and the remaining amount.</summary>
         private void SetPaymentSummary()
         {
             _SupplyDataRefresh();
@@ -640,8 +640,8 @@ namespace TelvaTo
         /// <summary>Shows the lend bill's status on its tab; true when the order has a lend bill.</summary>
         private bool GetStatusBoolean()
         {
-            xw();
-            return ds.Tables.IndexOf(rq) >= 0 && ds.Tables[rq].Rows.Count > 0;
+            LoadObject();
+            return ds.Tables.IndexOf(lendBillTableName) >= 0 && ds.Tables[lendBillTableName].Rows.Count > 0;
         }
     }
 }

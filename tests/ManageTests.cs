@@ -26,14 +26,14 @@ namespace TelvaTo.Tests
                 f.IsDBChanged = true; // to see the flag come back in resultList
                 DialogResult result = Ui.ShowDialog(f, () => { });
 
-                Assert.Equal("SO-20", Ui.Field<TextEdit>(f, "se").Text);
-                Assert.Equal(new DateTime(2026, 11, 20), Convert.ToDateTime(Ui.Field<DateEdit>(f, "tx").EditValue));
-                var chooser = Ui.Field<_btnEdit>(f, "uw");
+                Assert.Equal("SO-20", Ui.Field<TextEdit>(f, "txtOrderNumber").Text);
+                Assert.Equal(new DateTime(2026, 11, 20), Convert.ToDateTime(Ui.Field<DateEdit>(f, "dtOrderDate").EditValue));
+                var chooser = Ui.Field<_btnEdit>(f, "ExtendedBtnEdit");
                 Assert.Equal(20, chooser._choosed_id);
                 Assert.Equal("Tenger LLC", chooser.Text);
-                Assert.Equal(400m, Ui.Field<CalcEdit>(f, "ue").Value);
-                Assert.Equal(150m, Ui.Field<CalcEdit>(f, "uc").Value);
-                Assert.Equal(250m, Ui.Field<CalcEdit>(f, "ua").Value);
+                Assert.Equal(400m, Ui.Field<CalcEdit>(f, "unitsPriceSum").Value);
+                Assert.Equal(150m, Ui.Field<CalcEdit>(f, "zasahDunSum").Value);
+                Assert.Equal(250m, Ui.Field<CalcEdit>(f, "NumberToTextSum").Value);
 
                 Assert.Equal(DialogResult.Cancel, result);
                 Assert.Contains(Ui.Messages, m => m.Contains("q.cd(1123183545)"));
