@@ -27,7 +27,7 @@ namespace TelvaTo
             }
             if (!OpenConnOrion())
             {
-                ((Form)this).DialogResult = DialogResult.Cancel;
+                DialogResult = DialogResult.Cancel;
                 return;
             }
         }
@@ -88,7 +88,7 @@ namespace TelvaTo
 
         private void GetEachMovingInfoErrorOccured()
         {
-            ((Form)this).DialogResult = DialogResult.Cancel;
+            DialogResult = DialogResult.Cancel;
         }
 
         private void SetGridViewColumns()
@@ -118,7 +118,7 @@ namespace TelvaTo
                 SetProcessMsg(q.cd(1123171863));
                 if (!OpenConnOrion())
                 {
-                    ((Form)this).DialogResult = DialogResult.Cancel;
+                    DialogResult = DialogResult.Cancel;
                     return;
                 }
             }
@@ -173,7 +173,7 @@ namespace TelvaTo
         {
             if(orderListViewName!=q.cd(1123171916))
             {
-                ((Form)this).DialogResult = DialogResult.OK;
+                DialogResult = DialogResult.OK;
                 return;
             }
 
@@ -220,7 +220,7 @@ namespace TelvaTo
             }
             else
             {
-                ((Form)this).DialogResult = DialogResult.Cancel;
+                DialogResult = DialogResult.Cancel;
                 SetOrShowErrMsg(order_id.ToString() + q.cd(1123168528));
                 return;
             }

@@ -219,7 +219,7 @@ namespace TelvaTo
             spxBtnDeleteItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteItem.Image");
             spxBtnViewSupplies.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnViewPayment.Image");
             
-            ((SimpleButton)spxBtnAction).Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
+            spxBtnAction.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnAction.Image");
             spxBtnActionHistory.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnActionHistory.Image");
 
             miDelItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteItem.Image");
@@ -234,14 +234,14 @@ namespace TelvaTo
             spxBtnSearchItem.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnObjectSearch.Image");
             spxBtnDeleteMoving.Image = (System.Drawing.Image)PluginInterface._static.rm.GetObject("spxBtnDeleteMoving.Image");
 
-            ((GridView)vGcMovingItems).RowCellStyle += this.GridView_RowCellStyle;
-            ((BaseView)vGcMovingItems).KeyDown += new KeyEventHandler(GridView_KeyDown);
+            vGcMovingItems.RowCellStyle += this.GridView_RowCellStyle;
+            vGcMovingItems.KeyDown += new KeyEventHandler(GridView_KeyDown);
             vGcSupplies.RowCellStyle += this.GridView_RowCellStyle;
-            ((BaseView)vGcSupplies).KeyDown += new KeyEventHandler(GridView_KeyDown);
-            ((GridView)vGcMovings).RowCellStyle += this.GridView_RowCellStyle;
-            ((BaseView)vGcMovings).KeyDown += new KeyEventHandler(GridView_KeyDown);
+            vGcSupplies.KeyDown += new KeyEventHandler(GridView_KeyDown);
+            vGcMovings.RowCellStyle += this.GridView_RowCellStyle;
+            vGcMovings.KeyDown += new KeyEventHandler(GridView_KeyDown);
             vGcPayment.RowCellStyle += this.GridView_RowCellStyle;
-            ((BaseView)vGcPayment).KeyDown += new KeyEventHandler(GridView_KeyDown);
+            vGcPayment.KeyDown += new KeyEventHandler(GridView_KeyDown);
         }
 
         private static System.Net.Http.HttpClient client = null;
