@@ -2012,7 +2012,7 @@ namespace TelvaTo
             // 
             // Timer
             // 
-            this.Timer.Tick += new System.EventHandler(this.OnCustomFormShown);
+            this.Timer.Tick += new System.EventHandler(this.Timer_Tick);
             // 
             // PMain
             // 
@@ -2025,7 +2025,7 @@ namespace TelvaTo
             this.Text = "ERP-판품재고신용 대리점 스코어 프로그램";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.PMain_FormClosed);
             this.Load += new System.EventHandler(this.OnCustomFormLoad);
-            this.Shown += new System.EventHandler(this.Timer_Tick);
+            this.Shown += new System.EventHandler(this.OnCustomFormShown);
             ((System.ComponentModel.ISupportInitialize)(this.xTabMain)).EndInit();
             this.xTabMain.ResumeLayout(false);
             this.xTabPage1.ResumeLayout(false);

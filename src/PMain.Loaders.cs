@@ -57,14 +57,14 @@ namespace TelvaTo
             DBRes.AddParam(new SqlParameter(q.cd(1123195355), SqlDbType.NVarChar, 50)).Value = com_regno;
             DBRes.AddParam(new SqlParameter(q.cd(1123259243), SqlDbType.NVarChar, 50)).Value = m_lookUpModel.EditValue;
 
-            DBRes.Fill(ds, q.cd(1123259290), zy, CommandType.StoredProcedure, false, conn_Orion, null);
+            DBRes.Fill(ds, q.cd(1123259290), TName4, CommandType.StoredProcedure, false, conn_Orion, null);
         }
         /// <summary>
-        /// Binds the grid to the table named zy, so PeriodicGet must have filled ds first.
+        /// Binds the grid to the table named TName4, so PeriodicGet must have filled ds first.
         /// </summary>
         private void Render_Mat_Data()
         {
-            gridControl3.DataSource = ds.Tables[zy];
+            gridControl3.DataSource = ds.Tables[TName4];
         }
         #endregion ****** MARK:1 Function ******
     }

@@ -163,7 +163,7 @@ namespace TelvaTo
 		private string MainTName = "MainTable";
 		private string ChildTName = "ChildTable";
 		private string TName3 = "Table3";
-		private string zy = "Table4";
+		private string TName4 = "Table4";
 		#endregion
 
 		#region [ Constructor ]
@@ -462,22 +462,22 @@ namespace TelvaTo
 		}
 		#endregion OnCustomFormLoad_v6.4
 
-		#region [ Timer.Tick  ]
-		private void Timer_Tick(object sender, EventArgs e)
+		#region [ OnCustomFormShown ]
+		private void OnCustomFormShown(object sender, EventArgs e)
 		{
 			Timer.Start();
 		}
 		#endregion
-		#region [ OnCustomFormShown ]
-		private int shownCount = 0;
+		#region [ Timer.Tick  ]
+		private int tickCount = 0;
 
-		private void OnCustomFormShown(object sender, EventArgs e)
+		private void Timer_Tick(object sender, EventArgs e)
 		{
-			shownCount++;
-			// The startup work only runs once the Shown handler has been entered at least five
+			tickCount++;
+			// The startup work only runs once the timer has ticked at least five
 			// times, and only when no loading form is open and the window handle exists. Before
 			// that point each call only counts.
-			if (shownCount >= 5)
+			if (tickCount >= 5)
 			{
 				if (FormPlugin.fLoadingForm == null && this.IsHandleCreated == true)
 				{
@@ -486,7 +486,7 @@ namespace TelvaTo
 					// unless Check sets it to true the form cancels and closes.
 					var permissionCheck = new PermissionCheck();
 					// The timer is stopped before the loading form is shown. Otherwise its Tick
-					// handler would keep calling Start during the permission check and the data
+					// handler would keep running during the permission check and the data
 					// load.
 					Timer.Stop();
 					permissionCheck.IsAllowed = false;
@@ -569,7 +569,7 @@ namespace TelvaTo
 				}
 			}
 		}
-		#endregion OnCustomFormShown
+		#endregion
 
 		#region [ FormClosed ]
 		private void PMain_FormClosed(object sender, FormClosedEventArgs e)
