@@ -34,7 +34,7 @@ namespace TelvaTo
             Azi1C_Common_OutPut output = new Azi1C_Common_OutPut();
             output.is_succeeded = true;
 
-            var loginName = "1C OrderPost";
+            var caption = "1C OrderPost";
 
             // https://stackoverflow.com/questions/29231656/httpclient-dispose-and-it-causes-some-error
             if (cl == null)
@@ -82,7 +82,7 @@ namespace TelvaTo
                     // At most 350 characters of the error body are kept. A 1,000-character reply
                     // keeps its first 350.
                     content = content.Substring(0, content.Length > 350 ? 350 : content.Length);
-                    output.msg = loginName + ": status_code: " + ((int)rs.StatusCode).ToString() + ": " + content;
+                    output.msg = caption + ": status_code: " + ((int)rs.StatusCode).ToString() + ": " + content;
 
                     return output;
                 }
@@ -96,7 +96,6 @@ namespace TelvaTo
                 // unrequested token marks a timeout.
                 if (exp is TaskCanceledException)
                 {
-                    var ct1 = (exp as TaskCanceledException).CancellationToken;
                     if ((exp as TaskCanceledException).CancellationToken.IsCancellationRequested == false)
                     {
                         tm = true;
@@ -107,7 +106,7 @@ namespace TelvaTo
                 {
                     tm = true;
                 }
-                string scode = string.Empty;
+                string innerMessage = string.Empty;
                 if (exp.InnerException != null)
                 {
                     // A name resolution failure gets the TimeOut prefix, and its inner message is
@@ -118,31 +117,31 @@ namespace TelvaTo
                     }
                     else
                     {
-                        scode = exp.InnerException.Message;
+                        innerMessage = exp.InnerException.Message;
                     }
                 }
 
-                output.msg = loginName + ": " + (tm ? "TimeOut: " : string.Empty) + "Response: " + exp.Message + (scode != string.Empty ? " : " + scode : string.Empty);
+                output.msg = caption + ": " + (tm ? "TimeOut: " : string.Empty) + "Response: " + exp.Message + (innerMessage != string.Empty ? " : " + innerMessage : string.Empty);
 
                 return output;
             }
 
             Azi1C_OrderPost_OutPut json = null;
-            string XmlMessage = string.Empty;
+            string parseError = string.Empty;
             try
             {
                 json = JsonConvert.DeserializeObject<Azi1C_OrderPost_OutPut>(content);
             }
             catch (Exception exp)
             {
-                XmlMessage = exp.Message;
+                parseError = exp.Message;
             }
             // An empty body deserializes to null and is treated like a parse error.
-            if (json == null || XmlMessage != string.Empty)
+            if (json == null || parseError != string.Empty)
             {
                 output.is_succeeded = false;
                 // output.msg is still empty at this point, so the text ends with "; msg: ".
-                output.msg = loginName + ": Json: " + XmlMessage + "; msg: " + output.msg;
+                output.msg = caption + ": Json: " + parseError + "; msg: " + output.msg;
                 return output;
             }
 
@@ -150,7 +149,7 @@ namespace TelvaTo
             if (!json.success)
             {
                 output.is_succeeded = false;
-                output.msg = loginName + ": " + json.msg;
+                output.msg = caption + ": " + json.msg;
                 return output;
             }
 

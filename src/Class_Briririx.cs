@@ -703,7 +703,6 @@ namespace TelvaTo
 
             string _api = "/webhook/ax/check_bor";
 
-            Type return_type = typeof(Briririx_Check_Bor_Output);
             string _msg_title = "REQUEST DAI GIA: (PartnerERP)";
 
             HttpResponseMessage _response = null;
@@ -815,7 +814,7 @@ namespace TelvaTo
 
                 try
                 {
-                    _result = (Briririx_Check_Bor_Output)JsonConvert.DeserializeObject(_data.msg, return_type);
+                    _result = JsonConvert.DeserializeObject<Briririx_Check_Bor_Output>(_data.msg);
                 }
                 catch (Exception erj)
                 {
@@ -894,7 +893,6 @@ namespace TelvaTo
 
             string _api = "/webhook/ax/create_order";
 
-            Type return_type = typeof(Briririx_Create_Bor_Output);
             string _msg_title = "CREATE YEU CAU DAI GIA: (PartnerERP)";
 
             HttpResponseMessage _response = null;
@@ -988,7 +986,7 @@ namespace TelvaTo
 
                 try
                 {
-                    _result = (Briririx_Create_Bor_Output)JsonConvert.DeserializeObject(_data.msg, return_type);
+                    _result = JsonConvert.DeserializeObject<Briririx_Create_Bor_Output>(_data.msg);
                 }
                 catch (Exception erj)
                 {

@@ -124,7 +124,7 @@ namespace TelvaTo
             // checked before success stands.
             if (output.is_succeeded)
             {
-                var o_p_result = (Cubic_Check_Bor_Output)null;
+                Cubic_Check_Bor_Output o_p_result = null;
                 var err_str_o_p_result = string.Empty;
                 try
                 {
@@ -252,7 +252,7 @@ namespace TelvaTo
 
             if (output.is_succeeded)
             {
-                var o_p_result = (Cubic_Create_Bor_Output)null;
+                Cubic_Create_Bor_Output o_p_result = null;
                 var err_str_o_p_result = string.Empty;
                 try
                 {

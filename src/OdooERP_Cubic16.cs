@@ -116,7 +116,7 @@ namespace TelvaTo
             // before success stands.
             if (output.is_succeeded)
             {
-                var o_p = (Cubic16_Check_Bor_Output)null;
+                Cubic16_Check_Bor_Output o_p = null;
                 var err_str_o_p = string.Empty;
                 try
                 {
@@ -136,7 +136,7 @@ namespace TelvaTo
                     return output;
                 }
 
-                var o_p_result = (Cubic16_Check_Bor_Output_Result)null;
+                Cubic16_Check_Bor_Output_Result o_p_result = null;
 
                 
                 // The result field holds JSON text rather than an object, so it needs a second
@@ -266,7 +266,7 @@ namespace TelvaTo
 
             if (output.is_succeeded)
             {
-                var o_p = (Cubic16_Create_Bor_Output)null;
+                Cubic16_Create_Bor_Output o_p = null;
                 var err_str_o_p = string.Empty;
                 try
                 {
@@ -284,7 +284,7 @@ namespace TelvaTo
                     return output;
                 }
 
-                var o_p_result = (Cubic16_Create_Bor_Output_Result)null;
+                Cubic16_Create_Bor_Output_Result o_p_result = null;
 
                 try
                 {

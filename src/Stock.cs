@@ -1,5 +1,5 @@
 // The messages and constants of the bank repayment part of Manage (Manage.Lend.cs imports them through
-// `using Stock;`). Only the members it uses; each value is the plain text its name says.
+// `using Stock;`).
 namespace Stock
 {
     /// <summary>Messages, captions and the field names of the lend bill table.</summary>
