@@ -185,8 +185,8 @@ namespace TelvaTo
 
 			gridView_TOP.RowCellStyle += new RowCellStyleEventHandler(bandedGridView_RowCellStyle);
 			gridView_TOP.KeyDown += new KeyEventHandler(bandedGridView_KeyDown);
-			gridView_TOP.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(bandedGridView1_FocusedRowChanged);
-			gridControl_TOP.MouseDoubleClick += new MouseEventHandler(dataGridView1_MouseDoubleClick);
+			gridView_TOP.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gridView_TOP_FocusedRowChanged);
+			gridControl_TOP.MouseDoubleClick += new MouseEventHandler(gridControl_TOP_MouseDoubleClick);
 			gridView_BOTTOM.RowCellStyle += new RowCellStyleEventHandler(bandedGridView_RowCellStyle);
 			gridView_BOTTOM.KeyDown += new KeyEventHandler(bandedGridView_KeyDown);
 			gridView2.RowCellStyle += new RowCellStyleEventHandler(bandedGridView_RowCellStyle);
@@ -199,7 +199,7 @@ namespace TelvaTo
 		#region [ bandedGridView_RowCellStyle ]
 		/// <summary>
 		/// One handler serves all four banded views. Selected cells always get white on blue, and
-		/// the state, kind and amount colouring applies only to bandedGridView1. Group and other
+		/// the state, kind and amount colouring applies only to gridView_TOP. Group and other
 		/// special rows (negative handles) are left unstyled.
 		/// </summary>
 		private void bandedGridView_RowCellStyle(object sender, RowCellStyleEventArgs e)
@@ -588,18 +588,18 @@ namespace TelvaTo
 			}
 		}
 		#endregion
-		#region [ dataGridView1_MouseDoubleClick ]
+		#region [ gridControl_TOP_MouseDoubleClick ]
 
-		private void dataGridView1_MouseDoubleClick(object sender, MouseEventArgs e)
+		private void gridControl_TOP_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
-			// A double-click only opens the order when the mouse check on bandedGridView1 passes.
+			// A double-click only opens the order when the mouse check on gridView_TOP passes.
 			if (PluginInterface._static._MouseCheck(e, gridView_TOP) == false) return;
 			barButtonItem1_ItemClick(null, null);
 		}
 		#endregion
-		#region [ bandedGridView1_FocusedRowChanged ]
+		#region [ gridView_TOP_FocusedRowChanged ]
 
-		private void bandedGridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+		private void gridView_TOP_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
 		{
 			if (isLoading == true)
 			{
