@@ -42,8 +42,8 @@ namespace TelvaTo
 
         public int iID = -1;
         private DataSet dsBase = new DataSet();
-        private string loSa = "TAC";
-        private string loSa2 = "TBC";
+        private string statusTableName = "TAC";
+        private string academyTableName = "TBC";
 
         public FBlackList_Manage()
         {
@@ -109,9 +109,9 @@ namespace TelvaTo
             {
                 DBRes.AddParam(new SqlParameter("@CNo", SqlDbType.NVarChar, 50)).Value = DBNull.Value;
             }
-            DBRes.Fill(dsBase, "TABLE1", loSa2, System.Data.CommandType.StoredProcedure, false, conn_Orion);
+            DBRes.Fill(dsBase, "TABLE1", academyTableName, System.Data.CommandType.StoredProcedure, false, conn_Orion);
 
-            txtAcademy.Properties.DataSource = dsBase.Tables[loSa2];
+            txtAcademy.Properties.DataSource = dsBase.Tables[academyTableName];
         }
 
         private void btnChoosePartners_Copy_Click(object sender, EventArgs e)
@@ -177,13 +177,13 @@ namespace TelvaTo
         /// </summary>
         private void any_process()
         {
-            DBRes.Fill(dsBase, "TABLE6", loSa, System.Data.CommandType.Text, false, conn_Orion);
+            DBRes.Fill(dsBase, "TABLE6", statusTableName, System.Data.CommandType.Text, false, conn_Orion);
             DBRes.Fill(dsBase, "exec GetS3638_detail_List " + iID.ToString(), "TABLE3", System.Data.CommandType.Text, false, conn_Orion);
         }
 
         private void ActionAfter_Process()
         {
-            this.cboxGrayBlackListStatus.Properties.DataSource = dsBase.Tables[this.loSa];
+            this.cboxGrayBlackListStatus.Properties.DataSource = dsBase.Tables[this.statusTableName];
 
             // An iID of -1 means a new entry and loads no detail row. Any other value is treated
             // as an existing entry to show.

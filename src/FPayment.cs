@@ -134,7 +134,7 @@ namespace TelvaTo
             cmd.Parameters.Add("@p1", SqlDbType.Int).Value = order_id;
             cmd.Parameters.Add("@p2", SqlDbType.Decimal).Value = senkhiilsenDun.Value;
             cmd.Parameters.Add("@p3", SqlDbType.DateTime).Value = dateUgsunOgnoo.EditValue;            
-            cmd.Parameters.Add("@p4", SqlDbType.NVarChar, 200).Value = ConvertAsciiToUnicode(memoEdit.Text.ToString());
+            cmd.Parameters.Add("@p4", SqlDbType.NVarChar, 200).Value = ConvertAsciiToUnicode(memoEdit.Text);
 
 
             cmd.Parameters.Add("@p6", SqlDbType.Int).Value = UserID;

@@ -316,7 +316,7 @@ namespace TelvaTo
                 // dividing by zero.
                 if (pp_price != 0)
                 {
-                    dr["MarginPercent"] = (procost * product_price - pp_price) / Convert.ToDecimal(pp_price) * 100;
+                    dr["MarginPercent"] = (procost * product_price - pp_price) / pp_price * 100;
                 }
             }
 
@@ -453,7 +453,7 @@ namespace TelvaTo
                 //Margin當及也有除數為零的情況發生
                 if (PartnerProduct_Price != 0)
                 {
-                    View.SetRowCellValue(e.RowHandle, "MarginPercent", (Product_PriceEx * Product_Price - PartnerProduct_Price) / Convert.ToDecimal(PartnerProduct_Price) * 100);
+                    View.SetRowCellValue(e.RowHandle, "MarginPercent", (Product_PriceEx * Product_Price - PartnerProduct_Price) / PartnerProduct_Price * 100);
                 }
                 else
                 {
@@ -488,7 +488,7 @@ namespace TelvaTo
                 View.SetRowCellValue(e.RowHandle, "Margin", Product_PriceEx * Product_Price - PartnerProduct_Price);
                 if (PartnerProduct_Price != 0)
                 {
-                    View.SetRowCellValue(e.RowHandle, "MarginPercent", (Product_PriceEx * Product_Price - PartnerProduct_Price) / Convert.ToDecimal(PartnerProduct_Price) * 100);
+                    View.SetRowCellValue(e.RowHandle, "MarginPercent", (Product_PriceEx * Product_Price - PartnerProduct_Price) / PartnerProduct_Price * 100);
                 }
                 else
                 {

@@ -221,11 +221,10 @@ namespace TelvaTo
                     frm_buyerp.tbPartnerName.EditValue = this.tbPartnerName.Text.Trim();
 
                     frm_buyerp.isEditable = isEditable;
-                    DataTable dtb = new DataTable(frm_buyerp.tMainTable);
                     // The buyer-product dialog works on a copy. Its choices are copied back by
                     // matching product code, so every supply row of a code gets the same buyer
                     // values.
-                    dtb = ds.Tables[tProducts_warehouse].Copy();
+                    DataTable dtb = ds.Tables[tProducts_warehouse].Copy();
                     frm_buyerp.ds.Tables.Add(dtb);
 
                     if (frm_buyerp.ShowDialog() == DialogResult.OK)
@@ -486,7 +485,7 @@ namespace TelvaTo
                 tr.Commit();
                 IsDBChanged = true;
                 Briririx_Create_Bor_Output_Data output_create_data = null;
-                Briririx_OdooERP e_bill = new Briririx_OdooERP();
+                Briririx_OdooERP odoo_erp = new Briririx_OdooERP();
                 string origin_name = _t.t(1123162827) + s_full_id;
 
                 Briririx_Check_Bor_Input data_in_second = new Briririx_Check_Bor_Input();
@@ -509,7 +508,7 @@ namespace TelvaTo
 
                 // The order is checked before it is created. A failed check only shows the
                 // message; the dialog still closes with OK because the sale was saved.
-                Briririx_Common_OutPut output_check = e_bill.Check_Bor(data_in_second);
+                Briririx_Common_OutPut output_check = odoo_erp.Check_Bor(data_in_second);
                 if (!output_check.is_succeeded)
                 {
                     MessageBox.Show(output_check.msg + _t.t(1123162405));
@@ -533,7 +532,7 @@ namespace TelvaTo
 
                         data_in.order_line.Add(line);
                     }
-                    Briririx_Common_OutPut output_create = e_bill.Create_Bor(data_in);
+                    Briririx_Common_OutPut output_create = odoo_erp.Create_Bor(data_in);
                     if (!output_create.is_succeeded)
                     {
                         SetOrShowErrMsg(output_create.msg);
@@ -614,9 +613,9 @@ namespace TelvaTo
             foreach (DataRow d in ds.Tables[tProducts_warehouse].Rows)
             {
                 bool is_exists = false;
-                foreach (object o in dt.Rows)
+                foreach (DataRow o in dt.Rows)
                 {
-                    if (((DataRow)o)[_t.t(1123201412)].ToString() == d[_t.t(1123201412)].ToString())
+                    if (o[_t.t(1123201412)].ToString() == d[_t.t(1123201412)].ToString())
                     {
                         is_exists = true;
                         break;
@@ -1012,12 +1011,12 @@ namespace TelvaTo
             }
             if (e.SummaryProcess == CustomSummaryProcess.Calculate)
             {
-                bool is_exist = false;
+                bool is_new_code = false;
                 if (summary_codes.Count == 0 || summary_codes[summary_codes.Count - 1] != View.GetRowCellValue(e.RowHandle, _t.t(1123201412)).ToString())
                 {
-                    is_exist = true;
+                    is_new_code = true;
                 }
-                if (is_exist)
+                if (is_new_code)
                 {
                     summary_codes.Add(View.GetRowCellValue(e.RowHandle, _t.t(1123201412)).ToString());
                     switch (tag)
@@ -1196,10 +1195,8 @@ namespace TelvaTo
         /// date_pos_move. On OK it copies the focused series row and marks the row as having a
         /// series chosen. That mark drives the green or yellow colouring and the save-time check.
         /// </summary>
-        private void CheckSeriesNo(DataRow _dr_warehouse_line)
+        private void CheckSeriesNo(DataRow dr)
         {
-            DataRow dr = _dr_warehouse_line;
-
             PluginForms.FChooseSeriesNo f = new PluginForms.FChooseSeriesNo();
             f.Conn = Conn;
             f.group_num = dr[_t.t(1123219326)].ToString();
